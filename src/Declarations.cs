@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Modbus.Device;
 using System.Resources;
 using System.Windows.Forms;
 using System.Net.Sockets;

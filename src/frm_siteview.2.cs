@@ -492,7 +492,7 @@ namespace WELRELIO
                 // Voltage-type modes use 0.1 with one decimal place, so a raw 1234 shows 123.4 V.
                 // A regulation mode matching none of these branches leaves the values and units
                 // from the previous update.
-                if ((vsrOpModes.DataObject.regMode == (ushort)vsrOpModes.regulationMode.NOREG) || (vsrOpModes.DataObject.regMode == (ushort)vsrOpModes.regulationMode.CVREG))
+                if ((vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Volt_Droop) || (vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Volt))
                 {
                     float temp = vsrSetPoints.DataObject.contactOffset;
                     temp = (float)(temp * 0.1);
@@ -519,7 +519,7 @@ namespace WELRELIO
                     IDSTCANOFFSET.Text = "V";
                     IDSTSTEPOFFSET.Text = "V";
                 }
-                else if (vsrOpModes.DataObject.regMode == (ushort)vsrOpModes.regulationMode.RECTREG)
+                else if (vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Fc)
                 {
                     // Rectifier regulation scales by 0.001 with three decimal places, so a raw
                     // 1234 shows 1.234 A.
@@ -548,7 +548,7 @@ namespace WELRELIO
                     IDSTCANOFFSET.Text = "A";
                     IDSTSTEPOFFSET.Text = "A";
                 }
-                else if (vsrOpModes.DataObject.regMode == (ushort)vsrOpModes.regulationMode.VARREG)
+                else if (vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Var)
                 {
                     float temp = vsrSetPoints.DataObject.contactOffset;
                     temp = (float)(temp * 0.1);
@@ -590,7 +590,7 @@ namespace WELRELIO
                     }
 
                 }
-                else if (vsrOpModes.DataObject.regMode == (ushort)vsrOpModes.regulationMode.CURREG)
+                else if (vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Pf)
                 {
                     // Under current regulation with VAR/PF on, values are scaled by 0.001 and
                     // shown in pu, so a raw 850 shows 0.850 pu. With it off they fall back to 0.1

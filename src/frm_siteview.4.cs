@@ -339,8 +339,9 @@ namespace WELRELIO
         }
 
         /// <summary>
-        /// The form is placed one tenth of the parent's height down, with a height of nine times
-        /// the parent's height. For example, a parent 800 high gives Top 80 and Height 7200.
+        /// The form is placed one tenth of the parent's height down, below the command bar, with
+        /// nine tenths of the parent's height. For example, a parent 800 high gives Top 80 and
+        /// Height 720.
         /// </summary>
         private void frm_siteview_Load(object sender, EventArgs e)
         {
@@ -350,7 +351,7 @@ namespace WELRELIO
             this.Left = 0;
             float pos1 = nScaleH / 10.0f;
 
-            float sz1 = nScaleH *9.0f ;
+            float sz1 = nScaleH * 0.9f;
 
             this.Top = (int)(pos1 );
             szNewSize.Height = (int)sz1;

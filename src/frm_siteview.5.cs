@@ -127,7 +127,7 @@ namespace WELRELIO
             // write all modes to the device together, and only once the mode view has finished
             // loading. Without that guard, filling the radio buttons from device data would echo
             // each value back as a write.
-            genMode = (uint)OpMode.STANDARD;
+            genMode = (ushort)OpMode.STANDARD;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -135,7 +135,7 @@ namespace WELRELIO
         private void IDVPHZERR_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            genMode = (uint)OpMode.VOLTERROR;
+            genMode = (ushort)OpMode.VOLTERROR;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -163,7 +163,7 @@ namespace WELRELIO
         private void IDREGERR_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            regMode = (uint)OpRegMode.REGERROR;
+            regMode = (ushort)OpRegMode.REGERROR;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -171,7 +171,7 @@ namespace WELRELIO
         private void IDADAPTIVEGAIN_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            conMode = (uint)OpConMode.ADAPTIVE;
+            conMode = (ushort)OpConMode.ADAPTIVE;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -180,7 +180,7 @@ namespace WELRELIO
         private void IDFIXEDGAIN_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            conMode = (uint)OpConMode.FIXED;
+            conMode = (ushort)OpConMode.FIXED;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -188,7 +188,7 @@ namespace WELRELIO
         private void IDADAPTIVEGAINFF_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            conMode = (uint)OpConMode.ADAPTIVEFEEDFORWARD;
+            conMode = (ushort)OpConMode.ADAPTIVEFEEDFORWARD;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -196,7 +196,7 @@ namespace WELRELIO
         private void IDFIXEDGAINFF_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            conMode = (uint)OpConMode.FIXEDFEEDFORWARD;
+            conMode = (ushort)OpConMode.FIXEDFEEDFORWARD;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -204,7 +204,7 @@ namespace WELRELIO
         private void IDCNTRLERROR_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            conMode = (uint)OpConMode.CONTROLERROR;
+            conMode = (ushort)OpConMode.CONTROLERROR;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -212,7 +212,7 @@ namespace WELRELIO
         private void IDDEVOFF_CheckedChanged(object sender, EventArgs e)
         //---------------------------------
         {
-            DevMode = (uint)OpDeviceMode.OFF;
+            DevMode = (ushort)OpDeviceMode.OFF;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -220,7 +220,7 @@ namespace WELRELIO
         private void IDDEVFAULT_CheckedChanged(object sender, EventArgs e)
         //---------------------------------
         {
-            DevMode = (uint)OpDeviceMode.FAULT;
+            DevMode = (ushort)OpDeviceMode.FAULT;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -228,7 +228,7 @@ namespace WELRELIO
         private void IDDEVCAL_CheckedChanged(object sender, EventArgs e)
         //---------------------------------
         {
-            DevMode = (uint)OpDeviceMode.CAL;  
+            DevMode = (ushort)OpDeviceMode.CAL;  
 
             if (isInitOpModeVw) WriteModes();
         }      
@@ -237,7 +237,7 @@ namespace WELRELIO
         private void IDJ1939_CheckedChanged(object sender, EventArgs e)
         //---------------------------------
         {
-            vrStatus = (uint)OpVRStatus.J1939;
+            vrStatus = (ushort)OpVRStatus.J1939;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -246,7 +246,7 @@ namespace WELRELIO
         private void IDANAINRB_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            vrStatus = (uint)OpVRStatus.ANAIN;
+            vrStatus = (ushort)OpVRStatus.ANAIN;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -255,7 +255,7 @@ namespace WELRELIO
         private void IDMODBUS_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            vrStatus = (uint)OpVRStatus.MODBUS;
+            vrStatus = (ushort)OpVRStatus.MODBUS;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -263,7 +263,7 @@ namespace WELRELIO
         private void IDSRCERROR_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            vrStatus = (uint)OpVRStatus.SRCERROR;
+            vrStatus = (ushort)OpVRStatus.SRCERROR;
 
             if (isInitOpModeVw) WriteModes();
         }     
@@ -271,7 +271,7 @@ namespace WELRELIO
         private void ID3PHASE_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            sensingPhase = (uint)OpSensingPhase.THREEPHASE;
+            sensingPhase = (ushort)OpSensingPhase.THREEPHASE;
 
             if (isInitOpModeVw) WriteModes();
             // In offline mode with no device attached, the sensing phase is also kept in the local
@@ -285,7 +285,7 @@ namespace WELRELIO
         private void IDSINGLEPHASE_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            sensingPhase = (uint)OpSensingPhase.SINGLEPHASE;
+            sensingPhase = (ushort)OpSensingPhase.SINGLEPHASE;
 
             if (isInitOpModeVw) WriteModes();
             if ((!vsrDataManager.dataManager.isConnected) && (vsrDataManager.dataManager.isOffline))
@@ -297,7 +297,7 @@ namespace WELRELIO
         private void IDSENSINGERROR_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            sensingPhase = (uint)OpSensingPhase.SENSINGERROR;
+            sensingPhase = (ushort)OpSensingPhase.SENSINGERROR;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -382,7 +382,7 @@ namespace WELRELIO
         private void IDHMIENABLE_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            hmiMode = (uint)OpHMIMode.ENABLE;
+            hmiMode = (ushort)OpHMIMode.ENABLE;
 
             if (isInitOpModeVw) WriteModes();
         }        
@@ -390,7 +390,7 @@ namespace WELRELIO
         private void IDHMIDISABLE_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            hmiMode = (uint)OpHMIMode.DISABLE;
+            hmiMode = (ushort)OpHMIMode.DISABLE;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -398,7 +398,7 @@ namespace WELRELIO
         private void IDHMIERROR_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            hmiMode = (uint)OpHMIMode.ERROR;
+            hmiMode = (ushort)OpHMIMode.ERROR;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -430,7 +430,7 @@ namespace WELRELIO
         private void IDEXP1_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            genMode = (uint)OpMode.EXP1;
+            genMode = (ushort)OpMode.EXP1;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -438,7 +438,7 @@ namespace WELRELIO
         private void IDEXP2_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            genMode = (uint)OpMode.EXP2;
+            genMode = (ushort)OpMode.EXP2;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -446,7 +446,7 @@ namespace WELRELIO
         private void IDEXP3_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            genMode = (uint)OpMode.EXP3;
+            genMode = (ushort)OpMode.EXP3;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -454,7 +454,7 @@ namespace WELRELIO
         private void IDEXP4_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            genMode = (uint)OpMode.EXP4;
+            genMode = (ushort)OpMode.EXP4;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -462,7 +462,7 @@ namespace WELRELIO
         private void IDEXP5_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            genMode = (uint)OpMode.EXP5;
+            genMode = (ushort)OpMode.EXP5;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -470,7 +470,7 @@ namespace WELRELIO
         private void IDEXP6_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            genMode = (uint)OpMode.EXP6;  
+            genMode = (ushort)OpMode.EXP6;  
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -478,7 +478,7 @@ namespace WELRELIO
         private void IDEXP7_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            genMode = (uint)OpMode.EXP7;
+            genMode = (ushort)OpMode.EXP7;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -486,7 +486,7 @@ namespace WELRELIO
         private void IDGMCUS8_CheckedChanged(object sender, EventArgs e)
         //--------------------------------
         {
-            genMode = (uint)OpMode.CUSTOM;
+            genMode = (ushort)OpMode.CUSTOM;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -494,7 +494,7 @@ namespace WELRELIO
         private void IDSTANDARD_CheckedChanged_1(object sender, EventArgs e)
         //--------------------------------
         {
-            genMode = (uint)OpMode.STANDARD;
+            genMode = (ushort)OpMode.STANDARD;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -505,7 +505,7 @@ namespace WELRELIO
         private void IDADAPTIVEGAIN_CheckedChanged_1(object sender, EventArgs e)
         //--------------------------------
         {
-            conMode = (uint)OpConMode.ADAPTIVE;  
+            conMode = (ushort)OpConMode.ADAPTIVE;  
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -513,7 +513,7 @@ namespace WELRELIO
         private void IDFIXEDGAIN_CheckedChanged_1(object sender, EventArgs e)
         //--------------------------------
         {
-            conMode = (uint)OpConMode.FIXED;
+            conMode = (ushort)OpConMode.FIXED;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -521,7 +521,7 @@ namespace WELRELIO
         private void IDADAPTIVEGAINFF_CheckedChanged_1(object sender, EventArgs e)
         //--------------------------------
         {
-            conMode = (uint)OpConMode.ADAPTIVEFEEDFORWARD;
+            conMode = (ushort)OpConMode.ADAPTIVEFEEDFORWARD;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -529,7 +529,7 @@ namespace WELRELIO
         private void IDFIXEDGAINFF_CheckedChanged_1(object sender, EventArgs e)
         //--------------------------------
         {
-            conMode = (uint)OpConMode.FIXEDFEEDFORWARD;
+            conMode = (ushort)OpConMode.FIXEDFEEDFORWARD;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -1003,7 +1003,7 @@ namespace WELRELIO
         {
             // These buttons set DevMode from the Dev enum, while IDDEVOFF, IDDEVFAULT and IDDEVCAL
             // use OpDeviceMode. Both end up in the same DevMode field that WriteModes sends.
-            DevMode = (uint)Dev.Off;
+            DevMode = (ushort)Dev.Off;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -1011,7 +1011,7 @@ namespace WELRELIO
         private void IDVRDMALARM_CheckedChanged(object sender, EventArgs e)
         //-------------------------------
         {
-            DevMode = (uint)Dev.Fault;
+            DevMode = (ushort)Dev.Fault;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -1019,7 +1019,7 @@ namespace WELRELIO
         private void IDVRDMEMC_CheckedChanged(object sender, EventArgs e)
         //-------------------------------
         {
-            DevMode = (uint)Dev.Calibration;
+            DevMode = (ushort)Dev.Calibration;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -1027,7 +1027,7 @@ namespace WELRELIO
         private void IDVRFCT_CheckedChanged(object sender, EventArgs e)
         //-------------------------------
         {
-            DevMode = (uint)Dev.Programming;
+            DevMode = (ushort)Dev.Programming;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -1035,7 +1035,7 @@ namespace WELRELIO
         private void IDVRBURNIN_CheckedChanged(object sender, EventArgs e)
         //-------------------------------
         {
-            DevMode = (uint)Dev.UserApp;
+            DevMode = (ushort)Dev.UserApp;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -1049,7 +1049,7 @@ namespace WELRELIO
         private void IDVRDMHISTSTATE_CheckedChanged(object sender, EventArgs e)
         //-------------------------------
         {
-            DevMode = (uint)Dev.Pepper;
+            DevMode = (ushort)Dev.Pepper;
 
             if (isInitOpModeVw) WriteModes();
         }

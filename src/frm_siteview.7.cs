@@ -49,5 +49,11 @@ namespace WELRELIO
             LPWS
         }
         #endregion
+
+        // Called after a sensing-phase or regulation-mode change; the view has no control that
+        // holds CT-count options, so there is nothing to refresh.
+        private void UpdateNumCTsOptions()
+        {
+        }
     }
 }

@@ -14,6 +14,416 @@ namespace WELRELIO
         private const int CVALTWENTYEIGHT = 28;
         #endregion
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.IDVSRTABS = new WELRELIO.vsrTabControl();
+            this.GENPAGE = new System.Windows.Forms.TabPage();
+            this.VSRCONFIG = new System.Windows.Forms.TabPage();
+            this.IDVRIDENTITY = new System.Windows.Forms.TabPage();
+            this.IDCUSTOMCFG = new System.Windows.Forms.TabPage();
+            this.IDCalConstants = new System.Windows.Forms.TabPage();
+            this.IDCalibration = new System.Windows.Forms.TabPage();
+            this.VSRGENDATAPAGES = new WELRELIO.vsrTabControl();
+            this.IDGENDATA1 = new System.Windows.Forms.TabPage();
+            this.IDGENDATA2 = new System.Windows.Forms.TabPage();
+            this.IDCURVOLDATA = new WELRELIO.vsrTabControl();
+            this.IDPRIMARY = new System.Windows.Forms.TabPage();
+            this.IDSECONDARY = new System.Windows.Forms.TabPage();
+            this.IDFAPAGES = new WELRELIO.vsrTabControl();
+            this.IDFACURRENTPG = new System.Windows.Forms.TabPage();
+            this.IDFAHISTORICALPG = new System.Windows.Forms.TabPage();
+            this.IDCUSFAPAGES = new WELRELIO.vsrTabControl();
+            this.IDCURCUSTOMFAPG = new System.Windows.Forms.TabPage();
+            this.IDHISCUSFAPG = new System.Windows.Forms.TabPage();
+            this.IDVSRCONFIGPAGES = new WELRELIO.vsrTabControl();
+            this.IDVSROPMODES = new System.Windows.Forms.TabPage();
+            this.IDSETPOINTS = new System.Windows.Forms.TabPage();
+            this.IDVSRPROTSETTINGS = new System.Windows.Forms.TabPage();
+            this.IDCANBUSCFG = new System.Windows.Forms.TabPage();
+            this.IDPROTDATATABS = new WELRELIO.vsrTabControl();
+            this.IDPROTECTIONSPAGE = new System.Windows.Forms.TabPage();
+            this.IDPROTLIMITSPAGE = new System.Windows.Forms.TabPage();
+            this.IDALARMFAULTCFG = new WELRELIO.vsrTabControl();
+            this.IDSTDALRMFLTCFG = new System.Windows.Forms.TabPage();
+            this.IDCUSALRMFLTCFG = new System.Windows.Forms.TabPage();
+            this.IDCALIBRATIONPAGES = new WELRELIO.vsrTabControl();
+            this.IDFCRCAL = new System.Windows.Forms.TabPage();
+            this.IDGENVAWPFCAL = new System.Windows.Forms.TabPage();
+            this.IDRTDSCAL = new System.Windows.Forms.TabPage();
+            this.IDANALOGINPUTCAL = new System.Windows.Forms.TabPage();
+            this.IDVSRTABS.SuspendLayout();
+            this.GENPAGE.SuspendLayout();
+            this.VSRCONFIG.SuspendLayout();
+            this.IDVRIDENTITY.SuspendLayout();
+            this.IDCUSTOMCFG.SuspendLayout();
+            this.IDCalConstants.SuspendLayout();
+            this.IDCalibration.SuspendLayout();
+            this.VSRGENDATAPAGES.SuspendLayout();
+            this.IDGENDATA1.SuspendLayout();
+            this.IDGENDATA2.SuspendLayout();
+            this.IDCURVOLDATA.SuspendLayout();
+            this.IDPRIMARY.SuspendLayout();
+            this.IDSECONDARY.SuspendLayout();
+            this.IDFAPAGES.SuspendLayout();
+            this.IDFACURRENTPG.SuspendLayout();
+            this.IDFAHISTORICALPG.SuspendLayout();
+            this.IDCUSFAPAGES.SuspendLayout();
+            this.IDCURCUSTOMFAPG.SuspendLayout();
+            this.IDHISCUSFAPG.SuspendLayout();
+            this.IDVSRCONFIGPAGES.SuspendLayout();
+            this.IDVSROPMODES.SuspendLayout();
+            this.IDSETPOINTS.SuspendLayout();
+            this.IDVSRPROTSETTINGS.SuspendLayout();
+            this.IDCANBUSCFG.SuspendLayout();
+            this.IDPROTDATATABS.SuspendLayout();
+            this.IDPROTECTIONSPAGE.SuspendLayout();
+            this.IDPROTLIMITSPAGE.SuspendLayout();
+            this.IDALARMFAULTCFG.SuspendLayout();
+            this.IDSTDALRMFLTCFG.SuspendLayout();
+            this.IDCUSALRMFLTCFG.SuspendLayout();
+            this.IDCALIBRATIONPAGES.SuspendLayout();
+            this.IDFCRCAL.SuspendLayout();
+            this.IDGENVAWPFCAL.SuspendLayout();
+            this.IDRTDSCAL.SuspendLayout();
+            this.IDANALOGINPUTCAL.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // IDVSRTABS
+            // 
+            this.IDVSRTABS.Controls.Add(this.GENPAGE);
+            this.IDVSRTABS.Controls.Add(this.VSRCONFIG);
+            this.IDVSRTABS.Controls.Add(this.IDVRIDENTITY);
+            this.IDVSRTABS.Controls.Add(this.IDCUSTOMCFG);
+            this.IDVSRTABS.Controls.Add(this.IDCalConstants);
+            this.IDVSRTABS.Controls.Add(this.IDCalibration);
+            this.IDVSRTABS.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.IDVSRTABS.SelectedIndex = 0;
+            this.IDVSRTABS.Name = "IDVSRTABS";
+            this.IDVSRTABS.Selecting += new System.Windows.Forms.TabControlCancelEventHandler(this.vsrDataPages_Selecting);
+            this.IDVSRTABS.SelectedIndexChanged += new System.EventHandler(this.vsrDataPages_SelectedIndexChanged);
+            // 
+            // GENPAGE
+            // 
+            this.GENPAGE.Controls.Add(this.VSRGENDATAPAGES);
+            this.GENPAGE.Text = "Generator";
+            this.GENPAGE.UseVisualStyleBackColor = true;
+            this.GENPAGE.AutoScroll = true;
+            this.GENPAGE.Name = "GENPAGE";
+            // 
+            // VSRCONFIG
+            // 
+            this.VSRCONFIG.Controls.Add(this.IDVSRCONFIGPAGES);
+            this.VSRCONFIG.Text = "Config";
+            this.VSRCONFIG.UseVisualStyleBackColor = true;
+            this.VSRCONFIG.AutoScroll = true;
+            this.VSRCONFIG.Name = "VSRCONFIG";
+            // 
+            // IDVRIDENTITY
+            // 
+            this.IDVRIDENTITY.Text = "Identity";
+            this.IDVRIDENTITY.UseVisualStyleBackColor = true;
+            this.IDVRIDENTITY.AutoScroll = true;
+            this.IDVRIDENTITY.Name = "IDVRIDENTITY";
+            // 
+            // IDCUSTOMCFG
+            // 
+            this.IDCUSTOMCFG.Controls.Add(this.IDALARMFAULTCFG);
+            this.IDCUSTOMCFG.Text = "Custom Config";
+            this.IDCUSTOMCFG.UseVisualStyleBackColor = true;
+            this.IDCUSTOMCFG.AutoScroll = true;
+            this.IDCUSTOMCFG.Name = "IDCUSTOMCFG";
+            // 
+            // IDCalConstants
+            // 
+            this.IDCalConstants.Text = "Cal Constants";
+            this.IDCalConstants.UseVisualStyleBackColor = true;
+            this.IDCalConstants.AutoScroll = true;
+            this.IDCalConstants.Name = "IDCalConstants";
+            // 
+            // IDCalibration
+            // 
+            this.IDCalibration.Controls.Add(this.IDCALIBRATIONPAGES);
+            this.IDCalibration.Text = "Calibration";
+            this.IDCalibration.UseVisualStyleBackColor = true;
+            this.IDCalibration.AutoScroll = true;
+            this.IDCalibration.Name = "IDCalibration";
+            // 
+            // VSRGENDATAPAGES
+            // 
+            this.VSRGENDATAPAGES.Controls.Add(this.IDGENDATA1);
+            this.VSRGENDATAPAGES.Controls.Add(this.IDGENDATA2);
+            this.VSRGENDATAPAGES.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.VSRGENDATAPAGES.SelectedIndex = 0;
+            this.VSRGENDATAPAGES.Name = "VSRGENDATAPAGES";
+            // 
+            // IDGENDATA1
+            // 
+            this.IDGENDATA1.Controls.Add(this.IDCURVOLDATA);
+            this.IDGENDATA1.Controls.Add(this.IDFAPAGES);
+            this.IDGENDATA1.Controls.Add(this.IDCUSFAPAGES);
+            this.IDGENDATA1.Text = "Generator Data";
+            this.IDGENDATA1.UseVisualStyleBackColor = true;
+            this.IDGENDATA1.AutoScroll = true;
+            this.IDGENDATA1.Name = "IDGENDATA1";
+            // 
+            // IDGENDATA2
+            // 
+            this.IDGENDATA2.Text = "Step Change";
+            this.IDGENDATA2.UseVisualStyleBackColor = true;
+            this.IDGENDATA2.AutoScroll = true;
+            this.IDGENDATA2.Name = "IDGENDATA2";
+            // 
+            // IDCURVOLDATA
+            // 
+            this.IDCURVOLDATA.Controls.Add(this.IDPRIMARY);
+            this.IDCURVOLDATA.Controls.Add(this.IDSECONDARY);
+            this.IDCURVOLDATA.Location = new System.Drawing.Point(0, 0);
+            this.IDCURVOLDATA.Size = new System.Drawing.Size(560, 300);
+            this.IDCURVOLDATA.SelectedIndex = 0;
+            this.IDCURVOLDATA.Name = "IDCURVOLDATA";
+            // 
+            // IDPRIMARY
+            // 
+            this.IDPRIMARY.Text = "Primary";
+            this.IDPRIMARY.UseVisualStyleBackColor = true;
+            this.IDPRIMARY.AutoScroll = true;
+            this.IDPRIMARY.Name = "IDPRIMARY";
+            // 
+            // IDSECONDARY
+            // 
+            this.IDSECONDARY.Text = "Secondary";
+            this.IDSECONDARY.UseVisualStyleBackColor = true;
+            this.IDSECONDARY.AutoScroll = true;
+            this.IDSECONDARY.Name = "IDSECONDARY";
+            // 
+            // IDFAPAGES
+            // 
+            this.IDFAPAGES.Controls.Add(this.IDFACURRENTPG);
+            this.IDFAPAGES.Controls.Add(this.IDFAHISTORICALPG);
+            this.IDFAPAGES.Location = new System.Drawing.Point(570, 0);
+            this.IDFAPAGES.Size = new System.Drawing.Size(330, 300);
+            this.IDFAPAGES.SelectedIndex = 0;
+            this.IDFAPAGES.Name = "IDFAPAGES";
+            // 
+            // IDFACURRENTPG
+            // 
+            this.IDFACURRENTPG.Text = "Faults";
+            this.IDFACURRENTPG.UseVisualStyleBackColor = true;
+            this.IDFACURRENTPG.AutoScroll = true;
+            this.IDFACURRENTPG.Name = "IDFACURRENTPG";
+            // 
+            // IDFAHISTORICALPG
+            // 
+            this.IDFAHISTORICALPG.Text = "Fault History";
+            this.IDFAHISTORICALPG.UseVisualStyleBackColor = true;
+            this.IDFAHISTORICALPG.AutoScroll = true;
+            this.IDFAHISTORICALPG.Name = "IDFAHISTORICALPG";
+            // 
+            // IDCUSFAPAGES
+            // 
+            this.IDCUSFAPAGES.Controls.Add(this.IDCURCUSTOMFAPG);
+            this.IDCUSFAPAGES.Controls.Add(this.IDHISCUSFAPG);
+            this.IDCUSFAPAGES.Location = new System.Drawing.Point(910, 0);
+            this.IDCUSFAPAGES.Size = new System.Drawing.Size(330, 300);
+            this.IDCUSFAPAGES.SelectedIndex = 0;
+            this.IDCUSFAPAGES.Name = "IDCUSFAPAGES";
+            // 
+            // IDCURCUSTOMFAPG
+            // 
+            this.IDCURCUSTOMFAPG.Text = "Custom Faults";
+            this.IDCURCUSTOMFAPG.UseVisualStyleBackColor = true;
+            this.IDCURCUSTOMFAPG.AutoScroll = true;
+            this.IDCURCUSTOMFAPG.Name = "IDCURCUSTOMFAPG";
+            // 
+            // IDHISCUSFAPG
+            // 
+            this.IDHISCUSFAPG.Text = "Custom Fault History";
+            this.IDHISCUSFAPG.UseVisualStyleBackColor = true;
+            this.IDHISCUSFAPG.AutoScroll = true;
+            this.IDHISCUSFAPG.Name = "IDHISCUSFAPG";
+            // 
+            // IDVSRCONFIGPAGES
+            // 
+            this.IDVSRCONFIGPAGES.Controls.Add(this.IDVSROPMODES);
+            this.IDVSRCONFIGPAGES.Controls.Add(this.IDSETPOINTS);
+            this.IDVSRCONFIGPAGES.Controls.Add(this.IDVSRPROTSETTINGS);
+            this.IDVSRCONFIGPAGES.Controls.Add(this.IDCANBUSCFG);
+            this.IDVSRCONFIGPAGES.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.IDVSRCONFIGPAGES.SelectedIndex = 0;
+            this.IDVSRCONFIGPAGES.Name = "IDVSRCONFIGPAGES";
+            // 
+            // IDVSROPMODES
+            // 
+            this.IDVSROPMODES.Text = "Operating Modes";
+            this.IDVSROPMODES.UseVisualStyleBackColor = true;
+            this.IDVSROPMODES.AutoScroll = true;
+            this.IDVSROPMODES.Name = "IDVSROPMODES";
+            // 
+            // IDSETPOINTS
+            // 
+            this.IDSETPOINTS.Text = "Set Points";
+            this.IDSETPOINTS.UseVisualStyleBackColor = true;
+            this.IDSETPOINTS.AutoScroll = true;
+            this.IDSETPOINTS.Name = "IDSETPOINTS";
+            // 
+            // IDVSRPROTSETTINGS
+            // 
+            this.IDVSRPROTSETTINGS.Controls.Add(this.IDPROTDATATABS);
+            this.IDVSRPROTSETTINGS.Text = "Protections";
+            this.IDVSRPROTSETTINGS.UseVisualStyleBackColor = true;
+            this.IDVSRPROTSETTINGS.AutoScroll = true;
+            this.IDVSRPROTSETTINGS.Name = "IDVSRPROTSETTINGS";
+            // 
+            // IDCANBUSCFG
+            // 
+            this.IDCANBUSCFG.Text = "CAN Bus";
+            this.IDCANBUSCFG.UseVisualStyleBackColor = true;
+            this.IDCANBUSCFG.AutoScroll = true;
+            this.IDCANBUSCFG.Name = "IDCANBUSCFG";
+            // 
+            // IDPROTDATATABS
+            // 
+            this.IDPROTDATATABS.Controls.Add(this.IDPROTECTIONSPAGE);
+            this.IDPROTDATATABS.Controls.Add(this.IDPROTLIMITSPAGE);
+            this.IDPROTDATATABS.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.IDPROTDATATABS.SelectedIndex = 0;
+            this.IDPROTDATATABS.Name = "IDPROTDATATABS";
+            // 
+            // IDPROTECTIONSPAGE
+            // 
+            this.IDPROTECTIONSPAGE.Text = "Protections";
+            this.IDPROTECTIONSPAGE.UseVisualStyleBackColor = true;
+            this.IDPROTECTIONSPAGE.AutoScroll = true;
+            this.IDPROTECTIONSPAGE.Name = "IDPROTECTIONSPAGE";
+            // 
+            // IDPROTLIMITSPAGE
+            // 
+            this.IDPROTLIMITSPAGE.Text = "Limits";
+            this.IDPROTLIMITSPAGE.UseVisualStyleBackColor = true;
+            this.IDPROTLIMITSPAGE.AutoScroll = true;
+            this.IDPROTLIMITSPAGE.Name = "IDPROTLIMITSPAGE";
+            // 
+            // IDALARMFAULTCFG
+            // 
+            this.IDALARMFAULTCFG.Controls.Add(this.IDSTDALRMFLTCFG);
+            this.IDALARMFAULTCFG.Controls.Add(this.IDCUSALRMFLTCFG);
+            this.IDALARMFAULTCFG.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.IDALARMFAULTCFG.SelectedIndex = 0;
+            this.IDALARMFAULTCFG.Name = "IDALARMFAULTCFG";
+            // 
+            // IDSTDALRMFLTCFG
+            // 
+            this.IDSTDALRMFLTCFG.Text = "Standard Alarms/Faults";
+            this.IDSTDALRMFLTCFG.UseVisualStyleBackColor = true;
+            this.IDSTDALRMFLTCFG.AutoScroll = true;
+            this.IDSTDALRMFLTCFG.Name = "IDSTDALRMFLTCFG";
+            // 
+            // IDCUSALRMFLTCFG
+            // 
+            this.IDCUSALRMFLTCFG.Text = "Custom Alarms/Faults";
+            this.IDCUSALRMFLTCFG.UseVisualStyleBackColor = true;
+            this.IDCUSALRMFLTCFG.AutoScroll = true;
+            this.IDCUSALRMFLTCFG.Name = "IDCUSALRMFLTCFG";
+            // 
+            // IDCALIBRATIONPAGES
+            // 
+            this.IDCALIBRATIONPAGES.Controls.Add(this.IDFCRCAL);
+            this.IDCALIBRATIONPAGES.Controls.Add(this.IDGENVAWPFCAL);
+            this.IDCALIBRATIONPAGES.Controls.Add(this.IDRTDSCAL);
+            this.IDCALIBRATIONPAGES.Controls.Add(this.IDANALOGINPUTCAL);
+            this.IDCALIBRATIONPAGES.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.IDCALIBRATIONPAGES.SelectedIndex = 0;
+            this.IDCALIBRATIONPAGES.Name = "IDCALIBRATIONPAGES";
+            // 
+            // IDFCRCAL
+            // 
+            this.IDFCRCAL.Text = "Field Current";
+            this.IDFCRCAL.UseVisualStyleBackColor = true;
+            this.IDFCRCAL.AutoScroll = true;
+            this.IDFCRCAL.Name = "IDFCRCAL";
+            // 
+            // IDGENVAWPFCAL
+            // 
+            this.IDGENVAWPFCAL.Text = "Generator V/A/W";
+            this.IDGENVAWPFCAL.UseVisualStyleBackColor = true;
+            this.IDGENVAWPFCAL.AutoScroll = true;
+            this.IDGENVAWPFCAL.Name = "IDGENVAWPFCAL";
+            // 
+            // IDRTDSCAL
+            // 
+            this.IDRTDSCAL.Text = "RTDs";
+            this.IDRTDSCAL.UseVisualStyleBackColor = true;
+            this.IDRTDSCAL.AutoScroll = true;
+            this.IDRTDSCAL.Name = "IDRTDSCAL";
+            // 
+            // IDANALOGINPUTCAL
+            // 
+            this.IDANALOGINPUTCAL.Text = "Auxiliary Input";
+            this.IDANALOGINPUTCAL.UseVisualStyleBackColor = true;
+            this.IDANALOGINPUTCAL.AutoScroll = true;
+            this.IDANALOGINPUTCAL.Name = "IDANALOGINPUTCAL";
+            // 
+            // frm_siteview
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1024, 666);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Text = "frm_siteview";
+            this.Controls.Add(this.IDVSRTABS);
+            this.Load += new System.EventHandler(this.frm_siteview_Load);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.frm_siteview_Paint);
+            this.IDVSRTABS.ResumeLayout(false);
+            this.GENPAGE.ResumeLayout(false);
+            this.VSRCONFIG.ResumeLayout(false);
+            this.IDVRIDENTITY.ResumeLayout(false);
+            this.IDCUSTOMCFG.ResumeLayout(false);
+            this.IDCalConstants.ResumeLayout(false);
+            this.IDCalibration.ResumeLayout(false);
+            this.VSRGENDATAPAGES.ResumeLayout(false);
+            this.IDGENDATA1.ResumeLayout(false);
+            this.IDGENDATA2.ResumeLayout(false);
+            this.IDCURVOLDATA.ResumeLayout(false);
+            this.IDPRIMARY.ResumeLayout(false);
+            this.IDSECONDARY.ResumeLayout(false);
+            this.IDFAPAGES.ResumeLayout(false);
+            this.IDFACURRENTPG.ResumeLayout(false);
+            this.IDFAHISTORICALPG.ResumeLayout(false);
+            this.IDCUSFAPAGES.ResumeLayout(false);
+            this.IDCURCUSTOMFAPG.ResumeLayout(false);
+            this.IDHISCUSFAPG.ResumeLayout(false);
+            this.IDVSRCONFIGPAGES.ResumeLayout(false);
+            this.IDVSROPMODES.ResumeLayout(false);
+            this.IDSETPOINTS.ResumeLayout(false);
+            this.IDVSRPROTSETTINGS.ResumeLayout(false);
+            this.IDCANBUSCFG.ResumeLayout(false);
+            this.IDPROTDATATABS.ResumeLayout(false);
+            this.IDPROTECTIONSPAGE.ResumeLayout(false);
+            this.IDPROTLIMITSPAGE.ResumeLayout(false);
+            this.IDALARMFAULTCFG.ResumeLayout(false);
+            this.IDSTDALRMFLTCFG.ResumeLayout(false);
+            this.IDCUSALRMFLTCFG.ResumeLayout(false);
+            this.IDCALIBRATIONPAGES.ResumeLayout(false);
+            this.IDFCRCAL.ResumeLayout(false);
+            this.IDGENVAWPFCAL.ResumeLayout(false);
+            this.IDRTDSCAL.ResumeLayout(false);
+            this.IDANALOGINPUTCAL.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
         private global::WELRELIO.vsrTabControl IDVSRTABS;
         private System.Windows.Forms.TabPage GENPAGE;
         private global::System.Windows.Forms.TabPage IDCUSTOMCFG;

@@ -94,6 +94,26 @@ namespace WELRELIO
 			// attached before any polling starts.
 			vsrLogin.OnSetTabStates += new vsrLogin.vsrSetTabStates(SetTabVisibleStates);
 
+			// The data objects raise their update events without a null check, so each has its
+			// view method attached here, before any polling starts.
+			vsrIdentificationData.DataObject.OnUpdateIdentity += new vsrIdentificationData.vsrUpdateIdentify(UpdateIdentity);
+			vsrGenOutputs.DataObject.OnUpdateGenOPS += new vsrGenOutputs.vsrUpdateGenOutputs(UpdateGenOPS);
+			vsrHistData.DataObject.OnUpdateHistData += new vsrHistData.vsrUpdateHistData(UpdateHistData);
+			vsrOpModes.DataObject.OnUpdateOpModes += new vsrOpModes.vsrUpdateOpModes(UpdateOpModes);
+			vsrSetPoints.DataObject.OnUpdateSetPoints += new vsrSetPoints.vsrUpdateSetPoints(UpdateSetPoints);
+			vsrSetPoints.DataObject.OnUpdateOffsets += new vsrSetPoints.vsrUpdateOffsets(UpdateOffsets);
+			vsrSetPoints.DataObject.OnUpdateSCData += new vsrSetPoints.vsrUpdateSCData(UpdateSCData);
+			vsrProtSettings.DataObject.OnUpdateProtSettings += new vsrProtSettings.vsrUpdateProtSettings(UpdateProtSettings);
+			vsrCANBusConfig.DataObject.OnUpdateCANBusConfig += new vsrCANBusConfig.vsrUpdateCANBusConfig(UpdateCANBusConfig);
+			vsrControllerConfig.DataObject.OnUpdateControllerConfig += new vsrControllerConfig.vsrUpdateContollerConfig(UpdateControllerConfig);
+			vsrCalData.DataObject.OnUpdateCalConstants += new vsrCalData.vsrUpdateCalConstants(UpdateCalConstants);
+			vsrFCRCal.DataObject.OnUpdateFCRCal += new vsrFCRCal.vsrUpdateFCRCal(UpdateFCRCal);
+			vsrGenDataCal.DataObject.OnUpdateGenDataCal += new vsrGenDataCal.vsrUpdateGenDataCal(UpdateGenDataCal);
+			vsrTempCal.DataObject.OnUpdateTempCal += new vsrTempCal.vsrUpdateTempCal(UpdateTempCal);
+			vsrAuxIPCal.DataObject.OnUpdateAuxIPCal += new vsrAuxIPCal.vsrUpdateAuxIPCal(UpdateAuxIPCal);
+			vsrUnitControl.DataObject.OnUpdateUnitControl += new vsrUnitControl.vsrUpdateUnitControl(UpdateUnitControl);
+			vsrRegParams.DataObject.OnUpdateRegParams += new vsrRegParams.vsrUpdateRegParams(UpdateRegParams);
+
             // An ImageList with 24-pixel-high images is used only to force a 24-pixel row height
             // in the data grid views.
             RowHeightMod = new ImageList();
@@ -180,10 +200,7 @@ namespace WELRELIO
             GenModes[5] = IDEXP6;
             GenModes[6] = IDEXP7;
 
-            // Slot 7 is never assigned, and slot 8 is written twice, so only the second control is
-            // kept there and GenModes[7] stays null.
-            GenModes[8] = IDGMCUS8;
-            // This overwrites the control stored in slot 8 by the line above.
+            GenModes[7] = IDGMCUS8;
             GenModes[8] = IDSTANDARD;
             GenModes[9] = IDVPHZERR;
 
@@ -550,49 +567,54 @@ namespace WELRELIO
         //----------------------------------------------------------------------------
         public void UpdateHistData()
         {
-            // Each index of hFaultAlarmList lines up with the fault at the same index in
-            // hist_pbArray. The list must hold at least 16 entries, or indexing throws.
-            for (int i = 0; i < hist_pbArray.Length; i++)
+            if (bIsTerminating) return;
+            // Raised on the poll timer's thread, so the LEDs are set on the UI thread.
+            this.Invoke(new MethodInvoker(delegate
             {
-                // Code 0 shows green, 1 yellow, 2 red and 3 grey. Any other code leaves the
-                // previous image unchanged.
-                switch (vsrHistData.DataObject.hFaultAlarmList[i])
+                // Each index of hFaultAlarmList lines up with the fault at the same index in
+                // hist_pbArray. The list must hold at least 16 entries, or indexing throws.
+                for (int i = 0; i < hist_pbArray.Length; i++)
                 {
-                    case 0:
-                        hist_pbArray[i].BackgroundImage = Properties.Resources.GLEDON;
-                        break;
-                    case 1:
-                        hist_pbArray[i].BackgroundImage = Properties.Resources.YLEDON;
-                        break;
-                    case 2:
-                        hist_pbArray[i].BackgroundImage = Properties.Resources.RLEDON;
-                        break;
-                    case 3:
-                        hist_pbArray[i].BackgroundImage = Properties.Resources.GREYLED;
-                        break;
+                    // Code 0 shows green, 1 yellow, 2 red and 3 grey. Any other code leaves the
+                    // previous image unchanged.
+                    switch (vsrHistData.DataObject.hFaultAlarmList[i])
+                    {
+                        case 0:
+                            hist_pbArray[i].BackgroundImage = Properties.Resources.GLEDON;
+                            break;
+                        case 1:
+                            hist_pbArray[i].BackgroundImage = Properties.Resources.YLEDON;
+                            break;
+                        case 2:
+                            hist_pbArray[i].BackgroundImage = Properties.Resources.RLEDON;
+                            break;
+                        case 3:
+                            hist_pbArray[i].BackgroundImage = Properties.Resources.GREYLED;
+                            break;
+                    }
                 }
-            }
 
-            // This loop covers only the 10 custom history faults, so hCustomFaultAlarmList must
-            // hold at least 10 entries.
-            for (int i = 0; i < hist_cus_pbArray.Length; i++)
-            {
-                switch (vsrHistData.DataObject.hCustomFaultAlarmList[i])
+                // This loop covers only the 10 custom history faults, so hCustomFaultAlarmList must
+                // hold at least 10 entries.
+                for (int i = 0; i < hist_cus_pbArray.Length; i++)
                 {
-                    case 0:
-                        hist_cus_pbArray[i].BackgroundImage = Properties.Resources.GLEDON;
-                        break;
-                    case 1:
-                        hist_cus_pbArray[i].BackgroundImage = Properties.Resources.YLEDON;
-                        break;
-                    case 2:
-                        hist_cus_pbArray[i].BackgroundImage = Properties.Resources.RLEDON;
-                        break;
-                    case 3:
-                        hist_cus_pbArray[i].BackgroundImage = Properties.Resources.GREYLED;
-                        break;
+                    switch (vsrHistData.DataObject.hCustomFaultAlarmList[i])
+                    {
+                        case 0:
+                            hist_cus_pbArray[i].BackgroundImage = Properties.Resources.GLEDON;
+                            break;
+                        case 1:
+                            hist_cus_pbArray[i].BackgroundImage = Properties.Resources.YLEDON;
+                            break;
+                        case 2:
+                            hist_cus_pbArray[i].BackgroundImage = Properties.Resources.RLEDON;
+                            break;
+                        case 3:
+                            hist_cus_pbArray[i].BackgroundImage = Properties.Resources.GREYLED;
+                            break;
+                    }
                 }
-            }
+            }));
         }
     }                                    //End Implementation
 }

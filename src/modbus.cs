@@ -1,7 +1,7 @@
 using System.IO;
 using System.IO.Ports;
 using System.Threading;
-using vsrDataManager;
+using static WELRELIO.vsrDataManager;
 using System;
 using System.Text;
 

@@ -8,6 +8,8 @@ namespace WELRELIO
     /// </summary>
     internal class vsrControllerConfig
     {
+        /// <summary>The 2-bit power limit flag value that means enabled.</summary>
+        public const ushort POWFLGEnable = 0x03;
         static readonly vsrControllerConfig instance = new vsrControllerConfig();
 
         public static vsrControllerConfig DataObject

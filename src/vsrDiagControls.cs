@@ -1,5 +1,4 @@
 using System;
-using MBTCPDLL;
 
 namespace WELRELIO
 {
@@ -216,7 +215,7 @@ namespace WELRELIO
             allWrittenBytes[0x00] = (short)Vref;
             // Period is written as a fixed-point pair across 0x01 and 0x02 while readData takes it
             // whole from 0x01, so the layouts of the two methods differ here.
-            vsrDataManager.dataManager.GetFixedPointBytes(Period, out allWrittenBytes[0x01], out allWrittenBytes[0x02]);
+            vsrDataManager.dataManager.GetFixedPointBytes(Period, ref allWrittenBytes[0x01], ref allWrittenBytes[0x02]);
             // Cast truncates the fraction.
             allWrittenBytes[0x03] = (short)prevPeriod;
             allWrittenBytes[0x04] = (short)prevHalfCycleSamples;
@@ -231,34 +230,34 @@ namespace WELRELIO
             allWrittenBytes[0x11] = (short)curPlate;
             allWrittenBytes[0x12] = (short)expMode;
             allWrittenBytes[0x17] = (short)dcUpdateCycles;
-            vsrDataManager.dataManager.GetFixedPointBytes(iexcAcc, out allWrittenBytes[0x18], out allWrittenBytes[0x19]);
+            vsrDataManager.dataManager.GetFixedPointBytes(iexcAcc, ref allWrittenBytes[0x18], ref allWrittenBytes[0x19]);
             allWrittenBytes[0x1A] = (short)iexcCnt;
             allWrittenBytes[0x1B] = (short)iexcRef;
-            vsrDataManager.dataManager.GetFixedPointBytes(vbusAcc, out allWrittenBytes[0x1C], out allWrittenBytes[0x1D]);
+            vsrDataManager.dataManager.GetFixedPointBytes(vbusAcc, ref allWrittenBytes[0x1C], ref allWrittenBytes[0x1D]);
             allWrittenBytes[0x1E] = (short)vbusCnt; 
-            vsrDataManager.dataManager.GetFixedPointBytes(dcFeedBack, out allWrittenBytes[0x1F], out allWrittenBytes[0x20]);
+            vsrDataManager.dataManager.GetFixedPointBytes(dcFeedBack, ref allWrittenBytes[0x1F], ref allWrittenBytes[0x20]);
             allWrittenBytes[0x21] = (short)tempRatio;
             allWrittenBytes[0x22] = (short)tempScale;
-            vsrDataManager.dataManager.GetFixedPointBytes(tempYintercept, out allWrittenBytes[0x23], out allWrittenBytes[0x24]);
+            vsrDataManager.dataManager.GetFixedPointBytes(tempYintercept, ref allWrittenBytes[0x23], ref allWrittenBytes[0x24]);
             allWrittenBytes[0x25] = (short)ssVoltage;
             allWrittenBytes[0x26] = (short)softStarting;
             allWrittenBytes[0x27] = (short)iex;
             allWrittenBytes[0x28] = (short)oneHalfVcc;
-            vsrDataManager.dataManager.GetFixedPointBytes(shutOffVolts, out allWrittenBytes[0x29], out allWrittenBytes[0x2A]);
-            vsrDataManager.dataManager.GetFixedPointBytes(vperHzVolts, out allWrittenBytes[0x2B], out allWrittenBytes[0x2C]);
-            vsrDataManager.dataManager.GetFixedPointBytes(idleVolts, out allWrittenBytes[0x2D], out allWrittenBytes[0x2E]);
-            vsrDataManager.dataManager.GetFixedPointBytes(shutOffPeriod, out allWrittenBytes[0x2F], out allWrittenBytes[0x30]);
-            vsrDataManager.dataManager.GetFixedPointBytes(idlePeriod, out allWrittenBytes[0x31], out allWrittenBytes[0x32]);
-            vsrDataManager.dataManager.GetFixedPointBytes(VPerHzPeriod, out allWrittenBytes[0x33], out allWrittenBytes[0x34]);
-            vsrDataManager.dataManager.GetFixedPointBytes(flatPeriod, out allWrittenBytes[0x35], out allWrittenBytes[0x36]);
-            vsrDataManager.dataManager.GetFixedPointBytes(flatVolts, out allWrittenBytes[0x37], out allWrittenBytes[0x38]);
-            vsrDataManager.dataManager.GetFixedPointBytes(exportPeriod, out allWrittenBytes[0x39], out allWrittenBytes[0x3A]);
-            vsrDataManager.dataManager.GetFixedPointBytes(exportVolts, out allWrittenBytes[0x3B], out allWrittenBytes[0x3C]);
+            vsrDataManager.dataManager.GetFixedPointBytes(shutOffVolts, ref allWrittenBytes[0x29], ref allWrittenBytes[0x2A]);
+            vsrDataManager.dataManager.GetFixedPointBytes(vperHzVolts, ref allWrittenBytes[0x2B], ref allWrittenBytes[0x2C]);
+            vsrDataManager.dataManager.GetFixedPointBytes(idleVolts, ref allWrittenBytes[0x2D], ref allWrittenBytes[0x2E]);
+            vsrDataManager.dataManager.GetFixedPointBytes(shutOffPeriod, ref allWrittenBytes[0x2F], ref allWrittenBytes[0x30]);
+            vsrDataManager.dataManager.GetFixedPointBytes(idlePeriod, ref allWrittenBytes[0x31], ref allWrittenBytes[0x32]);
+            vsrDataManager.dataManager.GetFixedPointBytes(VPerHzPeriod, ref allWrittenBytes[0x33], ref allWrittenBytes[0x34]);
+            vsrDataManager.dataManager.GetFixedPointBytes(flatPeriod, ref allWrittenBytes[0x35], ref allWrittenBytes[0x36]);
+            vsrDataManager.dataManager.GetFixedPointBytes(flatVolts, ref allWrittenBytes[0x37], ref allWrittenBytes[0x38]);
+            vsrDataManager.dataManager.GetFixedPointBytes(exportPeriod, ref allWrittenBytes[0x39], ref allWrittenBytes[0x3A]);
+            vsrDataManager.dataManager.GetFixedPointBytes(exportVolts, ref allWrittenBytes[0x3B], ref allWrittenBytes[0x3C]);
             allWrittenBytes[0x3D] = (short)exportVoltAdjust;
-            vsrDataManager.dataManager.GetFixedPointBytes(expm1, out allWrittenBytes[0x3E], out allWrittenBytes[0x3F]);
-            vsrDataManager.dataManager.GetFixedPointBytes(expb1, out allWrittenBytes[0x40], out allWrittenBytes[0x41]);
-            vsrDataManager.dataManager.GetFixedPointBytes(expm2, out allWrittenBytes[0x42], out allWrittenBytes[0x43]);
-            vsrDataManager.dataManager.GetFixedPointBytes(expb2, out allWrittenBytes[0x44], out allWrittenBytes[0x45]);
+            vsrDataManager.dataManager.GetFixedPointBytes(expm1, ref allWrittenBytes[0x3E], ref allWrittenBytes[0x3F]);
+            vsrDataManager.dataManager.GetFixedPointBytes(expb1, ref allWrittenBytes[0x40], ref allWrittenBytes[0x41]);
+            vsrDataManager.dataManager.GetFixedPointBytes(expm2, ref allWrittenBytes[0x42], ref allWrittenBytes[0x43]);
+            vsrDataManager.dataManager.GetFixedPointBytes(expb2, ref allWrittenBytes[0x44], ref allWrittenBytes[0x45]);
 
             // Offsets no field sets stay zero in the buffer and are written as zero.
             vsrDataManager.dataManager.WriteValues(startAddress, numRegisters, allWrittenBytes);

@@ -8,6 +8,8 @@ namespace WELRELIO
     /// </summary>
     class vsrGenOutputs
     {
+        /// <summary>The 2-bit class of each alarm/fault: green, yellow, red and grey lamps.</summary>
+        public enum faultAlarm { NORMAL = 0, ALARM = 1, FAULT = 2, DISABLED = 3 }
         public delegate void vsrUpdateGenOutputs();
         /// <summary>
         /// a delegate instance for a function to call in the class that uses this class data

@@ -9,6 +9,11 @@ namespace WELRELIO
     /// </summary>
     class vsrOpModes
     {
+        /// <summary>Regulation mode codes of regMode: AVR3 and AVR1 are the two voltage modes.</summary>
+        public static class RegulationMode
+        {
+            public const ushort Volt = 0, Fc = 1, Var = 2, Pf = 3, Volt_Droop = 4;
+        }
         public UInt16 startAddress = 0x4FFF;
         public static UInt16 numRegisters = 14;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using MBTCPDLL;
 
 namespace WELRELIO
 {
@@ -10,6 +9,15 @@ namespace WELRELIO
     /// </summary>
     class vsrSetPoints
     {
+        /// <summary>Auxiliary input type codes; the index of the AuxIPTypes radio buttons.</summary>
+        public static class AUXIPTYPES
+        {
+            public const int NONE = 0, CONTROL120 = 1, CONTROL420 = 3, GCR = 4;
+        }
+        public static class RatedPowerSource
+        {
+            public const ushort Calculated = 1;
+        }
         public delegate void vsrUpdateSetPoints();
         public event vsrUpdateSetPoints OnUpdateSetPoints;
         public delegate void vsrUpdateOffsets();
@@ -505,13 +513,13 @@ namespace WELRELIO
         {
             short[] allWrittenBytes = new short[4];
 
-            vsrDataManager.dataManager.GetFixedPointBytes(PTRatio, out allWrittenBytes[0x00], out allWrittenBytes[0x01]);
-            vsrDataManager.dataManager.GetFixedPointBytes(CTRatio, out allWrittenBytes[0x02], out allWrittenBytes[0x03]);
+            vsrDataManager.dataManager.GetFixedPointBytes(PTRatio, ref allWrittenBytes[0x00], ref allWrittenBytes[0x01]);
+            vsrDataManager.dataManager.GetFixedPointBytes(CTRatio, ref allWrittenBytes[0x02], ref allWrittenBytes[0x03]);
             vsrDataManager.dataManager.WriteValues(0x5104, 4, allWrittenBytes);
 
             short[] allWrittenBytes0 = new short[3];
             allWrittenBytes0[0x00] = (short)(underFreqKnee * 10.0f); // 0.1 Hz/step
-            vsrDataManager.dataManager.GetFixedPointBytes(underFreqSlope, out allWrittenBytes0[0x01], out allWrittenBytes0[0x02]);
+            vsrDataManager.dataManager.GetFixedPointBytes(underFreqSlope, ref allWrittenBytes0[0x01], ref allWrittenBytes0[0x02]);
             vsrDataManager.dataManager.WriteValues(0x5108, 3, allWrittenBytes0);
 
             short[] allWrittenBytes1 = new short[1];
@@ -519,12 +527,12 @@ namespace WELRELIO
             vsrDataManager.dataManager.WriteValues(0x510C, 1, allWrittenBytes1);
 
             short[] allWrittenBytes2 = new short[2];
-            vsrDataManager.dataManager.GetFixedPointBytes(auxIPScale, out allWrittenBytes2[0x00], out allWrittenBytes2[0x01]);
+            vsrDataManager.dataManager.GetFixedPointBytes(auxIPScale, ref allWrittenBytes2[0x00], ref allWrittenBytes2[0x01]);
             vsrDataManager.dataManager.WriteValues(0x510E, 2, allWrittenBytes2);
             short[] allWrittenBytesNew = new short[2];
             // auxIPReg is kept in percent and converted back to per unit, the reverse of
             // readAuxIPReg.
-            vsrDataManager.dataManager.GetFixedPointBytes((float)(auxIPReg * 0.01), out allWrittenBytesNew[0x00], out allWrittenBytesNew[0x01]);
+            vsrDataManager.dataManager.GetFixedPointBytes((float)(auxIPReg * 0.01), ref allWrittenBytesNew[0x00], ref allWrittenBytesNew[0x01]);
             vsrDataManager.dataManager.WriteValues(0x511B, 2, allWrittenBytesNew);
 
 
@@ -550,13 +558,13 @@ namespace WELRELIO
             vsrDataManager.dataManager.WriteValues(0x5102, 2, allWrittenBytes0);
 
             short[] allWrittenBytes1 = new short[4];
-            vsrDataManager.dataManager.GetFixedPointBytes(PTRatio, out allWrittenBytes1[0x00], out allWrittenBytes1[0x01]);
-            vsrDataManager.dataManager.GetFixedPointBytes(CTRatio, out allWrittenBytes1[0x02], out allWrittenBytes1[0x03]);
+            vsrDataManager.dataManager.GetFixedPointBytes(PTRatio, ref allWrittenBytes1[0x00], ref allWrittenBytes1[0x01]);
+            vsrDataManager.dataManager.GetFixedPointBytes(CTRatio, ref allWrittenBytes1[0x02], ref allWrittenBytes1[0x03]);
             vsrDataManager.dataManager.WriteValues(0x5104, 4, allWrittenBytes1);
 
             short[] allWrittenBytes2 = new short[3];
             allWrittenBytes2[0x00] = (short)(underFreqKnee * 10.0f); // 0.1 Hz/step
-            vsrDataManager.dataManager.GetFixedPointBytes(underFreqSlope, out allWrittenBytes2[0x01], out allWrittenBytes2[0x02]);
+            vsrDataManager.dataManager.GetFixedPointBytes(underFreqSlope, ref allWrittenBytes2[0x01], ref allWrittenBytes2[0x02]);
             vsrDataManager.dataManager.WriteValues(0x5108, 3, allWrittenBytes2);
 
             short[] allWrittenBytes3 = new short[1];
@@ -569,7 +577,7 @@ namespace WELRELIO
         public void writeAuxMeterScaleFactor()
         {
             short[] allWrittenBytes2 = new short[2];
-            vsrDataManager.dataManager.GetFixedPointBytes(auxIPScale, out allWrittenBytes2[0x00], out allWrittenBytes2[0x01]);
+            vsrDataManager.dataManager.GetFixedPointBytes(auxIPScale, ref allWrittenBytes2[0x00], ref allWrittenBytes2[0x01]);
             vsrDataManager.dataManager.WriteValues(0x510E, 2, allWrittenBytes2);
         }
 
@@ -651,7 +659,7 @@ namespace WELRELIO
         {
             short[] allWrittenBytes = new short[2];
 
-            vsrDataManager.dataManager.GetFixedPointBytes((float)(auxIPReg * 0.01), out allWrittenBytes[0x00], out allWrittenBytes[0x01]);
+            vsrDataManager.dataManager.GetFixedPointBytes((float)(auxIPReg * 0.01), ref allWrittenBytes[0x00], ref allWrittenBytes[0x01]);
             vsrDataManager.dataManager.WriteValues(0x511B, 2, allWrittenBytes);
         }//WriteAuxIPReg
 
