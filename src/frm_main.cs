@@ -88,7 +88,9 @@ namespace WELRELIO
             // IDHOSTPANEL
             // 
             this.IDHOSTPANEL.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.IDHOSTPANEL.Location = new System.Drawing.Point(0, 0);
             this.IDHOSTPANEL.Name = "IDHOSTPANEL";
+            this.IDHOSTPANEL.Size = new System.Drawing.Size(1024, 740);
             // 
             // frm_main
             // 
