@@ -175,16 +175,16 @@ namespace WELRELIO
             this.IDAUXIP = new WELRELIO.vsrNumEdit();
             this.label55 = new System.Windows.Forms.Label();
             this.label56 = new System.Windows.Forms.Label();
-            this.IDRTDA = new WELRELIO.vsrNumEdit();
+            this.IDVSRTEMP = new WELRELIO.vsrNumEdit();
             this.label57 = new System.Windows.Forms.Label();
             this.label58 = new System.Windows.Forms.Label();
-            this.IDRTDB = new WELRELIO.vsrNumEdit();
+            this.IDRTDA = new WELRELIO.vsrNumEdit();
             this.label59 = new System.Windows.Forms.Label();
             this.label60 = new System.Windows.Forms.Label();
-            this.IDRTDC = new WELRELIO.vsrNumEdit();
+            this.IDRTDB = new WELRELIO.vsrNumEdit();
             this.label61 = new System.Windows.Forms.Label();
             this.label62 = new System.Windows.Forms.Label();
-            this.IDVSRTEMP = new WELRELIO.vsrNumEdit();
+            this.IDRTDC = new WELRELIO.vsrNumEdit();
             this.label63 = new System.Windows.Forms.Label();
             this.IDLBLGENSIM = new WELRELIO.vsrStatic();
             this.IDLBLREGSIM = new WELRELIO.vsrStatic();
@@ -324,6 +324,7 @@ namespace WELRELIO
             this.IDSTEPCHANGEAPPLY = new System.Windows.Forms.Button();
             this.IDSTEPCHANGECLEAR = new System.Windows.Forms.Button();
             this.IDSCPANEL = new System.Windows.Forms.Panel();
+            this.label120 = new System.Windows.Forms.Label();
             this.IDEXP1 = new System.Windows.Forms.RadioButton();
             this.IDEXP2 = new System.Windows.Forms.RadioButton();
             this.IDEXP3 = new System.Windows.Forms.RadioButton();
@@ -353,6 +354,7 @@ namespace WELRELIO
             this.IDAVR1 = new System.Windows.Forms.RadioButton();
             this.IDREGERR = new System.Windows.Forms.RadioButton();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.label121 = new System.Windows.Forms.Label();
             this.IDADAPTIVEGAIN = new System.Windows.Forms.RadioButton();
             this.IDFIXEDGAIN = new System.Windows.Forms.RadioButton();
             this.IDADAPTIVEGAINFF = new System.Windows.Forms.RadioButton();
@@ -370,43 +372,48 @@ namespace WELRELIO
             this.IDEXCITATIONOFF = new System.Windows.Forms.RadioButton();
             this.IDEXCITATIONON = new System.Windows.Forms.RadioButton();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.label120 = new System.Windows.Forms.Label();
-            this.IDCBFRAMESIZE = new System.Windows.Forms.ComboBox();
-            this.label121 = new System.Windows.Forms.Label();
-            this.IDAVRKP = new WELRELIO.vsrNumEdit();
             this.label122 = new System.Windows.Forms.Label();
-            this.IDAVRKI = new WELRELIO.vsrNumEdit();
+            this.IDCBFRAMESIZE = new System.Windows.Forms.ComboBox();
             this.label123 = new System.Windows.Forms.Label();
+            this.label124 = new System.Windows.Forms.Label();
+            this.IDAVRKP = new WELRELIO.vsrNumEdit();
+            this.label125 = new System.Windows.Forms.Label();
+            this.IDAVRKI = new WELRELIO.vsrNumEdit();
+            this.label126 = new System.Windows.Forms.Label();
             this.IDAVRKD = new WELRELIO.vsrNumEdit();
             this.CNTRLCFGAPPLY = new System.Windows.Forms.Button();
             this.IDAVRPAN = new System.Windows.Forms.Panel();
-            this.label124 = new System.Windows.Forms.Label();
+            this.label127 = new System.Windows.Forms.Label();
+            this.label128 = new System.Windows.Forms.Label();
             this.IDFCRKP = new WELRELIO.vsrNumEdit();
-            this.label125 = new System.Windows.Forms.Label();
+            this.label129 = new System.Windows.Forms.Label();
             this.IDFCRKI = new WELRELIO.vsrNumEdit();
             this.IDFIELDCURCONAPPLY = new System.Windows.Forms.Button();
             this.IDFCRPAN = new System.Windows.Forms.Panel();
-            this.label126 = new System.Windows.Forms.Label();
+            this.label130 = new System.Windows.Forms.Label();
+            this.label131 = new System.Windows.Forms.Label();
             this.IDKVARKP = new WELRELIO.vsrNumEdit();
-            this.label127 = new System.Windows.Forms.Label();
+            this.label132 = new System.Windows.Forms.Label();
             this.IDKVARKI = new WELRELIO.vsrNumEdit();
-            this.label128 = new System.Windows.Forms.Label();
+            this.label133 = new System.Windows.Forms.Label();
             this.IDKVARKD = new WELRELIO.vsrNumEdit();
             this.IDKVARCONAPPLY = new System.Windows.Forms.Button();
             this.IDVARPAN = new System.Windows.Forms.Panel();
-            this.label129 = new System.Windows.Forms.Label();
+            this.label134 = new System.Windows.Forms.Label();
+            this.label135 = new System.Windows.Forms.Label();
             this.IDPFKP = new WELRELIO.vsrNumEdit();
-            this.label130 = new System.Windows.Forms.Label();
+            this.label136 = new System.Windows.Forms.Label();
             this.IDPFKI = new WELRELIO.vsrNumEdit();
-            this.label131 = new System.Windows.Forms.Label();
+            this.label137 = new System.Windows.Forms.Label();
             this.IDPFKD = new WELRELIO.vsrNumEdit();
             this.IDPFAPPLY = new System.Windows.Forms.Button();
             this.IDPFPAN = new System.Windows.Forms.Panel();
-            this.label132 = new System.Windows.Forms.Label();
+            this.label138 = new System.Windows.Forms.Label();
+            this.label139 = new System.Windows.Forms.Label();
             this.IDKWKP = new WELRELIO.vsrNumEdit();
-            this.label133 = new System.Windows.Forms.Label();
+            this.label140 = new System.Windows.Forms.Label();
             this.IDKWKI = new WELRELIO.vsrNumEdit();
-            this.label134 = new System.Windows.Forms.Label();
+            this.label141 = new System.Windows.Forms.Label();
             this.IDKWKD = new WELRELIO.vsrNumEdit();
             this.IDPOWLIMITAPPLY = new System.Windows.Forms.Button();
             this.IDKWPAN = new System.Windows.Forms.Panel();
@@ -424,42 +431,42 @@ namespace WELRELIO
             this.IDFCSP = new WELRELIO.vsrNumEdit();
             this.IDUNITFCSP = new System.Windows.Forms.Label();
             this.IDHINTFCSP = new System.Windows.Forms.Label();
-            this.label135 = new System.Windows.Forms.Label();
+            this.label142 = new System.Windows.Forms.Label();
             this.IDKVARSP = new WELRELIO.vsrNumEdit();
-            this.label136 = new System.Windows.Forms.Label();
+            this.label143 = new System.Windows.Forms.Label();
             this.IDHINTVARSP = new System.Windows.Forms.Label();
-            this.label137 = new System.Windows.Forms.Label();
+            this.label144 = new System.Windows.Forms.Label();
             this.IDKVARSPVAL = new System.Windows.Forms.TextBox();
-            this.label138 = new System.Windows.Forms.Label();
-            this.label139 = new System.Windows.Forms.Label();
+            this.label145 = new System.Windows.Forms.Label();
+            this.label146 = new System.Windows.Forms.Label();
             this.IDPFSP = new WELRELIO.vsrNumEdit();
             this.IDHINTPFSP = new System.Windows.Forms.Label();
             this.IDVARPFSEPTPAN = new System.Windows.Forms.Panel();
-            this.label140 = new System.Windows.Forms.Label();
-            this.IDPTRATIO = new WELRELIO.vsrNumEdit();
-            this.label141 = new System.Windows.Forms.Label();
-            this.IDCTRATIO = new WELRELIO.vsrNumEdit();
-            this.label142 = new System.Windows.Forms.Label();
-            this.IDUFKNEE = new WELRELIO.vsrNumEdit();
-            this.label143 = new System.Windows.Forms.Label();
-            this.label144 = new System.Windows.Forms.Label();
-            this.IDUFSLOPE = new WELRELIO.vsrNumEdit();
-            this.label145 = new System.Windows.Forms.Label();
-            this.label146 = new System.Windows.Forms.Label();
-            this.IDIDLEFREQKNEE = new WELRELIO.vsrNumEdit();
             this.label147 = new System.Windows.Forms.Label();
+            this.IDPTRATIO = new WELRELIO.vsrNumEdit();
             this.label148 = new System.Windows.Forms.Label();
-            this.IDIDLEFREQSLOPE = new WELRELIO.vsrNumEdit();
+            this.IDCTRATIO = new WELRELIO.vsrNumEdit();
             this.label149 = new System.Windows.Forms.Label();
+            this.IDUFKNEE = new WELRELIO.vsrNumEdit();
             this.label150 = new System.Windows.Forms.Label();
-            this.IDDROOP = new WELRELIO.vsrNumEdit();
             this.label151 = new System.Windows.Forms.Label();
+            this.IDUFSLOPE = new WELRELIO.vsrNumEdit();
             this.label152 = new System.Windows.Forms.Label();
-            this.IDRTDTYPE = new WELRELIO.vsrNumEdit();
             this.label153 = new System.Windows.Forms.Label();
-            this.IDSTPTRATEDPOW = new WELRELIO.vsrNumEdit();
+            this.IDIDLEFREQKNEE = new WELRELIO.vsrNumEdit();
             this.label154 = new System.Windows.Forms.Label();
             this.label155 = new System.Windows.Forms.Label();
+            this.IDIDLEFREQSLOPE = new WELRELIO.vsrNumEdit();
+            this.label156 = new System.Windows.Forms.Label();
+            this.label157 = new System.Windows.Forms.Label();
+            this.IDDROOP = new WELRELIO.vsrNumEdit();
+            this.label158 = new System.Windows.Forms.Label();
+            this.label159 = new System.Windows.Forms.Label();
+            this.IDRTDTYPE = new WELRELIO.vsrNumEdit();
+            this.label160 = new System.Windows.Forms.Label();
+            this.IDSTPTRATEDPOW = new WELRELIO.vsrNumEdit();
+            this.label161 = new System.Windows.Forms.Label();
+            this.label162 = new System.Windows.Forms.Label();
             this.IDSTPTRATEDPF = new WELRELIO.vsrNumEdit();
             this.IDRPOWSRCFLAG = new System.Windows.Forms.Label();
             this.IDRATEDPOWPFPAN = new System.Windows.Forms.Panel();
@@ -482,7 +489,7 @@ namespace WELRELIO
             this.IDSTEPOFFSETVAL = new System.Windows.Forms.TextBox();
             this.IDSTSTEPOFFSET = new System.Windows.Forms.Label();
             this.IDSTEPOFFSETPAN = new System.Windows.Forms.Panel();
-            this.label156 = new System.Windows.Forms.Label();
+            this.label163 = new System.Windows.Forms.Label();
             this.IDTOTSETPOINTVAL = new System.Windows.Forms.TextBox();
             this.IDSTTOTSP = new System.Windows.Forms.Label();
             this.IDGBSTEPOFFSET = new System.Windows.Forms.GroupBox();
@@ -492,10 +499,10 @@ namespace WELRELIO
             this.IDAUXCONTROL420MILA = new System.Windows.Forms.RadioButton();
             this.IDAUXERR = new System.Windows.Forms.RadioButton();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
-            this.label157 = new System.Windows.Forms.Label();
+            this.label164 = new System.Windows.Forms.Label();
             this.IDAUXIPSCALEFACTOR = new WELRELIO.vsrNumEdit();
             this.IDAUXMETERSFPAN = new System.Windows.Forms.Panel();
-            this.label158 = new System.Windows.Forms.Label();
+            this.label165 = new System.Windows.Forms.Label();
             this.IDAUXIPREG = new WELRELIO.vsrNumEdit();
             this.IDAUXIPREGSCROLL = new System.Windows.Forms.VScrollBar();
             this.IDAUXIPREGAPPLY = new System.Windows.Forms.Button();
@@ -514,381 +521,381 @@ namespace WELRELIO
             this.IDPROTSETAPPLY = new System.Windows.Forms.Button();
             this.IDPROTUNDO = new System.Windows.Forms.Button();
             this.IDPROTREF = new System.Windows.Forms.Button();
-            this.label159 = new System.Windows.Forms.Label();
+            this.label166 = new System.Windows.Forms.Label();
             this.IDSSRT = new WELRELIO.vsrIntegerEdit();
-            this.label160 = new System.Windows.Forms.Label();
-            this.label161 = new System.Windows.Forms.Label();
+            this.label167 = new System.Windows.Forms.Label();
+            this.label168 = new System.Windows.Forms.Label();
             this.IDPROTFCL = new WELRELIO.vsrNumEdit();
             this.A = new System.Windows.Forms.Label();
-            this.label162 = new System.Windows.Forms.Label();
+            this.label169 = new System.Windows.Forms.Label();
             this.IDPROTFCLTIMER = new WELRELIO.vsrNumEdit();
-            this.label163 = new System.Windows.Forms.Label();
+            this.label170 = new System.Windows.Forms.Label();
             this.IDFCLTIMERPAN = new System.Windows.Forms.Panel();
             this.IDCHKPOWLIMENABLE = new System.Windows.Forms.CheckBox();
-            this.label164 = new System.Windows.Forms.Label();
+            this.label171 = new System.Windows.Forms.Label();
             this.IDPROTPOWLIMIT = new WELRELIO.vsrNumEdit();
-            this.label165 = new System.Windows.Forms.Label();
-            this.label166 = new System.Windows.Forms.Label();
+            this.label172 = new System.Windows.Forms.Label();
+            this.label173 = new System.Windows.Forms.Label();
             this.IDPOWLIMBASIS = new WELRELIO.vsrNumEdit();
-            this.label167 = new System.Windows.Forms.Label();
+            this.label174 = new System.Windows.Forms.Label();
             this.IDSTATORCLPAN = new System.Windows.Forms.Panel();
             this.IDLIMITSPAN1 = new System.Windows.Forms.Panel();
             this.IDLIMITSETAPPLY = new System.Windows.Forms.Button();
             this.IDLIMITSETUNDO = new System.Windows.Forms.Button();
             this.IDLIMITSETREFRESH = new System.Windows.Forms.Button();
-            this.label168 = new System.Windows.Forms.Label();
-            this.IDVSRCANADD = new WELRELIO.vsrIntegerEdit();
-            this.label169 = new System.Windows.Forms.Label();
-            this.IDECU1AD = new WELRELIO.vsrIntegerEdit();
-            this.label170 = new System.Windows.Forms.Label();
-            this.IDECU2AD = new WELRELIO.vsrIntegerEdit();
-            this.label171 = new System.Windows.Forms.Label();
-            this.IDECU3AD = new WELRELIO.vsrIntegerEdit();
-            this.label172 = new System.Windows.Forms.Label();
-            this.IDMMRT = new WELRELIO.vsrNumEdit();
-            this.label173 = new System.Windows.Forms.Label();
-            this.label174 = new System.Windows.Forms.Label();
-            this.IDFMMT = new WELRELIO.vsrNumEdit();
             this.label175 = new System.Windows.Forms.Label();
+            this.IDVSRCANADD = new WELRELIO.vsrIntegerEdit();
             this.label176 = new System.Windows.Forms.Label();
-            this.IDTMT = new WELRELIO.vsrNumEdit();
+            this.IDECU1AD = new WELRELIO.vsrIntegerEdit();
             this.label177 = new System.Windows.Forms.Label();
+            this.IDECU2AD = new WELRELIO.vsrIntegerEdit();
             this.label178 = new System.Windows.Forms.Label();
-            this.IDSRMT = new WELRELIO.vsrNumEdit();
+            this.IDECU3AD = new WELRELIO.vsrIntegerEdit();
             this.label179 = new System.Windows.Forms.Label();
+            this.IDMMRT = new WELRELIO.vsrNumEdit();
+            this.label180 = new System.Windows.Forms.Label();
+            this.label181 = new System.Windows.Forms.Label();
+            this.IDFMMT = new WELRELIO.vsrNumEdit();
+            this.label182 = new System.Windows.Forms.Label();
+            this.label183 = new System.Windows.Forms.Label();
+            this.IDTMT = new WELRELIO.vsrNumEdit();
+            this.label184 = new System.Windows.Forms.Label();
+            this.label185 = new System.Windows.Forms.Label();
+            this.IDSRMT = new WELRELIO.vsrNumEdit();
+            this.label186 = new System.Windows.Forms.Label();
             this.IDCHKENABLEMSGTIMEOUT = new System.Windows.Forms.CheckBox();
             this.IDCANPAN3 = new System.Windows.Forms.Panel();
-            this.label180 = new System.Windows.Forms.Label();
+            this.label187 = new System.Windows.Forms.Label();
             this.IDMSGTOTIME = new WELRELIO.vsrNumEdit();
             this.IDMSGTORANGE = new System.Windows.Forms.Label();
             this.IDCANPAN2 = new System.Windows.Forms.Panel();
-            this.label181 = new System.Windows.Forms.Label();
+            this.label188 = new System.Windows.Forms.Label();
             this.IDCANTESTDATA = new WELRELIO.vsrIntegerEdit();
             this.IDCANTSTDATAPAN = new System.Windows.Forms.Panel();
-            this.label182 = new System.Windows.Forms.Label();
+            this.label189 = new System.Windows.Forms.Label();
             this.IDCBPRIMETER = new System.Windows.Forms.ComboBox();
-            this.label183 = new System.Windows.Forms.Label();
+            this.label190 = new System.Windows.Forms.Label();
             this.IDCBPRICONTROLLER = new System.Windows.Forms.ComboBox();
-            this.label184 = new System.Windows.Forms.Label();
+            this.label191 = new System.Windows.Forms.Label();
             this.IDCBPRITEMP = new System.Windows.Forms.ComboBox();
-            this.label185 = new System.Windows.Forms.Label();
+            this.label192 = new System.Windows.Forms.Label();
             this.IDCBPRISTATUS = new System.Windows.Forms.ComboBox();
             this.IDCANCFGAPPLY = new System.Windows.Forms.Button();
             this.IDCBCFGUNDO = new System.Windows.Forms.Button();
             this.IDCBREF = new System.Windows.Forms.Button();
-            this.label186 = new System.Windows.Forms.Label();
+            this.label193 = new System.Windows.Forms.Label();
             this.IDSERIALNUM = new WELRELIO.vsrNumEdit();
-            this.label187 = new System.Windows.Forms.Label();
+            this.label194 = new System.Windows.Forms.Label();
             this.IDSWVERSION = new WELRELIO.vsrNumEdit();
-            this.label188 = new System.Windows.Forms.Label();
+            this.label195 = new System.Windows.Forms.Label();
             this.IDSETTINGSVER = new WELRELIO.vsrNumEdit();
-            this.label189 = new System.Windows.Forms.Label();
+            this.label196 = new System.Windows.Forms.Label();
             this.IDMBADD = new WELRELIO.vsrNumEdit();
-            this.label190 = new System.Windows.Forms.Label();
+            this.label197 = new System.Windows.Forms.Label();
             this.IDCUSTOMERTAG1 = new System.Windows.Forms.TextBox();
-            this.label191 = new System.Windows.Forms.Label();
+            this.label198 = new System.Windows.Forms.Label();
             this.IDCUSTOMERTAG2 = new System.Windows.Forms.TextBox();
             this.IDWRITETAGS = new System.Windows.Forms.Button();
-            this.label192 = new System.Windows.Forms.Label();
-            this.IDCBGENIMB = new System.Windows.Forms.ComboBox();
-            this.label193 = new System.Windows.Forms.Label();
-            this.IDCBGENLOF = new System.Windows.Forms.ComboBox();
-            this.label194 = new System.Windows.Forms.Label();
-            this.IDCBGENREVKW = new System.Windows.Forms.ComboBox();
-            this.label195 = new System.Windows.Forms.Label();
-            this.IDCBGENOV = new System.Windows.Forms.ComboBox();
-            this.label196 = new System.Windows.Forms.Label();
-            this.IDCBGENUV = new System.Windows.Forms.ComboBox();
-            this.label197 = new System.Windows.Forms.Label();
-            this.IDCBGENLOS = new System.Windows.Forms.ComboBox();
-            this.label198 = new System.Windows.Forms.Label();
-            this.IDCBFCL = new System.Windows.Forms.ComboBox();
             this.label199 = new System.Windows.Forms.Label();
-            this.IDCBFIOC = new System.Windows.Forms.ComboBox();
+            this.IDCBGENIMB = new System.Windows.Forms.ComboBox();
             this.label200 = new System.Windows.Forms.Label();
-            this.IDCBFOEX = new System.Windows.Forms.ComboBox();
+            this.IDCBGENLOF = new System.Windows.Forms.ComboBox();
             this.label201 = new System.Windows.Forms.Label();
-            this.IDCBVROT = new System.Windows.Forms.ComboBox();
+            this.IDCBGENREVKW = new System.Windows.Forms.ComboBox();
             this.label202 = new System.Windows.Forms.Label();
-            this.IDCBVRLOC = new System.Windows.Forms.ComboBox();
+            this.IDCBGENOV = new System.Windows.Forms.ComboBox();
             this.label203 = new System.Windows.Forms.Label();
-            this.IDCBVRCONTACT = new System.Windows.Forms.ComboBox();
+            this.IDCBGENUV = new System.Windows.Forms.ComboBox();
             this.label204 = new System.Windows.Forms.Label();
+            this.IDCBGENLOS = new System.Windows.Forms.ComboBox();
+            this.label205 = new System.Windows.Forms.Label();
+            this.IDCBFCL = new System.Windows.Forms.ComboBox();
+            this.label206 = new System.Windows.Forms.Label();
+            this.IDCBFIOC = new System.Windows.Forms.ComboBox();
+            this.label207 = new System.Windows.Forms.Label();
+            this.IDCBFOEX = new System.Windows.Forms.ComboBox();
+            this.label208 = new System.Windows.Forms.Label();
+            this.IDCBVROT = new System.Windows.Forms.ComboBox();
+            this.label209 = new System.Windows.Forms.Label();
+            this.IDCBVRLOC = new System.Windows.Forms.ComboBox();
+            this.label210 = new System.Windows.Forms.Label();
+            this.IDCBVRCONTACT = new System.Windows.Forms.ComboBox();
+            this.label211 = new System.Windows.Forms.Label();
             this.IDCBFIELDUE = new System.Windows.Forms.ComboBox();
             this.IDLBLCUSCFGSCL = new System.Windows.Forms.Label();
             this.IDCBSTATORCL = new System.Windows.Forms.ComboBox();
             this.IDLBLCUSCFGDIODEFAIL = new System.Windows.Forms.Label();
             this.IDCBDIODEFAIL = new System.Windows.Forms.ComboBox();
             this.IDPROTENABLEPAN1 = new System.Windows.Forms.Panel();
-            this.label205 = new System.Windows.Forms.Label();
-            this.IDCBGENLOTS = new System.Windows.Forms.ComboBox();
-            this.label206 = new System.Windows.Forms.Label();
-            this.IDCBRTD1OT = new System.Windows.Forms.ComboBox();
-            this.label207 = new System.Windows.Forms.Label();
-            this.IDCBRTD2OT = new System.Windows.Forms.ComboBox();
-            this.label208 = new System.Windows.Forms.Label();
-            this.IDCBRTD3OT = new System.Windows.Forms.ComboBox();
-            this.label209 = new System.Windows.Forms.Label();
-            this.IDCBESTOP = new System.Windows.Forms.ComboBox();
-            this.label210 = new System.Windows.Forms.Label();
-            this.IDCBGENIOV = new System.Windows.Forms.ComboBox();
-            this.label211 = new System.Windows.Forms.Label();
-            this.IDCBGENCONPANNEL = new System.Windows.Forms.ComboBox();
             this.label212 = new System.Windows.Forms.Label();
-            this.IDCBGENBATTLEMODE = new System.Windows.Forms.ComboBox();
+            this.IDCBGENLOTS = new System.Windows.Forms.ComboBox();
             this.label213 = new System.Windows.Forms.Label();
-            this.IDCBHSUV = new System.Windows.Forms.ComboBox();
+            this.IDCBRTD1OT = new System.Windows.Forms.ComboBox();
             this.label214 = new System.Windows.Forms.Label();
-            this.IDCBVRUV = new System.Windows.Forms.ComboBox();
+            this.IDCBRTD2OT = new System.Windows.Forms.ComboBox();
             this.label215 = new System.Windows.Forms.Label();
-            this.IDCVAB = new WELRELIO.vsrNumEdit();
+            this.IDCBRTD3OT = new System.Windows.Forms.ComboBox();
             this.label216 = new System.Windows.Forms.Label();
-            this.IDCVBC = new WELRELIO.vsrNumEdit();
+            this.IDCBESTOP = new System.Windows.Forms.ComboBox();
             this.label217 = new System.Windows.Forms.Label();
-            this.IDCVCA = new WELRELIO.vsrNumEdit();
+            this.IDCBGENIOV = new System.Windows.Forms.ComboBox();
             this.label218 = new System.Windows.Forms.Label();
-            this.IDCIA = new WELRELIO.vsrNumEdit();
+            this.IDCBGENCONPANNEL = new System.Windows.Forms.ComboBox();
             this.label219 = new System.Windows.Forms.Label();
-            this.IDCIB = new WELRELIO.vsrNumEdit();
+            this.IDCBGENBATTLEMODE = new System.Windows.Forms.ComboBox();
             this.label220 = new System.Windows.Forms.Label();
-            this.IDCIC = new WELRELIO.vsrNumEdit();
+            this.IDCBHSUV = new System.Windows.Forms.ComboBox();
             this.label221 = new System.Windows.Forms.Label();
-            this.IDCPREAL = new WELRELIO.vsrNumEdit();
+            this.IDCBVRUV = new System.Windows.Forms.ComboBox();
             this.label222 = new System.Windows.Forms.Label();
-            this.IDCIFIELD = new WELRELIO.vsrNumEdit();
+            this.IDCVAB = new WELRELIO.vsrNumEdit();
             this.label223 = new System.Windows.Forms.Label();
-            this.IDCIEXOFFSET = new WELRELIO.vsrNumEdit();
+            this.IDCVBC = new WELRELIO.vsrNumEdit();
             this.label224 = new System.Windows.Forms.Label();
-            this.IDHALLVOLOFFSET = new WELRELIO.vsrNumEdit();
+            this.IDCVCA = new WELRELIO.vsrNumEdit();
             this.label225 = new System.Windows.Forms.Label();
-            this.IDCVANALOG = new WELRELIO.vsrNumEdit();
+            this.IDCIA = new WELRELIO.vsrNumEdit();
             this.label226 = new System.Windows.Forms.Label();
-            this.IDAUXIPOFFSET = new WELRELIO.vsrNumEdit();
+            this.IDCIB = new WELRELIO.vsrNumEdit();
             this.label227 = new System.Windows.Forms.Label();
-            this.IDCRTDA = new WELRELIO.vsrNumEdit();
+            this.IDCIC = new WELRELIO.vsrNumEdit();
             this.label228 = new System.Windows.Forms.Label();
-            this.IDCRTDB = new WELRELIO.vsrNumEdit();
+            this.IDCPREAL = new WELRELIO.vsrNumEdit();
             this.label230 = new System.Windows.Forms.Label();
-            this.IDCRTDC = new WELRELIO.vsrNumEdit();
+            this.IDCIFIELD = new WELRELIO.vsrNumEdit();
             this.label231 = new System.Windows.Forms.Label();
-            this.IDCTAOFFSET = new WELRELIO.vsrNumEdit();
+            this.IDCIEXOFFSET = new WELRELIO.vsrNumEdit();
             this.label232 = new System.Windows.Forms.Label();
-            this.IDCTBOFFSET = new WELRELIO.vsrNumEdit();
+            this.IDHALLVOLOFFSET = new WELRELIO.vsrNumEdit();
             this.label233 = new System.Windows.Forms.Label();
-            this.IDCTCOFFSET = new WELRELIO.vsrNumEdit();
+            this.IDCVANALOG = new WELRELIO.vsrNumEdit();
             this.label234 = new System.Windows.Forms.Label();
-            this.IDCVSRTEMP = new WELRELIO.vsrNumEdit();
+            this.IDAUXIPOFFSET = new WELRELIO.vsrNumEdit();
             this.label235 = new System.Windows.Forms.Label();
-            this.IDVSRTEMPOFFSET = new WELRELIO.vsrNumEdit();
+            this.IDCRTDA = new WELRELIO.vsrNumEdit();
             this.label236 = new System.Windows.Forms.Label();
+            this.IDCRTDB = new WELRELIO.vsrNumEdit();
+            this.label237 = new System.Windows.Forms.Label();
+            this.IDCRTDC = new WELRELIO.vsrNumEdit();
+            this.label238 = new System.Windows.Forms.Label();
+            this.IDCTAOFFSET = new WELRELIO.vsrNumEdit();
+            this.label239 = new System.Windows.Forms.Label();
+            this.IDCTBOFFSET = new WELRELIO.vsrNumEdit();
+            this.label240 = new System.Windows.Forms.Label();
+            this.IDCTCOFFSET = new WELRELIO.vsrNumEdit();
+            this.label241 = new System.Windows.Forms.Label();
+            this.IDCVSRTEMP = new WELRELIO.vsrNumEdit();
+            this.label243 = new System.Windows.Forms.Label();
+            this.IDVSRTEMPOFFSET = new WELRELIO.vsrNumEdit();
+            this.label244 = new System.Windows.Forms.Label();
             this.IDUUTFC = new WELRELIO.vsrNumEdit();
             this.A = new System.Windows.Forms.Label();
-            this.label237 = new System.Windows.Forms.Label();
+            this.label245 = new System.Windows.Forms.Label();
             this.IDFCRSTPT1 = new System.Windows.Forms.TextBox();
             this.A = new System.Windows.Forms.Label();
             this.IDSENDSTPT1 = new System.Windows.Forms.Button();
-            this.label238 = new System.Windows.Forms.Label();
+            this.label246 = new System.Windows.Forms.Label();
             this.IDFCRSTDSTPT1 = new System.Windows.Forms.TextBox();
             this.A = new System.Windows.Forms.Label();
             this.IDSENDFCRSTD1 = new System.Windows.Forms.Button();
-            this.label239 = new System.Windows.Forms.Label();
+            this.label247 = new System.Windows.Forms.Label();
             this.IDFCRSTPT2 = new System.Windows.Forms.TextBox();
             this.A = new System.Windows.Forms.Label();
             this.IDSENDFCRSTPT2 = new System.Windows.Forms.Button();
-            this.label240 = new System.Windows.Forms.Label();
+            this.label248 = new System.Windows.Forms.Label();
             this.IDFCRSTDSTPT2 = new System.Windows.Forms.TextBox();
             this.A = new System.Windows.Forms.Label();
             this.IDSENDFCRSTD2 = new System.Windows.Forms.Button();
             this.IDFCRCLEARCALBTN = new System.Windows.Forms.Button();
             this.IDFCREEPROM = new System.Windows.Forms.Button();
-            this.label241 = new System.Windows.Forms.Label();
+            this.label249 = new System.Windows.Forms.Label();
             this.IDFCRCALMSG = new System.Windows.Forms.TextBox();
             this.IDFCRRDYPB = new System.Windows.Forms.PictureBox();
-            this.label243 = new System.Windows.Forms.Label();
-            this.IDFCRBUSYPB = new System.Windows.Forms.PictureBox();
-            this.label244 = new System.Windows.Forms.Label();
-            this.IDFCRSTD1PB = new System.Windows.Forms.PictureBox();
-            this.label245 = new System.Windows.Forms.Label();
-            this.IDFCRSTD2PB = new System.Windows.Forms.PictureBox();
-            this.label246 = new System.Windows.Forms.Label();
-            this.IDFCRLOADFCPB = new System.Windows.Forms.PictureBox();
-            this.label247 = new System.Windows.Forms.Label();
-            this.IDFCRCLEAREDFCCALPB = new System.Windows.Forms.PictureBox();
-            this.label248 = new System.Windows.Forms.Label();
-            this.IDFCRSAVEDFCPB = new System.Windows.Forms.PictureBox();
-            this.label249 = new System.Windows.Forms.Label();
-            this.IDFCRCALTOPB = new System.Windows.Forms.PictureBox();
             this.label250 = new System.Windows.Forms.Label();
-            this.IDFCRCALERRORPB = new System.Windows.Forms.PictureBox();
+            this.IDFCRBUSYPB = new System.Windows.Forms.PictureBox();
             this.label251 = new System.Windows.Forms.Label();
-            this.IDFCRCALSATERRORPB = new System.Windows.Forms.PictureBox();
+            this.IDFCRSTD1PB = new System.Windows.Forms.PictureBox();
             this.label252 = new System.Windows.Forms.Label();
+            this.IDFCRSTD2PB = new System.Windows.Forms.PictureBox();
             this.label253 = new System.Windows.Forms.Label();
-            this.IDUUTVAB = new WELRELIO.vsrNumEdit();
+            this.IDFCRLOADFCPB = new System.Windows.Forms.PictureBox();
             this.label254 = new System.Windows.Forms.Label();
+            this.IDFCRCLEAREDFCCALPB = new System.Windows.Forms.PictureBox();
             this.label255 = new System.Windows.Forms.Label();
-            this.IDUUTVBC = new WELRELIO.vsrNumEdit();
+            this.IDFCRSAVEDFCPB = new System.Windows.Forms.PictureBox();
             this.label256 = new System.Windows.Forms.Label();
+            this.IDFCRCALTOPB = new System.Windows.Forms.PictureBox();
             this.label257 = new System.Windows.Forms.Label();
-            this.IDUUTVCA = new WELRELIO.vsrNumEdit();
+            this.IDFCRCALERRORPB = new System.Windows.Forms.PictureBox();
             this.label258 = new System.Windows.Forms.Label();
+            this.IDFCRCALSATERRORPB = new System.Windows.Forms.PictureBox();
             this.label259 = new System.Windows.Forms.Label();
-            this.IDUUTIA = new WELRELIO.vsrNumEdit();
-            this.A = new System.Windows.Forms.Label();
             this.label260 = new System.Windows.Forms.Label();
-            this.IDUUTIB = new WELRELIO.vsrNumEdit();
-            this.A = new System.Windows.Forms.Label();
+            this.IDUUTVAB = new WELRELIO.vsrNumEdit();
             this.label261 = new System.Windows.Forms.Label();
-            this.IDUUTIC = new WELRELIO.vsrNumEdit();
-            this.A = new System.Windows.Forms.Label();
             this.label262 = new System.Windows.Forms.Label();
-            this.IDUUTPTOTAL = new WELRELIO.vsrNumEdit();
+            this.IDUUTVBC = new WELRELIO.vsrNumEdit();
             this.label263 = new System.Windows.Forms.Label();
             this.label264 = new System.Windows.Forms.Label();
-            this.IDUUTPF = new WELRELIO.vsrNumEdit();
+            this.IDUUTVCA = new WELRELIO.vsrNumEdit();
             this.label265 = new System.Windows.Forms.Label();
-            this.IDSTDVAB = new WELRELIO.vsrNumEdit();
             this.label266 = new System.Windows.Forms.Label();
-            this.button11 = new System.Windows.Forms.Button();
+            this.IDUUTIA = new WELRELIO.vsrNumEdit();
+            this.A = new System.Windows.Forms.Label();
             this.label267 = new System.Windows.Forms.Label();
-            this.IDSTDVBC = new WELRELIO.vsrNumEdit();
+            this.IDUUTIB = new WELRELIO.vsrNumEdit();
+            this.A = new System.Windows.Forms.Label();
             this.label268 = new System.Windows.Forms.Label();
-            this.button12 = new System.Windows.Forms.Button();
+            this.IDUUTIC = new WELRELIO.vsrNumEdit();
+            this.A = new System.Windows.Forms.Label();
             this.label269 = new System.Windows.Forms.Label();
-            this.IDSTDVCA = new WELRELIO.vsrNumEdit();
+            this.IDUUTPTOTAL = new WELRELIO.vsrNumEdit();
             this.label270 = new System.Windows.Forms.Label();
-            this.button13 = new System.Windows.Forms.Button();
             this.label271 = new System.Windows.Forms.Label();
+            this.IDUUTPF = new WELRELIO.vsrNumEdit();
+            this.label272 = new System.Windows.Forms.Label();
+            this.IDSTDVAB = new WELRELIO.vsrNumEdit();
+            this.label273 = new System.Windows.Forms.Label();
+            this.button11 = new System.Windows.Forms.Button();
+            this.label274 = new System.Windows.Forms.Label();
+            this.IDSTDVBC = new WELRELIO.vsrNumEdit();
+            this.label275 = new System.Windows.Forms.Label();
+            this.button12 = new System.Windows.Forms.Button();
+            this.label276 = new System.Windows.Forms.Label();
+            this.IDSTDVCA = new WELRELIO.vsrNumEdit();
+            this.label277 = new System.Windows.Forms.Label();
+            this.button13 = new System.Windows.Forms.Button();
+            this.label278 = new System.Windows.Forms.Label();
             this.IDSTDIA = new WELRELIO.vsrNumEdit();
             this.A = new System.Windows.Forms.Label();
             this.button14 = new System.Windows.Forms.Button();
-            this.label272 = new System.Windows.Forms.Label();
+            this.label279 = new System.Windows.Forms.Label();
             this.IDSTDIB = new WELRELIO.vsrNumEdit();
             this.A = new System.Windows.Forms.Label();
             this.button15 = new System.Windows.Forms.Button();
-            this.label273 = new System.Windows.Forms.Label();
+            this.label280 = new System.Windows.Forms.Label();
             this.IDSTDIC = new WELRELIO.vsrNumEdit();
             this.A = new System.Windows.Forms.Label();
             this.button16 = new System.Windows.Forms.Button();
             this.IDCALVABTN = new System.Windows.Forms.Button();
             this.IDGDCLEARVACALBTN = new System.Windows.Forms.Button();
             this.IDVACALSAVEEEPROM = new System.Windows.Forms.Button();
-            this.label274 = new System.Windows.Forms.Label();
+            this.label281 = new System.Windows.Forms.Label();
             this.IDSTDPTOTAL = new WELRELIO.vsrNumEdit();
-            this.label275 = new System.Windows.Forms.Label();
-            this.label276 = new System.Windows.Forms.Label();
+            this.label282 = new System.Windows.Forms.Label();
+            this.label283 = new System.Windows.Forms.Label();
             this.IDSTDPF = new WELRELIO.vsrNumEdit();
             this.IDCALPTOTALBTN = new System.Windows.Forms.Button();
             this.IDGDCLEARPOWCALBTN = new System.Windows.Forms.Button();
             this.IDPTOTALCALSAVEEEPROM = new System.Windows.Forms.Button();
-            this.label277 = new System.Windows.Forms.Label();
+            this.label284 = new System.Windows.Forms.Label();
             this.IDGDCALCONTROLLMSG = new System.Windows.Forms.TextBox();
             this.IDGDCALRDYPB = new System.Windows.Forms.PictureBox();
-            this.label278 = new System.Windows.Forms.Label();
-            this.IDGDCALBUSYPB = new System.Windows.Forms.PictureBox();
-            this.label279 = new System.Windows.Forms.Label();
-            this.IDGDCALVABSTDPB = new System.Windows.Forms.PictureBox();
-            this.label280 = new System.Windows.Forms.Label();
-            this.IDGDCALVBCSTDPB = new System.Windows.Forms.PictureBox();
-            this.label281 = new System.Windows.Forms.Label();
-            this.IDGDCALVCASTDPB = new System.Windows.Forms.PictureBox();
-            this.label282 = new System.Windows.Forms.Label();
-            this.IDGENDATAIASTD = new System.Windows.Forms.PictureBox();
-            this.label283 = new System.Windows.Forms.Label();
-            this.IDGENDATAIBSTD = new System.Windows.Forms.PictureBox();
-            this.label284 = new System.Windows.Forms.Label();
-            this.IDGDCALICSTD = new System.Windows.Forms.PictureBox();
             this.label285 = new System.Windows.Forms.Label();
-            this.IDGDCALKWSTD = new System.Windows.Forms.PictureBox();
+            this.IDGDCALBUSYPB = new System.Windows.Forms.PictureBox();
             this.label286 = new System.Windows.Forms.Label();
-            this.IDGDCALLOADEDVAPPB = new System.Windows.Forms.PictureBox();
+            this.IDGDCALVABSTDPB = new System.Windows.Forms.PictureBox();
             this.label287 = new System.Windows.Forms.Label();
-            this.IDGDCALCLEAREDVAPPB = new System.Windows.Forms.PictureBox();
+            this.IDGDCALVBCSTDPB = new System.Windows.Forms.PictureBox();
             this.label288 = new System.Windows.Forms.Label();
-            this.IDGDCALSAVEDVAPPB = new System.Windows.Forms.PictureBox();
+            this.IDGDCALVCASTDPB = new System.Windows.Forms.PictureBox();
             this.label289 = new System.Windows.Forms.Label();
-            this.IDGDCALTOPB = new System.Windows.Forms.PictureBox();
+            this.IDGENDATAIASTD = new System.Windows.Forms.PictureBox();
             this.label292 = new System.Windows.Forms.Label();
-            this.IDGDCALERRORPB = new System.Windows.Forms.PictureBox();
+            this.IDGENDATAIBSTD = new System.Windows.Forms.PictureBox();
             this.label293 = new System.Windows.Forms.Label();
-            this.IDGDSATERRORPB = new System.Windows.Forms.PictureBox();
+            this.IDGDCALICSTD = new System.Windows.Forms.PictureBox();
             this.label294 = new System.Windows.Forms.Label();
+            this.IDGDCALKWSTD = new System.Windows.Forms.PictureBox();
             this.label295 = new System.Windows.Forms.Label();
-            this.IDRTD1 = new WELRELIO.vsrNumEdit();
+            this.IDGDCALLOADEDVAPPB = new System.Windows.Forms.PictureBox();
             this.label296 = new System.Windows.Forms.Label();
+            this.IDGDCALCLEAREDVAPPB = new System.Windows.Forms.PictureBox();
             this.label297 = new System.Windows.Forms.Label();
-            this.IDRTD2 = new WELRELIO.vsrNumEdit();
+            this.IDGDCALSAVEDVAPPB = new System.Windows.Forms.PictureBox();
             this.label298 = new System.Windows.Forms.Label();
+            this.IDGDCALTOPB = new System.Windows.Forms.PictureBox();
             this.label299 = new System.Windows.Forms.Label();
-            this.IDRTD3 = new WELRELIO.vsrNumEdit();
+            this.IDGDCALERRORPB = new System.Windows.Forms.PictureBox();
             this.label300 = new System.Windows.Forms.Label();
+            this.IDGDSATERRORPB = new System.Windows.Forms.PictureBox();
             this.label302 = new System.Windows.Forms.Label();
-            this.IDRTDCALTEMP1 = new WELRELIO.vsrNumEdit();
             this.label303 = new System.Windows.Forms.Label();
-            this.IDRTDSENDTEMP1 = new System.Windows.Forms.Button();
+            this.IDRTD1 = new WELRELIO.vsrNumEdit();
             this.label304 = new System.Windows.Forms.Label();
-            this.IDRTDCALTEMP2 = new WELRELIO.vsrNumEdit();
             this.label305 = new System.Windows.Forms.Label();
+            this.IDRTD2 = new WELRELIO.vsrNumEdit();
+            this.label306 = new System.Windows.Forms.Label();
+            this.label307 = new System.Windows.Forms.Label();
+            this.IDRTD3 = new WELRELIO.vsrNumEdit();
+            this.label308 = new System.Windows.Forms.Label();
+            this.label309 = new System.Windows.Forms.Label();
+            this.IDRTDCALTEMP1 = new WELRELIO.vsrNumEdit();
+            this.label310 = new System.Windows.Forms.Label();
+            this.IDRTDSENDTEMP1 = new System.Windows.Forms.Button();
+            this.label311 = new System.Windows.Forms.Label();
+            this.IDRTDCALTEMP2 = new WELRELIO.vsrNumEdit();
+            this.label312 = new System.Windows.Forms.Label();
             this.IDSENDTEMP2 = new System.Windows.Forms.Button();
             this.IDCLEARRTDCALBTN = new System.Windows.Forms.Button();
             this.IDRTDCALSAVEEEPROM = new System.Windows.Forms.Button();
-            this.label306 = new System.Windows.Forms.Label();
+            this.label313 = new System.Windows.Forms.Label();
             this.IDTCCALMSG = new System.Windows.Forms.TextBox();
             this.IDTCRDYPB = new System.Windows.Forms.PictureBox();
-            this.label307 = new System.Windows.Forms.Label();
-            this.IDTCBUSYPB = new System.Windows.Forms.PictureBox();
-            this.label308 = new System.Windows.Forms.Label();
-            this.IDTCSTD1PB = new System.Windows.Forms.PictureBox();
-            this.label309 = new System.Windows.Forms.Label();
-            this.IDTCSTD2PB = new System.Windows.Forms.PictureBox();
-            this.label310 = new System.Windows.Forms.Label();
-            this.IDTCLOADEDPB = new System.Windows.Forms.PictureBox();
-            this.label311 = new System.Windows.Forms.Label();
-            this.IDTCCLAREDPB = new System.Windows.Forms.PictureBox();
-            this.label312 = new System.Windows.Forms.Label();
-            this.IDTCSAVEDPB = new System.Windows.Forms.PictureBox();
-            this.label313 = new System.Windows.Forms.Label();
-            this.IDTCCALTOPB = new System.Windows.Forms.PictureBox();
             this.label314 = new System.Windows.Forms.Label();
-            this.IDRTDCALERRORPB = new System.Windows.Forms.PictureBox();
+            this.IDTCBUSYPB = new System.Windows.Forms.PictureBox();
             this.label315 = new System.Windows.Forms.Label();
-            this.IDRTDCALSATERRORPB = new System.Windows.Forms.PictureBox();
+            this.IDTCSTD1PB = new System.Windows.Forms.PictureBox();
             this.label316 = new System.Windows.Forms.Label();
+            this.IDTCSTD2PB = new System.Windows.Forms.PictureBox();
             this.label317 = new System.Windows.Forms.Label();
-            this.IDUUTVAUX = new WELRELIO.vsrNumEdit();
+            this.IDTCLOADEDPB = new System.Windows.Forms.PictureBox();
             this.label318 = new System.Windows.Forms.Label();
+            this.IDTCCLAREDPB = new System.Windows.Forms.PictureBox();
             this.label319 = new System.Windows.Forms.Label();
-            this.IDVAUXSTD1 = new WELRELIO.vsrNumEdit();
+            this.IDTCSAVEDPB = new System.Windows.Forms.PictureBox();
             this.label320 = new System.Windows.Forms.Label();
-            this.IDSENDVAUXSTD1BTN = new System.Windows.Forms.Button();
+            this.IDTCCALTOPB = new System.Windows.Forms.PictureBox();
             this.label321 = new System.Windows.Forms.Label();
-            this.IDVAUXSTD2 = new WELRELIO.vsrNumEdit();
+            this.IDRTDCALERRORPB = new System.Windows.Forms.PictureBox();
             this.label322 = new System.Windows.Forms.Label();
+            this.IDRTDCALSATERRORPB = new System.Windows.Forms.PictureBox();
+            this.label323 = new System.Windows.Forms.Label();
+            this.label324 = new System.Windows.Forms.Label();
+            this.IDUUTVAUX = new WELRELIO.vsrNumEdit();
+            this.label325 = new System.Windows.Forms.Label();
+            this.label326 = new System.Windows.Forms.Label();
+            this.IDVAUXSTD1 = new WELRELIO.vsrNumEdit();
+            this.label327 = new System.Windows.Forms.Label();
+            this.IDSENDVAUXSTD1BTN = new System.Windows.Forms.Button();
+            this.label328 = new System.Windows.Forms.Label();
+            this.IDVAUXSTD2 = new WELRELIO.vsrNumEdit();
+            this.label329 = new System.Windows.Forms.Label();
             this.IDSENDVAUXSTD2 = new System.Windows.Forms.Button();
             this.IDCLEARANAIPCALBTN = new System.Windows.Forms.Button();
             this.IDVAUXCALSAVEEEPROM = new System.Windows.Forms.Button();
-            this.label323 = new System.Windows.Forms.Label();
+            this.label330 = new System.Windows.Forms.Label();
             this.IDAIPCALMSG = new System.Windows.Forms.TextBox();
             this.IDAIPRDYPB = new System.Windows.Forms.PictureBox();
-            this.label324 = new System.Windows.Forms.Label();
-            this.IDAIPBUSYPB = new System.Windows.Forms.PictureBox();
-            this.label325 = new System.Windows.Forms.Label();
-            this.IDAIPSTD1PB = new System.Windows.Forms.PictureBox();
-            this.label326 = new System.Windows.Forms.Label();
-            this.IDAIPSTD2PB = new System.Windows.Forms.PictureBox();
-            this.label327 = new System.Windows.Forms.Label();
-            this.IDAIPLOADEDPB = new System.Windows.Forms.PictureBox();
-            this.label328 = new System.Windows.Forms.Label();
-            this.IDAIPCLEAREDPB = new System.Windows.Forms.PictureBox();
-            this.label329 = new System.Windows.Forms.Label();
-            this.IDAIPSAVEDPB = new System.Windows.Forms.PictureBox();
-            this.label330 = new System.Windows.Forms.Label();
-            this.IDAIPCALTOPB = new System.Windows.Forms.PictureBox();
             this.label331 = new System.Windows.Forms.Label();
-            this.IDAUXCALERRORPB = new System.Windows.Forms.PictureBox();
+            this.IDAIPBUSYPB = new System.Windows.Forms.PictureBox();
             this.label332 = new System.Windows.Forms.Label();
-            this.IDAUXCALSATERRORPB = new System.Windows.Forms.PictureBox();
+            this.IDAIPSTD1PB = new System.Windows.Forms.PictureBox();
             this.label333 = new System.Windows.Forms.Label();
+            this.IDAIPSTD2PB = new System.Windows.Forms.PictureBox();
+            this.label334 = new System.Windows.Forms.Label();
+            this.IDAIPLOADEDPB = new System.Windows.Forms.PictureBox();
+            this.label335 = new System.Windows.Forms.Label();
+            this.IDAIPCLEAREDPB = new System.Windows.Forms.PictureBox();
+            this.label336 = new System.Windows.Forms.Label();
+            this.IDAIPSAVEDPB = new System.Windows.Forms.PictureBox();
+            this.label337 = new System.Windows.Forms.Label();
+            this.IDAIPCALTOPB = new System.Windows.Forms.PictureBox();
+            this.label338 = new System.Windows.Forms.Label();
+            this.IDAUXCALERRORPB = new System.Windows.Forms.PictureBox();
+            this.label339 = new System.Windows.Forms.Label();
+            this.IDAUXCALSATERRORPB = new System.Windows.Forms.PictureBox();
+            this.label340 = new System.Windows.Forms.Label();
             this.IDVSRTABS.SuspendLayout();
             this.GENPAGE.SuspendLayout();
             this.VSRCONFIG.SuspendLayout();
@@ -1004,17 +1011,17 @@ namespace WELRELIO
             // 
             // IDVRIDENTITY
             // 
-            this.IDVRIDENTITY.Controls.Add(this.label186);
+            this.IDVRIDENTITY.Controls.Add(this.label193);
             this.IDVRIDENTITY.Controls.Add(this.IDSERIALNUM);
-            this.IDVRIDENTITY.Controls.Add(this.label187);
+            this.IDVRIDENTITY.Controls.Add(this.label194);
             this.IDVRIDENTITY.Controls.Add(this.IDSWVERSION);
-            this.IDVRIDENTITY.Controls.Add(this.label188);
+            this.IDVRIDENTITY.Controls.Add(this.label195);
             this.IDVRIDENTITY.Controls.Add(this.IDSETTINGSVER);
-            this.IDVRIDENTITY.Controls.Add(this.label189);
+            this.IDVRIDENTITY.Controls.Add(this.label196);
             this.IDVRIDENTITY.Controls.Add(this.IDMBADD);
-            this.IDVRIDENTITY.Controls.Add(this.label190);
+            this.IDVRIDENTITY.Controls.Add(this.label197);
             this.IDVRIDENTITY.Controls.Add(this.IDCUSTOMERTAG1);
-            this.IDVRIDENTITY.Controls.Add(this.label191);
+            this.IDVRIDENTITY.Controls.Add(this.label198);
             this.IDVRIDENTITY.Controls.Add(this.IDCUSTOMERTAG2);
             this.IDVRIDENTITY.Controls.Add(this.IDWRITETAGS);
             this.IDVRIDENTITY.Text = "Identity";
@@ -1032,45 +1039,45 @@ namespace WELRELIO
             // 
             // IDCalConstants
             // 
-            this.IDCalConstants.Controls.Add(this.label215);
-            this.IDCalConstants.Controls.Add(this.IDCVAB);
-            this.IDCalConstants.Controls.Add(this.label216);
-            this.IDCalConstants.Controls.Add(this.IDCVBC);
-            this.IDCalConstants.Controls.Add(this.label217);
-            this.IDCalConstants.Controls.Add(this.IDCVCA);
-            this.IDCalConstants.Controls.Add(this.label218);
-            this.IDCalConstants.Controls.Add(this.IDCIA);
-            this.IDCalConstants.Controls.Add(this.label219);
-            this.IDCalConstants.Controls.Add(this.IDCIB);
-            this.IDCalConstants.Controls.Add(this.label220);
-            this.IDCalConstants.Controls.Add(this.IDCIC);
-            this.IDCalConstants.Controls.Add(this.label221);
-            this.IDCalConstants.Controls.Add(this.IDCPREAL);
             this.IDCalConstants.Controls.Add(this.label222);
-            this.IDCalConstants.Controls.Add(this.IDCIFIELD);
+            this.IDCalConstants.Controls.Add(this.IDCVAB);
             this.IDCalConstants.Controls.Add(this.label223);
-            this.IDCalConstants.Controls.Add(this.IDCIEXOFFSET);
+            this.IDCalConstants.Controls.Add(this.IDCVBC);
             this.IDCalConstants.Controls.Add(this.label224);
-            this.IDCalConstants.Controls.Add(this.IDHALLVOLOFFSET);
+            this.IDCalConstants.Controls.Add(this.IDCVCA);
             this.IDCalConstants.Controls.Add(this.label225);
-            this.IDCalConstants.Controls.Add(this.IDCVANALOG);
+            this.IDCalConstants.Controls.Add(this.IDCIA);
             this.IDCalConstants.Controls.Add(this.label226);
-            this.IDCalConstants.Controls.Add(this.IDAUXIPOFFSET);
+            this.IDCalConstants.Controls.Add(this.IDCIB);
             this.IDCalConstants.Controls.Add(this.label227);
-            this.IDCalConstants.Controls.Add(this.IDCRTDA);
+            this.IDCalConstants.Controls.Add(this.IDCIC);
             this.IDCalConstants.Controls.Add(this.label228);
-            this.IDCalConstants.Controls.Add(this.IDCRTDB);
+            this.IDCalConstants.Controls.Add(this.IDCPREAL);
             this.IDCalConstants.Controls.Add(this.label230);
-            this.IDCalConstants.Controls.Add(this.IDCRTDC);
+            this.IDCalConstants.Controls.Add(this.IDCIFIELD);
             this.IDCalConstants.Controls.Add(this.label231);
-            this.IDCalConstants.Controls.Add(this.IDCTAOFFSET);
+            this.IDCalConstants.Controls.Add(this.IDCIEXOFFSET);
             this.IDCalConstants.Controls.Add(this.label232);
-            this.IDCalConstants.Controls.Add(this.IDCTBOFFSET);
+            this.IDCalConstants.Controls.Add(this.IDHALLVOLOFFSET);
             this.IDCalConstants.Controls.Add(this.label233);
-            this.IDCalConstants.Controls.Add(this.IDCTCOFFSET);
+            this.IDCalConstants.Controls.Add(this.IDCVANALOG);
             this.IDCalConstants.Controls.Add(this.label234);
-            this.IDCalConstants.Controls.Add(this.IDCVSRTEMP);
+            this.IDCalConstants.Controls.Add(this.IDAUXIPOFFSET);
             this.IDCalConstants.Controls.Add(this.label235);
+            this.IDCalConstants.Controls.Add(this.IDCRTDA);
+            this.IDCalConstants.Controls.Add(this.label236);
+            this.IDCalConstants.Controls.Add(this.IDCRTDB);
+            this.IDCalConstants.Controls.Add(this.label237);
+            this.IDCalConstants.Controls.Add(this.IDCRTDC);
+            this.IDCalConstants.Controls.Add(this.label238);
+            this.IDCalConstants.Controls.Add(this.IDCTAOFFSET);
+            this.IDCalConstants.Controls.Add(this.label239);
+            this.IDCalConstants.Controls.Add(this.IDCTBOFFSET);
+            this.IDCalConstants.Controls.Add(this.label240);
+            this.IDCalConstants.Controls.Add(this.IDCTCOFFSET);
+            this.IDCalConstants.Controls.Add(this.label241);
+            this.IDCalConstants.Controls.Add(this.IDCVSRTEMP);
+            this.IDCalConstants.Controls.Add(this.label243);
             this.IDCalConstants.Controls.Add(this.IDVSRTEMPOFFSET);
             this.IDCalConstants.Text = "Cal Constants";
             this.IDCalConstants.UseVisualStyleBackColor = true;
@@ -1089,7 +1096,7 @@ namespace WELRELIO
             // 
             this.VSRGENDATAPAGES.Controls.Add(this.IDGENDATA1);
             this.VSRGENDATAPAGES.Controls.Add(this.IDGENDATA2);
-            this.VSRGENDATAPAGES.Location = new System.Drawing.Point(6, 34);
+            this.VSRGENDATAPAGES.Location = new System.Drawing.Point(6, 30);
             this.VSRGENDATAPAGES.Size = new System.Drawing.Size(1010, 580);
             this.VSRGENDATAPAGES.SelectedIndex = 0;
             this.VSRGENDATAPAGES.Name = "VSRGENDATAPAGES";
@@ -1108,16 +1115,16 @@ namespace WELRELIO
             this.IDGENDATA1.Controls.Add(this.IDAUXIP);
             this.IDGENDATA1.Controls.Add(this.label55);
             this.IDGENDATA1.Controls.Add(this.label56);
-            this.IDGENDATA1.Controls.Add(this.IDRTDA);
+            this.IDGENDATA1.Controls.Add(this.IDVSRTEMP);
             this.IDGENDATA1.Controls.Add(this.label57);
             this.IDGENDATA1.Controls.Add(this.label58);
-            this.IDGENDATA1.Controls.Add(this.IDRTDB);
+            this.IDGENDATA1.Controls.Add(this.IDRTDA);
             this.IDGENDATA1.Controls.Add(this.label59);
             this.IDGENDATA1.Controls.Add(this.label60);
-            this.IDGENDATA1.Controls.Add(this.IDRTDC);
+            this.IDGENDATA1.Controls.Add(this.IDRTDB);
             this.IDGENDATA1.Controls.Add(this.label61);
             this.IDGENDATA1.Controls.Add(this.label62);
-            this.IDGENDATA1.Controls.Add(this.IDVSRTEMP);
+            this.IDGENDATA1.Controls.Add(this.IDRTDC);
             this.IDGENDATA1.Controls.Add(this.label63);
             this.IDGENDATA1.Controls.Add(this.IDLBLGENSIM);
             this.IDGENDATA1.Controls.Add(this.IDLBLREGSIM);
@@ -1252,7 +1259,7 @@ namespace WELRELIO
             // 
             this.IDFAPAGES.Controls.Add(this.IDFACURRENTPG);
             this.IDFAPAGES.Controls.Add(this.IDFAHISTORICALPG);
-            this.IDFAPAGES.Location = new System.Drawing.Point(2527, 4);
+            this.IDFAPAGES.Location = new System.Drawing.Point(615, 4);
             this.IDFAPAGES.Size = new System.Drawing.Size(420, 230);
             this.IDFAPAGES.SelectedIndex = 0;
             this.IDFAPAGES.Name = "IDFAPAGES";
@@ -1339,7 +1346,7 @@ namespace WELRELIO
             // 
             this.IDCUSFAPAGES.Controls.Add(this.IDCURCUSTOMFAPG);
             this.IDCUSFAPAGES.Controls.Add(this.IDHISCUSFAPG);
-            this.IDCUSFAPAGES.Location = new System.Drawing.Point(2527, 238);
+            this.IDCUSFAPAGES.Location = new System.Drawing.Point(615, 238);
             this.IDCUSFAPAGES.Size = new System.Drawing.Size(420, 230);
             this.IDCUSFAPAGES.SelectedIndex = 0;
             this.IDCUSFAPAGES.Name = "IDCUSFAPAGES";
@@ -1416,8 +1423,7 @@ namespace WELRELIO
             this.IDVSRCONFIGPAGES.Controls.Add(this.IDSETPOINTS);
             this.IDVSRCONFIGPAGES.Controls.Add(this.IDVSRPROTSETTINGS);
             this.IDVSRCONFIGPAGES.Controls.Add(this.IDCANBUSCFG);
-            this.IDVSRCONFIGPAGES.Location = new System.Drawing.Point(6, 4);
-            this.IDVSRCONFIGPAGES.Size = new System.Drawing.Size(560, 300);
+            this.IDVSRCONFIGPAGES.Dock = System.Windows.Forms.DockStyle.Fill;
             this.IDVSRCONFIGPAGES.SelectedIndex = 0;
             this.IDVSRCONFIGPAGES.Name = "IDVSRCONFIGPAGES";
             this.IDVSRCONFIGPAGES.SelectedIndexChanged += new System.EventHandler(this.IDVSRConfigPages_SelectedIndexChanged);
@@ -1431,7 +1437,7 @@ namespace WELRELIO
             this.IDVSROPMODES.Controls.Add(this.groupBox2);
             this.IDVSROPMODES.Controls.Add(this.groupBox3);
             this.IDVSROPMODES.Controls.Add(this.groupBox4);
-            this.IDVSROPMODES.Controls.Add(this.label120);
+            this.IDVSROPMODES.Controls.Add(this.label122);
             this.IDVSROPMODES.Controls.Add(this.IDCBFRAMESIZE);
             this.IDVSROPMODES.Controls.Add(this.IDAVRPAN);
             this.IDVSROPMODES.Controls.Add(this.IDFCRPAN);
@@ -1460,26 +1466,26 @@ namespace WELRELIO
             this.IDSETPOINTS.Controls.Add(this.IDUNITFCSP);
             this.IDSETPOINTS.Controls.Add(this.IDHINTFCSP);
             this.IDSETPOINTS.Controls.Add(this.IDVARPFSEPTPAN);
-            this.IDSETPOINTS.Controls.Add(this.label140);
-            this.IDSETPOINTS.Controls.Add(this.IDPTRATIO);
-            this.IDSETPOINTS.Controls.Add(this.label141);
-            this.IDSETPOINTS.Controls.Add(this.IDCTRATIO);
-            this.IDSETPOINTS.Controls.Add(this.label142);
-            this.IDSETPOINTS.Controls.Add(this.IDUFKNEE);
-            this.IDSETPOINTS.Controls.Add(this.label143);
-            this.IDSETPOINTS.Controls.Add(this.label144);
-            this.IDSETPOINTS.Controls.Add(this.IDUFSLOPE);
-            this.IDSETPOINTS.Controls.Add(this.label145);
-            this.IDSETPOINTS.Controls.Add(this.label146);
-            this.IDSETPOINTS.Controls.Add(this.IDIDLEFREQKNEE);
             this.IDSETPOINTS.Controls.Add(this.label147);
+            this.IDSETPOINTS.Controls.Add(this.IDPTRATIO);
             this.IDSETPOINTS.Controls.Add(this.label148);
-            this.IDSETPOINTS.Controls.Add(this.IDIDLEFREQSLOPE);
+            this.IDSETPOINTS.Controls.Add(this.IDCTRATIO);
             this.IDSETPOINTS.Controls.Add(this.label149);
+            this.IDSETPOINTS.Controls.Add(this.IDUFKNEE);
             this.IDSETPOINTS.Controls.Add(this.label150);
-            this.IDSETPOINTS.Controls.Add(this.IDDROOP);
             this.IDSETPOINTS.Controls.Add(this.label151);
+            this.IDSETPOINTS.Controls.Add(this.IDUFSLOPE);
             this.IDSETPOINTS.Controls.Add(this.label152);
+            this.IDSETPOINTS.Controls.Add(this.label153);
+            this.IDSETPOINTS.Controls.Add(this.IDIDLEFREQKNEE);
+            this.IDSETPOINTS.Controls.Add(this.label154);
+            this.IDSETPOINTS.Controls.Add(this.label155);
+            this.IDSETPOINTS.Controls.Add(this.IDIDLEFREQSLOPE);
+            this.IDSETPOINTS.Controls.Add(this.label156);
+            this.IDSETPOINTS.Controls.Add(this.label157);
+            this.IDSETPOINTS.Controls.Add(this.IDDROOP);
+            this.IDSETPOINTS.Controls.Add(this.label158);
+            this.IDSETPOINTS.Controls.Add(this.label159);
             this.IDSETPOINTS.Controls.Add(this.IDRTDTYPE);
             this.IDSETPOINTS.Controls.Add(this.IDRATEDPOWPFPAN);
             this.IDSETPOINTS.Controls.Add(this.IDSPSETAPPLY);
@@ -1504,36 +1510,36 @@ namespace WELRELIO
             // 
             // IDCANBUSCFG
             // 
-            this.IDCANBUSCFG.Controls.Add(this.label168);
-            this.IDCANBUSCFG.Controls.Add(this.IDVSRCANADD);
-            this.IDCANBUSCFG.Controls.Add(this.label169);
-            this.IDCANBUSCFG.Controls.Add(this.IDECU1AD);
-            this.IDCANBUSCFG.Controls.Add(this.label170);
-            this.IDCANBUSCFG.Controls.Add(this.IDECU2AD);
-            this.IDCANBUSCFG.Controls.Add(this.label171);
-            this.IDCANBUSCFG.Controls.Add(this.IDECU3AD);
-            this.IDCANBUSCFG.Controls.Add(this.label172);
-            this.IDCANBUSCFG.Controls.Add(this.IDMMRT);
-            this.IDCANBUSCFG.Controls.Add(this.label173);
-            this.IDCANBUSCFG.Controls.Add(this.label174);
-            this.IDCANBUSCFG.Controls.Add(this.IDFMMT);
             this.IDCANBUSCFG.Controls.Add(this.label175);
+            this.IDCANBUSCFG.Controls.Add(this.IDVSRCANADD);
             this.IDCANBUSCFG.Controls.Add(this.label176);
-            this.IDCANBUSCFG.Controls.Add(this.IDTMT);
+            this.IDCANBUSCFG.Controls.Add(this.IDECU1AD);
             this.IDCANBUSCFG.Controls.Add(this.label177);
+            this.IDCANBUSCFG.Controls.Add(this.IDECU2AD);
             this.IDCANBUSCFG.Controls.Add(this.label178);
-            this.IDCANBUSCFG.Controls.Add(this.IDSRMT);
+            this.IDCANBUSCFG.Controls.Add(this.IDECU3AD);
             this.IDCANBUSCFG.Controls.Add(this.label179);
+            this.IDCANBUSCFG.Controls.Add(this.IDMMRT);
+            this.IDCANBUSCFG.Controls.Add(this.label180);
+            this.IDCANBUSCFG.Controls.Add(this.label181);
+            this.IDCANBUSCFG.Controls.Add(this.IDFMMT);
+            this.IDCANBUSCFG.Controls.Add(this.label182);
+            this.IDCANBUSCFG.Controls.Add(this.label183);
+            this.IDCANBUSCFG.Controls.Add(this.IDTMT);
+            this.IDCANBUSCFG.Controls.Add(this.label184);
+            this.IDCANBUSCFG.Controls.Add(this.label185);
+            this.IDCANBUSCFG.Controls.Add(this.IDSRMT);
+            this.IDCANBUSCFG.Controls.Add(this.label186);
             this.IDCANBUSCFG.Controls.Add(this.IDCANPAN3);
             this.IDCANBUSCFG.Controls.Add(this.IDCANPAN2);
             this.IDCANBUSCFG.Controls.Add(this.IDCANTSTDATAPAN);
-            this.IDCANBUSCFG.Controls.Add(this.label182);
+            this.IDCANBUSCFG.Controls.Add(this.label189);
             this.IDCANBUSCFG.Controls.Add(this.IDCBPRIMETER);
-            this.IDCANBUSCFG.Controls.Add(this.label183);
+            this.IDCANBUSCFG.Controls.Add(this.label190);
             this.IDCANBUSCFG.Controls.Add(this.IDCBPRICONTROLLER);
-            this.IDCANBUSCFG.Controls.Add(this.label184);
+            this.IDCANBUSCFG.Controls.Add(this.label191);
             this.IDCANBUSCFG.Controls.Add(this.IDCBPRITEMP);
-            this.IDCANBUSCFG.Controls.Add(this.label185);
+            this.IDCANBUSCFG.Controls.Add(this.label192);
             this.IDCANBUSCFG.Controls.Add(this.IDCBPRISTATUS);
             this.IDCANBUSCFG.Controls.Add(this.IDCANCFGAPPLY);
             this.IDCANBUSCFG.Controls.Add(this.IDCBCFGUNDO);
@@ -1566,10 +1572,10 @@ namespace WELRELIO
             // 
             // IDPROTLIMITSPAGE
             // 
-            this.IDPROTLIMITSPAGE.Controls.Add(this.label159);
+            this.IDPROTLIMITSPAGE.Controls.Add(this.label166);
             this.IDPROTLIMITSPAGE.Controls.Add(this.IDSSRT);
-            this.IDPROTLIMITSPAGE.Controls.Add(this.label160);
-            this.IDPROTLIMITSPAGE.Controls.Add(this.label161);
+            this.IDPROTLIMITSPAGE.Controls.Add(this.label167);
+            this.IDPROTLIMITSPAGE.Controls.Add(this.label168);
             this.IDPROTLIMITSPAGE.Controls.Add(this.IDPROTFCL);
             this.IDPROTLIMITSPAGE.Controls.Add(this.A);
             this.IDPROTLIMITSPAGE.Controls.Add(this.IDFCLTIMERPAN);
@@ -1593,31 +1599,31 @@ namespace WELRELIO
             // 
             // IDSTDALRMFLTCFG
             // 
-            this.IDSTDALRMFLTCFG.Controls.Add(this.label192);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBGENIMB);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.label193);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBGENLOF);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.label194);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBGENREVKW);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.label195);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBGENOV);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.label196);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBGENUV);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.label197);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBGENLOS);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.label198);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBFCL);
             this.IDSTDALRMFLTCFG.Controls.Add(this.label199);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBFIOC);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBGENIMB);
             this.IDSTDALRMFLTCFG.Controls.Add(this.label200);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBFOEX);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBGENLOF);
             this.IDSTDALRMFLTCFG.Controls.Add(this.label201);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBVROT);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBGENREVKW);
             this.IDSTDALRMFLTCFG.Controls.Add(this.label202);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBVRLOC);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBGENOV);
             this.IDSTDALRMFLTCFG.Controls.Add(this.label203);
-            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBVRCONTACT);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBGENUV);
             this.IDSTDALRMFLTCFG.Controls.Add(this.label204);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBGENLOS);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.label205);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBFCL);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.label206);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBFIOC);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.label207);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBFOEX);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.label208);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBVROT);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.label209);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBVRLOC);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.label210);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBVRCONTACT);
+            this.IDSTDALRMFLTCFG.Controls.Add(this.label211);
             this.IDSTDALRMFLTCFG.Controls.Add(this.IDCBFIELDUE);
             this.IDSTDALRMFLTCFG.Controls.Add(this.IDPROTENABLEPAN1);
             this.IDSTDALRMFLTCFG.Text = "Standard Alarms/Faults";
@@ -1627,25 +1633,25 @@ namespace WELRELIO
             // 
             // IDCUSALRMFLTCFG
             // 
-            this.IDCUSALRMFLTCFG.Controls.Add(this.label205);
-            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBGENLOTS);
-            this.IDCUSALRMFLTCFG.Controls.Add(this.label206);
-            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBRTD1OT);
-            this.IDCUSALRMFLTCFG.Controls.Add(this.label207);
-            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBRTD2OT);
-            this.IDCUSALRMFLTCFG.Controls.Add(this.label208);
-            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBRTD3OT);
-            this.IDCUSALRMFLTCFG.Controls.Add(this.label209);
-            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBESTOP);
-            this.IDCUSALRMFLTCFG.Controls.Add(this.label210);
-            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBGENIOV);
-            this.IDCUSALRMFLTCFG.Controls.Add(this.label211);
-            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBGENCONPANNEL);
             this.IDCUSALRMFLTCFG.Controls.Add(this.label212);
-            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBGENBATTLEMODE);
+            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBGENLOTS);
             this.IDCUSALRMFLTCFG.Controls.Add(this.label213);
-            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBHSUV);
+            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBRTD1OT);
             this.IDCUSALRMFLTCFG.Controls.Add(this.label214);
+            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBRTD2OT);
+            this.IDCUSALRMFLTCFG.Controls.Add(this.label215);
+            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBRTD3OT);
+            this.IDCUSALRMFLTCFG.Controls.Add(this.label216);
+            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBESTOP);
+            this.IDCUSALRMFLTCFG.Controls.Add(this.label217);
+            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBGENIOV);
+            this.IDCUSALRMFLTCFG.Controls.Add(this.label218);
+            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBGENCONPANNEL);
+            this.IDCUSALRMFLTCFG.Controls.Add(this.label219);
+            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBGENBATTLEMODE);
+            this.IDCUSALRMFLTCFG.Controls.Add(this.label220);
+            this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBHSUV);
+            this.IDCUSALRMFLTCFG.Controls.Add(this.label221);
             this.IDCUSALRMFLTCFG.Controls.Add(this.IDCBVRUV);
             this.IDCUSALRMFLTCFG.Text = "Custom Alarms/Faults";
             this.IDCUSALRMFLTCFG.UseVisualStyleBackColor = true;
@@ -1666,49 +1672,49 @@ namespace WELRELIO
             // 
             // IDFCRCAL
             // 
-            this.IDFCRCAL.Controls.Add(this.label236);
+            this.IDFCRCAL.Controls.Add(this.label244);
             this.IDFCRCAL.Controls.Add(this.IDUUTFC);
             this.IDFCRCAL.Controls.Add(this.A);
-            this.IDFCRCAL.Controls.Add(this.label237);
+            this.IDFCRCAL.Controls.Add(this.label245);
             this.IDFCRCAL.Controls.Add(this.IDFCRSTPT1);
             this.IDFCRCAL.Controls.Add(this.A);
             this.IDFCRCAL.Controls.Add(this.IDSENDSTPT1);
-            this.IDFCRCAL.Controls.Add(this.label238);
+            this.IDFCRCAL.Controls.Add(this.label246);
             this.IDFCRCAL.Controls.Add(this.IDFCRSTDSTPT1);
             this.IDFCRCAL.Controls.Add(this.A);
             this.IDFCRCAL.Controls.Add(this.IDSENDFCRSTD1);
-            this.IDFCRCAL.Controls.Add(this.label239);
+            this.IDFCRCAL.Controls.Add(this.label247);
             this.IDFCRCAL.Controls.Add(this.IDFCRSTPT2);
             this.IDFCRCAL.Controls.Add(this.A);
             this.IDFCRCAL.Controls.Add(this.IDSENDFCRSTPT2);
-            this.IDFCRCAL.Controls.Add(this.label240);
+            this.IDFCRCAL.Controls.Add(this.label248);
             this.IDFCRCAL.Controls.Add(this.IDFCRSTDSTPT2);
             this.IDFCRCAL.Controls.Add(this.A);
             this.IDFCRCAL.Controls.Add(this.IDSENDFCRSTD2);
             this.IDFCRCAL.Controls.Add(this.IDFCRCLEARCALBTN);
             this.IDFCRCAL.Controls.Add(this.IDFCREEPROM);
-            this.IDFCRCAL.Controls.Add(this.label241);
+            this.IDFCRCAL.Controls.Add(this.label249);
             this.IDFCRCAL.Controls.Add(this.IDFCRCALMSG);
             this.IDFCRCAL.Controls.Add(this.IDFCRRDYPB);
-            this.IDFCRCAL.Controls.Add(this.label243);
-            this.IDFCRCAL.Controls.Add(this.IDFCRBUSYPB);
-            this.IDFCRCAL.Controls.Add(this.label244);
-            this.IDFCRCAL.Controls.Add(this.IDFCRSTD1PB);
-            this.IDFCRCAL.Controls.Add(this.label245);
-            this.IDFCRCAL.Controls.Add(this.IDFCRSTD2PB);
-            this.IDFCRCAL.Controls.Add(this.label246);
-            this.IDFCRCAL.Controls.Add(this.IDFCRLOADFCPB);
-            this.IDFCRCAL.Controls.Add(this.label247);
-            this.IDFCRCAL.Controls.Add(this.IDFCRCLEAREDFCCALPB);
-            this.IDFCRCAL.Controls.Add(this.label248);
-            this.IDFCRCAL.Controls.Add(this.IDFCRSAVEDFCPB);
-            this.IDFCRCAL.Controls.Add(this.label249);
-            this.IDFCRCAL.Controls.Add(this.IDFCRCALTOPB);
             this.IDFCRCAL.Controls.Add(this.label250);
-            this.IDFCRCAL.Controls.Add(this.IDFCRCALERRORPB);
+            this.IDFCRCAL.Controls.Add(this.IDFCRBUSYPB);
             this.IDFCRCAL.Controls.Add(this.label251);
-            this.IDFCRCAL.Controls.Add(this.IDFCRCALSATERRORPB);
+            this.IDFCRCAL.Controls.Add(this.IDFCRSTD1PB);
             this.IDFCRCAL.Controls.Add(this.label252);
+            this.IDFCRCAL.Controls.Add(this.IDFCRSTD2PB);
+            this.IDFCRCAL.Controls.Add(this.label253);
+            this.IDFCRCAL.Controls.Add(this.IDFCRLOADFCPB);
+            this.IDFCRCAL.Controls.Add(this.label254);
+            this.IDFCRCAL.Controls.Add(this.IDFCRCLEAREDFCCALPB);
+            this.IDFCRCAL.Controls.Add(this.label255);
+            this.IDFCRCAL.Controls.Add(this.IDFCRSAVEDFCPB);
+            this.IDFCRCAL.Controls.Add(this.label256);
+            this.IDFCRCAL.Controls.Add(this.IDFCRCALTOPB);
+            this.IDFCRCAL.Controls.Add(this.label257);
+            this.IDFCRCAL.Controls.Add(this.IDFCRCALERRORPB);
+            this.IDFCRCAL.Controls.Add(this.label258);
+            this.IDFCRCAL.Controls.Add(this.IDFCRCALSATERRORPB);
+            this.IDFCRCAL.Controls.Add(this.label259);
             this.IDFCRCAL.Text = "Field Current";
             this.IDFCRCAL.UseVisualStyleBackColor = true;
             this.IDFCRCAL.AutoScroll = true;
@@ -1717,96 +1723,96 @@ namespace WELRELIO
             // 
             // IDGENVAWPFCAL
             // 
-            this.IDGENVAWPFCAL.Controls.Add(this.label253);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDUUTVAB);
-            this.IDGENVAWPFCAL.Controls.Add(this.label254);
-            this.IDGENVAWPFCAL.Controls.Add(this.label255);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDUUTVBC);
-            this.IDGENVAWPFCAL.Controls.Add(this.label256);
-            this.IDGENVAWPFCAL.Controls.Add(this.label257);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDUUTVCA);
-            this.IDGENVAWPFCAL.Controls.Add(this.label258);
-            this.IDGENVAWPFCAL.Controls.Add(this.label259);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDUUTIA);
-            this.IDGENVAWPFCAL.Controls.Add(this.A);
             this.IDGENVAWPFCAL.Controls.Add(this.label260);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDUUTIB);
-            this.IDGENVAWPFCAL.Controls.Add(this.A);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDUUTVAB);
             this.IDGENVAWPFCAL.Controls.Add(this.label261);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDUUTIC);
-            this.IDGENVAWPFCAL.Controls.Add(this.A);
             this.IDGENVAWPFCAL.Controls.Add(this.label262);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDUUTPTOTAL);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDUUTVBC);
             this.IDGENVAWPFCAL.Controls.Add(this.label263);
             this.IDGENVAWPFCAL.Controls.Add(this.label264);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDUUTPF);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDUUTVCA);
             this.IDGENVAWPFCAL.Controls.Add(this.label265);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDSTDVAB);
             this.IDGENVAWPFCAL.Controls.Add(this.label266);
-            this.IDGENVAWPFCAL.Controls.Add(this.button11);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDUUTIA);
+            this.IDGENVAWPFCAL.Controls.Add(this.A);
             this.IDGENVAWPFCAL.Controls.Add(this.label267);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDSTDVBC);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDUUTIB);
+            this.IDGENVAWPFCAL.Controls.Add(this.A);
             this.IDGENVAWPFCAL.Controls.Add(this.label268);
-            this.IDGENVAWPFCAL.Controls.Add(this.button12);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDUUTIC);
+            this.IDGENVAWPFCAL.Controls.Add(this.A);
             this.IDGENVAWPFCAL.Controls.Add(this.label269);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDSTDVCA);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDUUTPTOTAL);
             this.IDGENVAWPFCAL.Controls.Add(this.label270);
-            this.IDGENVAWPFCAL.Controls.Add(this.button13);
             this.IDGENVAWPFCAL.Controls.Add(this.label271);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDUUTPF);
+            this.IDGENVAWPFCAL.Controls.Add(this.label272);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDSTDVAB);
+            this.IDGENVAWPFCAL.Controls.Add(this.label273);
+            this.IDGENVAWPFCAL.Controls.Add(this.button11);
+            this.IDGENVAWPFCAL.Controls.Add(this.label274);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDSTDVBC);
+            this.IDGENVAWPFCAL.Controls.Add(this.label275);
+            this.IDGENVAWPFCAL.Controls.Add(this.button12);
+            this.IDGENVAWPFCAL.Controls.Add(this.label276);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDSTDVCA);
+            this.IDGENVAWPFCAL.Controls.Add(this.label277);
+            this.IDGENVAWPFCAL.Controls.Add(this.button13);
+            this.IDGENVAWPFCAL.Controls.Add(this.label278);
             this.IDGENVAWPFCAL.Controls.Add(this.IDSTDIA);
             this.IDGENVAWPFCAL.Controls.Add(this.A);
             this.IDGENVAWPFCAL.Controls.Add(this.button14);
-            this.IDGENVAWPFCAL.Controls.Add(this.label272);
+            this.IDGENVAWPFCAL.Controls.Add(this.label279);
             this.IDGENVAWPFCAL.Controls.Add(this.IDSTDIB);
             this.IDGENVAWPFCAL.Controls.Add(this.A);
             this.IDGENVAWPFCAL.Controls.Add(this.button15);
-            this.IDGENVAWPFCAL.Controls.Add(this.label273);
+            this.IDGENVAWPFCAL.Controls.Add(this.label280);
             this.IDGENVAWPFCAL.Controls.Add(this.IDSTDIC);
             this.IDGENVAWPFCAL.Controls.Add(this.A);
             this.IDGENVAWPFCAL.Controls.Add(this.button16);
             this.IDGENVAWPFCAL.Controls.Add(this.IDCALVABTN);
             this.IDGENVAWPFCAL.Controls.Add(this.IDGDCLEARVACALBTN);
             this.IDGENVAWPFCAL.Controls.Add(this.IDVACALSAVEEEPROM);
-            this.IDGENVAWPFCAL.Controls.Add(this.label274);
+            this.IDGENVAWPFCAL.Controls.Add(this.label281);
             this.IDGENVAWPFCAL.Controls.Add(this.IDSTDPTOTAL);
-            this.IDGENVAWPFCAL.Controls.Add(this.label275);
-            this.IDGENVAWPFCAL.Controls.Add(this.label276);
+            this.IDGENVAWPFCAL.Controls.Add(this.label282);
+            this.IDGENVAWPFCAL.Controls.Add(this.label283);
             this.IDGENVAWPFCAL.Controls.Add(this.IDSTDPF);
             this.IDGENVAWPFCAL.Controls.Add(this.IDCALPTOTALBTN);
             this.IDGENVAWPFCAL.Controls.Add(this.IDGDCLEARPOWCALBTN);
             this.IDGENVAWPFCAL.Controls.Add(this.IDPTOTALCALSAVEEEPROM);
-            this.IDGENVAWPFCAL.Controls.Add(this.label277);
+            this.IDGENVAWPFCAL.Controls.Add(this.label284);
             this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALCONTROLLMSG);
             this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALRDYPB);
-            this.IDGENVAWPFCAL.Controls.Add(this.label278);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALBUSYPB);
-            this.IDGENVAWPFCAL.Controls.Add(this.label279);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALVABSTDPB);
-            this.IDGENVAWPFCAL.Controls.Add(this.label280);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALVBCSTDPB);
-            this.IDGENVAWPFCAL.Controls.Add(this.label281);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALVCASTDPB);
-            this.IDGENVAWPFCAL.Controls.Add(this.label282);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDGENDATAIASTD);
-            this.IDGENVAWPFCAL.Controls.Add(this.label283);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDGENDATAIBSTD);
-            this.IDGENVAWPFCAL.Controls.Add(this.label284);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALICSTD);
             this.IDGENVAWPFCAL.Controls.Add(this.label285);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALKWSTD);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALBUSYPB);
             this.IDGENVAWPFCAL.Controls.Add(this.label286);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALLOADEDVAPPB);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALVABSTDPB);
             this.IDGENVAWPFCAL.Controls.Add(this.label287);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALCLEAREDVAPPB);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALVBCSTDPB);
             this.IDGENVAWPFCAL.Controls.Add(this.label288);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALSAVEDVAPPB);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALVCASTDPB);
             this.IDGENVAWPFCAL.Controls.Add(this.label289);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALTOPB);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDGENDATAIASTD);
             this.IDGENVAWPFCAL.Controls.Add(this.label292);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALERRORPB);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDGENDATAIBSTD);
             this.IDGENVAWPFCAL.Controls.Add(this.label293);
-            this.IDGENVAWPFCAL.Controls.Add(this.IDGDSATERRORPB);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALICSTD);
             this.IDGENVAWPFCAL.Controls.Add(this.label294);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALKWSTD);
+            this.IDGENVAWPFCAL.Controls.Add(this.label295);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALLOADEDVAPPB);
+            this.IDGENVAWPFCAL.Controls.Add(this.label296);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALCLEAREDVAPPB);
+            this.IDGENVAWPFCAL.Controls.Add(this.label297);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALSAVEDVAPPB);
+            this.IDGENVAWPFCAL.Controls.Add(this.label298);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALTOPB);
+            this.IDGENVAWPFCAL.Controls.Add(this.label299);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDGDCALERRORPB);
+            this.IDGENVAWPFCAL.Controls.Add(this.label300);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDGDSATERRORPB);
+            this.IDGENVAWPFCAL.Controls.Add(this.label302);
             this.IDGENVAWPFCAL.Text = "Generator V/A/W";
             this.IDGENVAWPFCAL.UseVisualStyleBackColor = true;
             this.IDGENVAWPFCAL.AutoScroll = true;
@@ -1814,47 +1820,47 @@ namespace WELRELIO
             // 
             // IDRTDSCAL
             // 
-            this.IDRTDSCAL.Controls.Add(this.label295);
-            this.IDRTDSCAL.Controls.Add(this.IDRTD1);
-            this.IDRTDSCAL.Controls.Add(this.label296);
-            this.IDRTDSCAL.Controls.Add(this.label297);
-            this.IDRTDSCAL.Controls.Add(this.IDRTD2);
-            this.IDRTDSCAL.Controls.Add(this.label298);
-            this.IDRTDSCAL.Controls.Add(this.label299);
-            this.IDRTDSCAL.Controls.Add(this.IDRTD3);
-            this.IDRTDSCAL.Controls.Add(this.label300);
-            this.IDRTDSCAL.Controls.Add(this.label302);
-            this.IDRTDSCAL.Controls.Add(this.IDRTDCALTEMP1);
             this.IDRTDSCAL.Controls.Add(this.label303);
-            this.IDRTDSCAL.Controls.Add(this.IDRTDSENDTEMP1);
+            this.IDRTDSCAL.Controls.Add(this.IDRTD1);
             this.IDRTDSCAL.Controls.Add(this.label304);
-            this.IDRTDSCAL.Controls.Add(this.IDRTDCALTEMP2);
             this.IDRTDSCAL.Controls.Add(this.label305);
+            this.IDRTDSCAL.Controls.Add(this.IDRTD2);
+            this.IDRTDSCAL.Controls.Add(this.label306);
+            this.IDRTDSCAL.Controls.Add(this.label307);
+            this.IDRTDSCAL.Controls.Add(this.IDRTD3);
+            this.IDRTDSCAL.Controls.Add(this.label308);
+            this.IDRTDSCAL.Controls.Add(this.label309);
+            this.IDRTDSCAL.Controls.Add(this.IDRTDCALTEMP1);
+            this.IDRTDSCAL.Controls.Add(this.label310);
+            this.IDRTDSCAL.Controls.Add(this.IDRTDSENDTEMP1);
+            this.IDRTDSCAL.Controls.Add(this.label311);
+            this.IDRTDSCAL.Controls.Add(this.IDRTDCALTEMP2);
+            this.IDRTDSCAL.Controls.Add(this.label312);
             this.IDRTDSCAL.Controls.Add(this.IDSENDTEMP2);
             this.IDRTDSCAL.Controls.Add(this.IDCLEARRTDCALBTN);
             this.IDRTDSCAL.Controls.Add(this.IDRTDCALSAVEEEPROM);
-            this.IDRTDSCAL.Controls.Add(this.label306);
+            this.IDRTDSCAL.Controls.Add(this.label313);
             this.IDRTDSCAL.Controls.Add(this.IDTCCALMSG);
             this.IDRTDSCAL.Controls.Add(this.IDTCRDYPB);
-            this.IDRTDSCAL.Controls.Add(this.label307);
-            this.IDRTDSCAL.Controls.Add(this.IDTCBUSYPB);
-            this.IDRTDSCAL.Controls.Add(this.label308);
-            this.IDRTDSCAL.Controls.Add(this.IDTCSTD1PB);
-            this.IDRTDSCAL.Controls.Add(this.label309);
-            this.IDRTDSCAL.Controls.Add(this.IDTCSTD2PB);
-            this.IDRTDSCAL.Controls.Add(this.label310);
-            this.IDRTDSCAL.Controls.Add(this.IDTCLOADEDPB);
-            this.IDRTDSCAL.Controls.Add(this.label311);
-            this.IDRTDSCAL.Controls.Add(this.IDTCCLAREDPB);
-            this.IDRTDSCAL.Controls.Add(this.label312);
-            this.IDRTDSCAL.Controls.Add(this.IDTCSAVEDPB);
-            this.IDRTDSCAL.Controls.Add(this.label313);
-            this.IDRTDSCAL.Controls.Add(this.IDTCCALTOPB);
             this.IDRTDSCAL.Controls.Add(this.label314);
-            this.IDRTDSCAL.Controls.Add(this.IDRTDCALERRORPB);
+            this.IDRTDSCAL.Controls.Add(this.IDTCBUSYPB);
             this.IDRTDSCAL.Controls.Add(this.label315);
-            this.IDRTDSCAL.Controls.Add(this.IDRTDCALSATERRORPB);
+            this.IDRTDSCAL.Controls.Add(this.IDTCSTD1PB);
             this.IDRTDSCAL.Controls.Add(this.label316);
+            this.IDRTDSCAL.Controls.Add(this.IDTCSTD2PB);
+            this.IDRTDSCAL.Controls.Add(this.label317);
+            this.IDRTDSCAL.Controls.Add(this.IDTCLOADEDPB);
+            this.IDRTDSCAL.Controls.Add(this.label318);
+            this.IDRTDSCAL.Controls.Add(this.IDTCCLAREDPB);
+            this.IDRTDSCAL.Controls.Add(this.label319);
+            this.IDRTDSCAL.Controls.Add(this.IDTCSAVEDPB);
+            this.IDRTDSCAL.Controls.Add(this.label320);
+            this.IDRTDSCAL.Controls.Add(this.IDTCCALTOPB);
+            this.IDRTDSCAL.Controls.Add(this.label321);
+            this.IDRTDSCAL.Controls.Add(this.IDRTDCALERRORPB);
+            this.IDRTDSCAL.Controls.Add(this.label322);
+            this.IDRTDSCAL.Controls.Add(this.IDRTDCALSATERRORPB);
+            this.IDRTDSCAL.Controls.Add(this.label323);
             this.IDRTDSCAL.Text = "RTDs";
             this.IDRTDSCAL.UseVisualStyleBackColor = true;
             this.IDRTDSCAL.AutoScroll = true;
@@ -1862,41 +1868,41 @@ namespace WELRELIO
             // 
             // IDANALOGINPUTCAL
             // 
-            this.IDANALOGINPUTCAL.Controls.Add(this.label317);
+            this.IDANALOGINPUTCAL.Controls.Add(this.label324);
             this.IDANALOGINPUTCAL.Controls.Add(this.IDUUTVAUX);
-            this.IDANALOGINPUTCAL.Controls.Add(this.label318);
-            this.IDANALOGINPUTCAL.Controls.Add(this.label319);
+            this.IDANALOGINPUTCAL.Controls.Add(this.label325);
+            this.IDANALOGINPUTCAL.Controls.Add(this.label326);
             this.IDANALOGINPUTCAL.Controls.Add(this.IDVAUXSTD1);
-            this.IDANALOGINPUTCAL.Controls.Add(this.label320);
+            this.IDANALOGINPUTCAL.Controls.Add(this.label327);
             this.IDANALOGINPUTCAL.Controls.Add(this.IDSENDVAUXSTD1BTN);
-            this.IDANALOGINPUTCAL.Controls.Add(this.label321);
+            this.IDANALOGINPUTCAL.Controls.Add(this.label328);
             this.IDANALOGINPUTCAL.Controls.Add(this.IDVAUXSTD2);
-            this.IDANALOGINPUTCAL.Controls.Add(this.label322);
+            this.IDANALOGINPUTCAL.Controls.Add(this.label329);
             this.IDANALOGINPUTCAL.Controls.Add(this.IDSENDVAUXSTD2);
             this.IDANALOGINPUTCAL.Controls.Add(this.IDCLEARANAIPCALBTN);
             this.IDANALOGINPUTCAL.Controls.Add(this.IDVAUXCALSAVEEEPROM);
-            this.IDANALOGINPUTCAL.Controls.Add(this.label323);
+            this.IDANALOGINPUTCAL.Controls.Add(this.label330);
             this.IDANALOGINPUTCAL.Controls.Add(this.IDAIPCALMSG);
             this.IDANALOGINPUTCAL.Controls.Add(this.IDAIPRDYPB);
-            this.IDANALOGINPUTCAL.Controls.Add(this.label324);
-            this.IDANALOGINPUTCAL.Controls.Add(this.IDAIPBUSYPB);
-            this.IDANALOGINPUTCAL.Controls.Add(this.label325);
-            this.IDANALOGINPUTCAL.Controls.Add(this.IDAIPSTD1PB);
-            this.IDANALOGINPUTCAL.Controls.Add(this.label326);
-            this.IDANALOGINPUTCAL.Controls.Add(this.IDAIPSTD2PB);
-            this.IDANALOGINPUTCAL.Controls.Add(this.label327);
-            this.IDANALOGINPUTCAL.Controls.Add(this.IDAIPLOADEDPB);
-            this.IDANALOGINPUTCAL.Controls.Add(this.label328);
-            this.IDANALOGINPUTCAL.Controls.Add(this.IDAIPCLEAREDPB);
-            this.IDANALOGINPUTCAL.Controls.Add(this.label329);
-            this.IDANALOGINPUTCAL.Controls.Add(this.IDAIPSAVEDPB);
-            this.IDANALOGINPUTCAL.Controls.Add(this.label330);
-            this.IDANALOGINPUTCAL.Controls.Add(this.IDAIPCALTOPB);
             this.IDANALOGINPUTCAL.Controls.Add(this.label331);
-            this.IDANALOGINPUTCAL.Controls.Add(this.IDAUXCALERRORPB);
+            this.IDANALOGINPUTCAL.Controls.Add(this.IDAIPBUSYPB);
             this.IDANALOGINPUTCAL.Controls.Add(this.label332);
-            this.IDANALOGINPUTCAL.Controls.Add(this.IDAUXCALSATERRORPB);
+            this.IDANALOGINPUTCAL.Controls.Add(this.IDAIPSTD1PB);
             this.IDANALOGINPUTCAL.Controls.Add(this.label333);
+            this.IDANALOGINPUTCAL.Controls.Add(this.IDAIPSTD2PB);
+            this.IDANALOGINPUTCAL.Controls.Add(this.label334);
+            this.IDANALOGINPUTCAL.Controls.Add(this.IDAIPLOADEDPB);
+            this.IDANALOGINPUTCAL.Controls.Add(this.label335);
+            this.IDANALOGINPUTCAL.Controls.Add(this.IDAIPCLEAREDPB);
+            this.IDANALOGINPUTCAL.Controls.Add(this.label336);
+            this.IDANALOGINPUTCAL.Controls.Add(this.IDAIPSAVEDPB);
+            this.IDANALOGINPUTCAL.Controls.Add(this.label337);
+            this.IDANALOGINPUTCAL.Controls.Add(this.IDAIPCALTOPB);
+            this.IDANALOGINPUTCAL.Controls.Add(this.label338);
+            this.IDANALOGINPUTCAL.Controls.Add(this.IDAUXCALERRORPB);
+            this.IDANALOGINPUTCAL.Controls.Add(this.label339);
+            this.IDANALOGINPUTCAL.Controls.Add(this.IDAUXCALSATERRORPB);
+            this.IDANALOGINPUTCAL.Controls.Add(this.label340);
             this.IDANALOGINPUTCAL.Text = "Auxiliary Input";
             this.IDANALOGINPUTCAL.UseVisualStyleBackColor = true;
             this.IDANALOGINPUTCAL.AutoScroll = true;
@@ -2197,13 +2203,13 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
@@ -2279,13 +2285,13 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
@@ -2361,13 +2367,13 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
@@ -2443,13 +2449,13 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
@@ -2745,13 +2751,13 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
@@ -2827,13 +2833,13 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
@@ -2909,13 +2915,13 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
@@ -2991,13 +2997,13 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
@@ -3169,13 +3175,13 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
@@ -3217,21 +3223,21 @@ namespace WELRELIO
             // label52
             // 
             this.label52.AutoSize = false;
-            this.label52.Location = new System.Drawing.Point(315, 261);
+            this.label52.Location = new System.Drawing.Point(6, 335);
             this.label52.Size = new System.Drawing.Size(130, 20);
             this.label52.Text = "Speed";
             this.label52.Name = "label52";
             // 
             // IDSPEED
             // 
-            this.IDSPEED.Location = new System.Drawing.Point(450, 258);
+            this.IDSPEED.Location = new System.Drawing.Point(141, 332);
             this.IDSPEED.Size = new System.Drawing.Size(80, 20);
             this.IDSPEED.ReadOnly = true;
             this.IDSPEED.Name = "IDSPEED";
             // 
             // label53
             // 
-            this.label53.Location = new System.Drawing.Point(535, 261);
+            this.label53.Location = new System.Drawing.Point(226, 335);
             this.label53.Size = new System.Drawing.Size(55, 20);
             this.label53.Text = "rpm";
             this.label53.Name = "label53";
@@ -3239,21 +3245,21 @@ namespace WELRELIO
             // label54
             // 
             this.label54.AutoSize = false;
-            this.label54.Location = new System.Drawing.Point(610, 261);
+            this.label54.Location = new System.Drawing.Point(6, 365);
             this.label54.Size = new System.Drawing.Size(130, 20);
             this.label54.Text = "Auxiliary input";
             this.label54.Name = "label54";
             // 
             // IDAUXIP
             // 
-            this.IDAUXIP.Location = new System.Drawing.Point(745, 258);
+            this.IDAUXIP.Location = new System.Drawing.Point(141, 362);
             this.IDAUXIP.Size = new System.Drawing.Size(80, 20);
             this.IDAUXIP.ReadOnly = true;
             this.IDAUXIP.Name = "IDAUXIP";
             // 
             // label55
             // 
-            this.label55.Location = new System.Drawing.Point(830, 261);
+            this.label55.Location = new System.Drawing.Point(226, 365);
             this.label55.Size = new System.Drawing.Size(55, 20);
             this.label55.Text = "V";
             this.label55.Name = "label55";
@@ -3261,21 +3267,21 @@ namespace WELRELIO
             // label56
             // 
             this.label56.AutoSize = false;
-            this.label56.Location = new System.Drawing.Point(905, 261);
+            this.label56.Location = new System.Drawing.Point(6, 395);
             this.label56.Size = new System.Drawing.Size(130, 20);
-            this.label56.Text = "RTD A";
+            this.label56.Text = "Regulator temperature";
             this.label56.Name = "label56";
             // 
-            // IDRTDA
+            // IDVSRTEMP
             // 
-            this.IDRTDA.Location = new System.Drawing.Point(1040, 258);
-            this.IDRTDA.Size = new System.Drawing.Size(80, 20);
-            this.IDRTDA.ReadOnly = true;
-            this.IDRTDA.Name = "IDRTDA";
+            this.IDVSRTEMP.Location = new System.Drawing.Point(141, 392);
+            this.IDVSRTEMP.Size = new System.Drawing.Size(80, 20);
+            this.IDVSRTEMP.ReadOnly = true;
+            this.IDVSRTEMP.Name = "IDVSRTEMP";
             // 
             // label57
             // 
-            this.label57.Location = new System.Drawing.Point(1125, 261);
+            this.label57.Location = new System.Drawing.Point(226, 395);
             this.label57.Size = new System.Drawing.Size(55, 20);
             this.label57.Text = "°C";
             this.label57.Name = "label57";
@@ -3283,21 +3289,21 @@ namespace WELRELIO
             // label58
             // 
             this.label58.AutoSize = false;
-            this.label58.Location = new System.Drawing.Point(1200, 261);
+            this.label58.Location = new System.Drawing.Point(310, 261);
             this.label58.Size = new System.Drawing.Size(130, 20);
-            this.label58.Text = "RTD B";
+            this.label58.Text = "RTD A";
             this.label58.Name = "label58";
             // 
-            // IDRTDB
+            // IDRTDA
             // 
-            this.IDRTDB.Location = new System.Drawing.Point(1335, 258);
-            this.IDRTDB.Size = new System.Drawing.Size(80, 20);
-            this.IDRTDB.ReadOnly = true;
-            this.IDRTDB.Name = "IDRTDB";
+            this.IDRTDA.Location = new System.Drawing.Point(445, 258);
+            this.IDRTDA.Size = new System.Drawing.Size(80, 20);
+            this.IDRTDA.ReadOnly = true;
+            this.IDRTDA.Name = "IDRTDA";
             // 
             // label59
             // 
-            this.label59.Location = new System.Drawing.Point(1420, 261);
+            this.label59.Location = new System.Drawing.Point(530, 261);
             this.label59.Size = new System.Drawing.Size(55, 20);
             this.label59.Text = "°C";
             this.label59.Name = "label59";
@@ -3305,21 +3311,21 @@ namespace WELRELIO
             // label60
             // 
             this.label60.AutoSize = false;
-            this.label60.Location = new System.Drawing.Point(1495, 261);
+            this.label60.Location = new System.Drawing.Point(310, 291);
             this.label60.Size = new System.Drawing.Size(130, 20);
-            this.label60.Text = "RTD C";
+            this.label60.Text = "RTD B";
             this.label60.Name = "label60";
             // 
-            // IDRTDC
+            // IDRTDB
             // 
-            this.IDRTDC.Location = new System.Drawing.Point(1630, 258);
-            this.IDRTDC.Size = new System.Drawing.Size(80, 20);
-            this.IDRTDC.ReadOnly = true;
-            this.IDRTDC.Name = "IDRTDC";
+            this.IDRTDB.Location = new System.Drawing.Point(445, 288);
+            this.IDRTDB.Size = new System.Drawing.Size(80, 20);
+            this.IDRTDB.ReadOnly = true;
+            this.IDRTDB.Name = "IDRTDB";
             // 
             // label61
             // 
-            this.label61.Location = new System.Drawing.Point(1715, 261);
+            this.label61.Location = new System.Drawing.Point(530, 291);
             this.label61.Size = new System.Drawing.Size(55, 20);
             this.label61.Text = "°C";
             this.label61.Name = "label61";
@@ -3327,35 +3333,35 @@ namespace WELRELIO
             // label62
             // 
             this.label62.AutoSize = false;
-            this.label62.Location = new System.Drawing.Point(1790, 261);
+            this.label62.Location = new System.Drawing.Point(310, 321);
             this.label62.Size = new System.Drawing.Size(130, 20);
-            this.label62.Text = "Regulator temperature";
+            this.label62.Text = "RTD C";
             this.label62.Name = "label62";
             // 
-            // IDVSRTEMP
+            // IDRTDC
             // 
-            this.IDVSRTEMP.Location = new System.Drawing.Point(1925, 258);
-            this.IDVSRTEMP.Size = new System.Drawing.Size(80, 20);
-            this.IDVSRTEMP.ReadOnly = true;
-            this.IDVSRTEMP.Name = "IDVSRTEMP";
+            this.IDRTDC.Location = new System.Drawing.Point(445, 318);
+            this.IDRTDC.Size = new System.Drawing.Size(80, 20);
+            this.IDRTDC.ReadOnly = true;
+            this.IDRTDC.Name = "IDRTDC";
             // 
             // label63
             // 
-            this.label63.Location = new System.Drawing.Point(2010, 261);
+            this.label63.Location = new System.Drawing.Point(530, 321);
             this.label63.Size = new System.Drawing.Size(55, 20);
             this.label63.Text = "°C";
             this.label63.Name = "label63";
             // 
             // IDLBLGENSIM
             // 
-            this.IDLBLGENSIM.Location = new System.Drawing.Point(2085, 258);
+            this.IDLBLGENSIM.Location = new System.Drawing.Point(310, 348);
             this.IDLBLGENSIM.Size = new System.Drawing.Size(200, 24);
             this.IDLBLGENSIM.Text = "Generator currents simulated";
             this.IDLBLGENSIM.Name = "IDLBLGENSIM";
             // 
             // IDLBLREGSIM
             // 
-            this.IDLBLREGSIM.Location = new System.Drawing.Point(2300, 258);
+            this.IDLBLREGSIM.Location = new System.Drawing.Point(310, 378);
             this.IDLBLREGSIM.Size = new System.Drawing.Size(200, 24);
             this.IDLBLREGSIM.Text = "Regulator currents simulated";
             this.IDLBLREGSIM.Name = "IDLBLREGSIM";
@@ -4334,9 +4340,16 @@ namespace WELRELIO
             this.IDSCPANEL.Size = new System.Drawing.Size(314, 242);
             this.IDSCPANEL.Name = "IDSCPANEL";
             // 
+            // label120
+            // 
+            this.label120.Location = new System.Drawing.Point(6, 4);
+            this.label120.Size = new System.Drawing.Size(130, 18);
+            this.label120.Text = "Generator mode";
+            this.label120.Name = "label120";
+            // 
             // IDEXP1
             // 
-            this.IDEXP1.Location = new System.Drawing.Point(6, 4);
+            this.IDEXP1.Location = new System.Drawing.Point(6, 24);
             this.IDEXP1.Size = new System.Drawing.Size(130, 24);
             this.IDEXP1.Text = "Exponential 1";
             this.IDEXP1.Name = "IDEXP1";
@@ -4344,7 +4357,7 @@ namespace WELRELIO
             // 
             // IDEXP2
             // 
-            this.IDEXP2.Location = new System.Drawing.Point(6, 34);
+            this.IDEXP2.Location = new System.Drawing.Point(6, 54);
             this.IDEXP2.Size = new System.Drawing.Size(130, 24);
             this.IDEXP2.Text = "Exponential 2";
             this.IDEXP2.Name = "IDEXP2";
@@ -4352,7 +4365,7 @@ namespace WELRELIO
             // 
             // IDEXP3
             // 
-            this.IDEXP3.Location = new System.Drawing.Point(6, 64);
+            this.IDEXP3.Location = new System.Drawing.Point(6, 84);
             this.IDEXP3.Size = new System.Drawing.Size(130, 24);
             this.IDEXP3.Text = "Exponential 3";
             this.IDEXP3.Name = "IDEXP3";
@@ -4360,7 +4373,7 @@ namespace WELRELIO
             // 
             // IDEXP4
             // 
-            this.IDEXP4.Location = new System.Drawing.Point(6, 94);
+            this.IDEXP4.Location = new System.Drawing.Point(6, 114);
             this.IDEXP4.Size = new System.Drawing.Size(130, 24);
             this.IDEXP4.Text = "Exponential 4";
             this.IDEXP4.Name = "IDEXP4";
@@ -4368,7 +4381,7 @@ namespace WELRELIO
             // 
             // IDEXP5
             // 
-            this.IDEXP5.Location = new System.Drawing.Point(6, 124);
+            this.IDEXP5.Location = new System.Drawing.Point(6, 144);
             this.IDEXP5.Size = new System.Drawing.Size(130, 24);
             this.IDEXP5.Text = "Exponential 5";
             this.IDEXP5.Name = "IDEXP5";
@@ -4376,7 +4389,7 @@ namespace WELRELIO
             // 
             // IDEXP6
             // 
-            this.IDEXP6.Location = new System.Drawing.Point(6, 154);
+            this.IDEXP6.Location = new System.Drawing.Point(6, 174);
             this.IDEXP6.Size = new System.Drawing.Size(130, 24);
             this.IDEXP6.Text = "Exponential 6";
             this.IDEXP6.Name = "IDEXP6";
@@ -4384,7 +4397,7 @@ namespace WELRELIO
             // 
             // IDEXP7
             // 
-            this.IDEXP7.Location = new System.Drawing.Point(6, 184);
+            this.IDEXP7.Location = new System.Drawing.Point(6, 204);
             this.IDEXP7.Size = new System.Drawing.Size(130, 24);
             this.IDEXP7.Text = "Exponential 7";
             this.IDEXP7.Name = "IDEXP7";
@@ -4392,7 +4405,7 @@ namespace WELRELIO
             // 
             // IDGMCUS8
             // 
-            this.IDGMCUS8.Location = new System.Drawing.Point(6, 214);
+            this.IDGMCUS8.Location = new System.Drawing.Point(6, 234);
             this.IDGMCUS8.Size = new System.Drawing.Size(130, 24);
             this.IDGMCUS8.Text = "Custom";
             this.IDGMCUS8.Name = "IDGMCUS8";
@@ -4400,7 +4413,7 @@ namespace WELRELIO
             // 
             // IDSTANDARD
             // 
-            this.IDSTANDARD.Location = new System.Drawing.Point(6, 244);
+            this.IDSTANDARD.Location = new System.Drawing.Point(6, 264);
             this.IDSTANDARD.Size = new System.Drawing.Size(130, 24);
             this.IDSTANDARD.Text = "Standard";
             this.IDSTANDARD.Name = "IDSTANDARD";
@@ -4408,7 +4421,7 @@ namespace WELRELIO
             // 
             // IDVPHZERR
             // 
-            this.IDVPHZERR.Location = new System.Drawing.Point(6, 274);
+            this.IDVPHZERR.Location = new System.Drawing.Point(6, 294);
             this.IDVPHZERR.Size = new System.Drawing.Size(130, 24);
             this.IDVPHZERR.Text = "Error";
             this.IDVPHZERR.Name = "IDVPHZERR";
@@ -4416,6 +4429,7 @@ namespace WELRELIO
             // 
             // IDOPMODPAN1
             // 
+            this.IDOPMODPAN1.Controls.Add(this.label120);
             this.IDOPMODPAN1.Controls.Add(this.IDEXP1);
             this.IDOPMODPAN1.Controls.Add(this.IDEXP2);
             this.IDOPMODPAN1.Controls.Add(this.IDEXP3);
@@ -4427,8 +4441,7 @@ namespace WELRELIO
             this.IDOPMODPAN1.Controls.Add(this.IDSTANDARD);
             this.IDOPMODPAN1.Controls.Add(this.IDVPHZERR);
             this.IDOPMODPAN1.Location = new System.Drawing.Point(6, 4);
-            this.IDOPMODPAN1.Size = new System.Drawing.Size(144, 310);
-            this.IDOPMODPAN1.Text = "Generator mode";
+            this.IDOPMODPAN1.Size = new System.Drawing.Size(144, 330);
             this.IDOPMODPAN1.Name = "IDOPMODPAN1";
             // 
             // IDVRDMOFF
@@ -4600,9 +4613,16 @@ namespace WELRELIO
             this.groupBox1.Text = "Regulation mode";
             this.groupBox1.Name = "groupBox1";
             // 
+            // label121
+            // 
+            this.label121.Location = new System.Drawing.Point(6, 4);
+            this.label121.Size = new System.Drawing.Size(130, 18);
+            this.label121.Text = "Controller mode";
+            this.label121.Name = "label121";
+            // 
             // IDADAPTIVEGAIN
             // 
-            this.IDADAPTIVEGAIN.Location = new System.Drawing.Point(6, 4);
+            this.IDADAPTIVEGAIN.Location = new System.Drawing.Point(6, 24);
             this.IDADAPTIVEGAIN.Size = new System.Drawing.Size(130, 24);
             this.IDADAPTIVEGAIN.Text = "Adaptive gain";
             this.IDADAPTIVEGAIN.Name = "IDADAPTIVEGAIN";
@@ -4610,7 +4630,7 @@ namespace WELRELIO
             // 
             // IDFIXEDGAIN
             // 
-            this.IDFIXEDGAIN.Location = new System.Drawing.Point(6, 34);
+            this.IDFIXEDGAIN.Location = new System.Drawing.Point(6, 54);
             this.IDFIXEDGAIN.Size = new System.Drawing.Size(130, 24);
             this.IDFIXEDGAIN.Text = "Fixed gain";
             this.IDFIXEDGAIN.Name = "IDFIXEDGAIN";
@@ -4618,7 +4638,7 @@ namespace WELRELIO
             // 
             // IDADAPTIVEGAINFF
             // 
-            this.IDADAPTIVEGAINFF.Location = new System.Drawing.Point(6, 64);
+            this.IDADAPTIVEGAINFF.Location = new System.Drawing.Point(6, 84);
             this.IDADAPTIVEGAINFF.Size = new System.Drawing.Size(180, 24);
             this.IDADAPTIVEGAINFF.Text = "Adaptive gain, feed forward";
             this.IDADAPTIVEGAINFF.Name = "IDADAPTIVEGAINFF";
@@ -4626,7 +4646,7 @@ namespace WELRELIO
             // 
             // IDFIXEDGAINFF
             // 
-            this.IDFIXEDGAINFF.Location = new System.Drawing.Point(6, 94);
+            this.IDFIXEDGAINFF.Location = new System.Drawing.Point(6, 114);
             this.IDFIXEDGAINFF.Size = new System.Drawing.Size(180, 24);
             this.IDFIXEDGAINFF.Text = "Fixed gain, feed forward";
             this.IDFIXEDGAINFF.Name = "IDFIXEDGAINFF";
@@ -4634,7 +4654,7 @@ namespace WELRELIO
             // 
             // IDCNTRLERROR
             // 
-            this.IDCNTRLERROR.Location = new System.Drawing.Point(6, 124);
+            this.IDCNTRLERROR.Location = new System.Drawing.Point(6, 144);
             this.IDCNTRLERROR.Size = new System.Drawing.Size(130, 24);
             this.IDCNTRLERROR.Text = "Error";
             this.IDCNTRLERROR.Name = "IDCNTRLERROR";
@@ -4642,14 +4662,14 @@ namespace WELRELIO
             // 
             // IDOPMODEPAN2
             // 
+            this.IDOPMODEPAN2.Controls.Add(this.label121);
             this.IDOPMODEPAN2.Controls.Add(this.IDADAPTIVEGAIN);
             this.IDOPMODEPAN2.Controls.Add(this.IDFIXEDGAIN);
             this.IDOPMODEPAN2.Controls.Add(this.IDADAPTIVEGAINFF);
             this.IDOPMODEPAN2.Controls.Add(this.IDFIXEDGAINFF);
             this.IDOPMODEPAN2.Controls.Add(this.IDCNTRLERROR);
             this.IDOPMODEPAN2.Location = new System.Drawing.Point(324, 212);
-            this.IDOPMODEPAN2.Size = new System.Drawing.Size(194, 160);
-            this.IDOPMODEPAN2.Text = "Controller mode";
+            this.IDOPMODEPAN2.Size = new System.Drawing.Size(194, 180);
             this.IDOPMODEPAN2.Name = "IDOPMODEPAN2";
             // 
             // ID3PHASE
@@ -4683,7 +4703,7 @@ namespace WELRELIO
             this.groupBox2.Controls.Add(this.ID3PHASE);
             this.groupBox2.Controls.Add(this.IDSINGLEPHASE);
             this.groupBox2.Controls.Add(this.IDSENSINGERROR);
-            this.groupBox2.Location = new System.Drawing.Point(324, 376);
+            this.groupBox2.Location = new System.Drawing.Point(324, 396);
             this.groupBox2.Size = new System.Drawing.Size(144, 114);
             this.groupBox2.Text = "Sensing";
             this.groupBox2.Name = "groupBox2";
@@ -4751,13 +4771,13 @@ namespace WELRELIO
             this.groupBox4.Text = "Excitation";
             this.groupBox4.Name = "groupBox4";
             // 
-            // label120
+            // label122
             // 
-            this.label120.AutoSize = false;
-            this.label120.Location = new System.Drawing.Point(533, 213);
-            this.label120.Size = new System.Drawing.Size(130, 20);
-            this.label120.Text = "Frame size";
-            this.label120.Name = "label120";
+            this.label122.AutoSize = false;
+            this.label122.Location = new System.Drawing.Point(533, 213);
+            this.label122.Size = new System.Drawing.Size(130, 20);
+            this.label122.Text = "Frame size";
+            this.label122.Name = "label122";
             // 
             // IDCBFRAMESIZE
             // 
@@ -4796,51 +4816,58 @@ namespace WELRELIO
             this.IDCBFRAMESIZE.Name = "IDCBFRAMESIZE";
             this.IDCBFRAMESIZE.SelectedIndexChanged += new System.EventHandler(this.IDCBFRAMESIZE_SelectedIndexChanged);
             // 
-            // label121
+            // label123
             // 
-            this.label121.AutoSize = false;
-            this.label121.Location = new System.Drawing.Point(6, 7);
-            this.label121.Size = new System.Drawing.Size(130, 20);
-            this.label121.Text = "Kp";
-            this.label121.Name = "label121";
+            this.label123.Location = new System.Drawing.Point(6, 4);
+            this.label123.Size = new System.Drawing.Size(130, 18);
+            this.label123.Text = "AVR gains";
+            this.label123.Name = "label123";
+            // 
+            // label124
+            // 
+            this.label124.AutoSize = false;
+            this.label124.Location = new System.Drawing.Point(6, 27);
+            this.label124.Size = new System.Drawing.Size(130, 20);
+            this.label124.Text = "Kp";
+            this.label124.Name = "label124";
             // 
             // IDAVRKP
             // 
-            this.IDAVRKP.Location = new System.Drawing.Point(141, 4);
+            this.IDAVRKP.Location = new System.Drawing.Point(141, 24);
             this.IDAVRKP.Size = new System.Drawing.Size(100, 20);
             this.IDAVRKP.Name = "IDAVRKP";
             // 
-            // label122
+            // label125
             // 
-            this.label122.AutoSize = false;
-            this.label122.Location = new System.Drawing.Point(6, 37);
-            this.label122.Size = new System.Drawing.Size(130, 20);
-            this.label122.Text = "Ki";
-            this.label122.Name = "label122";
+            this.label125.AutoSize = false;
+            this.label125.Location = new System.Drawing.Point(6, 57);
+            this.label125.Size = new System.Drawing.Size(130, 20);
+            this.label125.Text = "Ki";
+            this.label125.Name = "label125";
             // 
             // IDAVRKI
             // 
-            this.IDAVRKI.Location = new System.Drawing.Point(141, 34);
+            this.IDAVRKI.Location = new System.Drawing.Point(141, 54);
             this.IDAVRKI.Size = new System.Drawing.Size(100, 20);
             this.IDAVRKI.Name = "IDAVRKI";
             // 
-            // label123
+            // label126
             // 
-            this.label123.AutoSize = false;
-            this.label123.Location = new System.Drawing.Point(6, 67);
-            this.label123.Size = new System.Drawing.Size(130, 20);
-            this.label123.Text = "Kd";
-            this.label123.Name = "label123";
+            this.label126.AutoSize = false;
+            this.label126.Location = new System.Drawing.Point(6, 87);
+            this.label126.Size = new System.Drawing.Size(130, 20);
+            this.label126.Text = "Kd";
+            this.label126.Name = "label126";
             // 
             // IDAVRKD
             // 
-            this.IDAVRKD.Location = new System.Drawing.Point(141, 64);
+            this.IDAVRKD.Location = new System.Drawing.Point(141, 84);
             this.IDAVRKD.Size = new System.Drawing.Size(100, 20);
             this.IDAVRKD.Name = "IDAVRKD";
             // 
             // CNTRLCFGAPPLY
             // 
-            this.CNTRLCFGAPPLY.Location = new System.Drawing.Point(6, 94);
+            this.CNTRLCFGAPPLY.Location = new System.Drawing.Point(6, 114);
             this.CNTRLCFGAPPLY.Size = new System.Drawing.Size(80, 24);
             this.CNTRLCFGAPPLY.Text = "Apply";
             this.CNTRLCFGAPPLY.Name = "CNTRLCFGAPPLY";
@@ -4848,49 +4875,56 @@ namespace WELRELIO
             // 
             // IDAVRPAN
             // 
-            this.IDAVRPAN.Controls.Add(this.label121);
-            this.IDAVRPAN.Controls.Add(this.IDAVRKP);
-            this.IDAVRPAN.Controls.Add(this.label122);
-            this.IDAVRPAN.Controls.Add(this.IDAVRKI);
             this.IDAVRPAN.Controls.Add(this.label123);
+            this.IDAVRPAN.Controls.Add(this.label124);
+            this.IDAVRPAN.Controls.Add(this.IDAVRKP);
+            this.IDAVRPAN.Controls.Add(this.label125);
+            this.IDAVRPAN.Controls.Add(this.IDAVRKI);
+            this.IDAVRPAN.Controls.Add(this.label126);
             this.IDAVRPAN.Controls.Add(this.IDAVRKD);
             this.IDAVRPAN.Controls.Add(this.CNTRLCFGAPPLY);
             this.IDAVRPAN.Location = new System.Drawing.Point(533, 240);
-            this.IDAVRPAN.Size = new System.Drawing.Size(254, 130);
-            this.IDAVRPAN.Text = "AVR gains";
+            this.IDAVRPAN.Size = new System.Drawing.Size(254, 150);
             this.IDAVRPAN.Name = "IDAVRPAN";
             // 
-            // label124
+            // label127
             // 
-            this.label124.AutoSize = false;
-            this.label124.Location = new System.Drawing.Point(6, 7);
-            this.label124.Size = new System.Drawing.Size(130, 20);
-            this.label124.Text = "Kp";
-            this.label124.Name = "label124";
+            this.label127.Location = new System.Drawing.Point(6, 4);
+            this.label127.Size = new System.Drawing.Size(130, 18);
+            this.label127.Text = "FCR gains";
+            this.label127.Name = "label127";
+            // 
+            // label128
+            // 
+            this.label128.AutoSize = false;
+            this.label128.Location = new System.Drawing.Point(6, 27);
+            this.label128.Size = new System.Drawing.Size(130, 20);
+            this.label128.Text = "Kp";
+            this.label128.Name = "label128";
             // 
             // IDFCRKP
             // 
-            this.IDFCRKP.Location = new System.Drawing.Point(141, 4);
+            this.IDFCRKP.Location = new System.Drawing.Point(141, 24);
             this.IDFCRKP.Size = new System.Drawing.Size(100, 20);
             this.IDFCRKP.Name = "IDFCRKP";
             // 
-            // label125
+            // label129
             // 
-            this.label125.AutoSize = false;
-            this.label125.Location = new System.Drawing.Point(6, 37);
-            this.label125.Size = new System.Drawing.Size(130, 20);
-            this.label125.Text = "Ki";
-            this.label125.Name = "label125";
+            this.label129.AutoSize = false;
+            this.label129.Location = new System.Drawing.Point(6, 57);
+            this.label129.Size = new System.Drawing.Size(130, 20);
+            this.label129.Text = "Ki";
+            this.label129.Name = "label129";
             // 
             // IDFCRKI
             // 
-            this.IDFCRKI.Location = new System.Drawing.Point(141, 34);
+            this.IDFCRKI.Location = new System.Drawing.Point(141, 54);
             this.IDFCRKI.Size = new System.Drawing.Size(100, 20);
             this.IDFCRKI.Name = "IDFCRKI";
             // 
             // IDFIELDCURCONAPPLY
             // 
-            this.IDFIELDCURCONAPPLY.Location = new System.Drawing.Point(6, 64);
+            this.IDFIELDCURCONAPPLY.Location = new System.Drawing.Point(6, 84);
             this.IDFIELDCURCONAPPLY.Size = new System.Drawing.Size(80, 24);
             this.IDFIELDCURCONAPPLY.Text = "Apply";
             this.IDFIELDCURCONAPPLY.Name = "IDFIELDCURCONAPPLY";
@@ -4898,61 +4932,68 @@ namespace WELRELIO
             // 
             // IDFCRPAN
             // 
-            this.IDFCRPAN.Controls.Add(this.label124);
+            this.IDFCRPAN.Controls.Add(this.label127);
+            this.IDFCRPAN.Controls.Add(this.label128);
             this.IDFCRPAN.Controls.Add(this.IDFCRKP);
-            this.IDFCRPAN.Controls.Add(this.label125);
+            this.IDFCRPAN.Controls.Add(this.label129);
             this.IDFCRPAN.Controls.Add(this.IDFCRKI);
             this.IDFCRPAN.Controls.Add(this.IDFIELDCURCONAPPLY);
-            this.IDFCRPAN.Location = new System.Drawing.Point(533, 374);
-            this.IDFCRPAN.Size = new System.Drawing.Size(254, 100);
-            this.IDFCRPAN.Text = "FCR gains";
+            this.IDFCRPAN.Location = new System.Drawing.Point(533, 394);
+            this.IDFCRPAN.Size = new System.Drawing.Size(254, 120);
             this.IDFCRPAN.Name = "IDFCRPAN";
             // 
-            // label126
+            // label130
             // 
-            this.label126.AutoSize = false;
-            this.label126.Location = new System.Drawing.Point(6, 7);
-            this.label126.Size = new System.Drawing.Size(130, 20);
-            this.label126.Text = "Kp";
-            this.label126.Name = "label126";
+            this.label130.Location = new System.Drawing.Point(6, 4);
+            this.label130.Size = new System.Drawing.Size(130, 18);
+            this.label130.Text = "kVAR gains";
+            this.label130.Name = "label130";
+            // 
+            // label131
+            // 
+            this.label131.AutoSize = false;
+            this.label131.Location = new System.Drawing.Point(6, 27);
+            this.label131.Size = new System.Drawing.Size(130, 20);
+            this.label131.Text = "Kp";
+            this.label131.Name = "label131";
             // 
             // IDKVARKP
             // 
-            this.IDKVARKP.Location = new System.Drawing.Point(141, 4);
+            this.IDKVARKP.Location = new System.Drawing.Point(141, 24);
             this.IDKVARKP.Size = new System.Drawing.Size(100, 20);
             this.IDKVARKP.Name = "IDKVARKP";
             // 
-            // label127
+            // label132
             // 
-            this.label127.AutoSize = false;
-            this.label127.Location = new System.Drawing.Point(6, 37);
-            this.label127.Size = new System.Drawing.Size(130, 20);
-            this.label127.Text = "Ki";
-            this.label127.Name = "label127";
+            this.label132.AutoSize = false;
+            this.label132.Location = new System.Drawing.Point(6, 57);
+            this.label132.Size = new System.Drawing.Size(130, 20);
+            this.label132.Text = "Ki";
+            this.label132.Name = "label132";
             // 
             // IDKVARKI
             // 
-            this.IDKVARKI.Location = new System.Drawing.Point(141, 34);
+            this.IDKVARKI.Location = new System.Drawing.Point(141, 54);
             this.IDKVARKI.Size = new System.Drawing.Size(100, 20);
             this.IDKVARKI.Name = "IDKVARKI";
             // 
-            // label128
+            // label133
             // 
-            this.label128.AutoSize = false;
-            this.label128.Location = new System.Drawing.Point(6, 67);
-            this.label128.Size = new System.Drawing.Size(130, 20);
-            this.label128.Text = "Kd";
-            this.label128.Name = "label128";
+            this.label133.AutoSize = false;
+            this.label133.Location = new System.Drawing.Point(6, 87);
+            this.label133.Size = new System.Drawing.Size(130, 20);
+            this.label133.Text = "Kd";
+            this.label133.Name = "label133";
             // 
             // IDKVARKD
             // 
-            this.IDKVARKD.Location = new System.Drawing.Point(141, 64);
+            this.IDKVARKD.Location = new System.Drawing.Point(141, 84);
             this.IDKVARKD.Size = new System.Drawing.Size(100, 20);
             this.IDKVARKD.Name = "IDKVARKD";
             // 
             // IDKVARCONAPPLY
             // 
-            this.IDKVARCONAPPLY.Location = new System.Drawing.Point(6, 94);
+            this.IDKVARCONAPPLY.Location = new System.Drawing.Point(6, 114);
             this.IDKVARCONAPPLY.Size = new System.Drawing.Size(80, 24);
             this.IDKVARCONAPPLY.Text = "Apply";
             this.IDKVARCONAPPLY.Name = "IDKVARCONAPPLY";
@@ -4960,63 +5001,70 @@ namespace WELRELIO
             // 
             // IDVARPAN
             // 
-            this.IDVARPAN.Controls.Add(this.label126);
+            this.IDVARPAN.Controls.Add(this.label130);
+            this.IDVARPAN.Controls.Add(this.label131);
             this.IDVARPAN.Controls.Add(this.IDKVARKP);
-            this.IDVARPAN.Controls.Add(this.label127);
+            this.IDVARPAN.Controls.Add(this.label132);
             this.IDVARPAN.Controls.Add(this.IDKVARKI);
-            this.IDVARPAN.Controls.Add(this.label128);
+            this.IDVARPAN.Controls.Add(this.label133);
             this.IDVARPAN.Controls.Add(this.IDKVARKD);
             this.IDVARPAN.Controls.Add(this.IDKVARCONAPPLY);
             this.IDVARPAN.Location = new System.Drawing.Point(802, 4);
-            this.IDVARPAN.Size = new System.Drawing.Size(254, 130);
-            this.IDVARPAN.Text = "kVAR gains";
+            this.IDVARPAN.Size = new System.Drawing.Size(254, 150);
             this.IDVARPAN.Name = "IDVARPAN";
             // 
-            // label129
+            // label134
             // 
-            this.label129.AutoSize = false;
-            this.label129.Location = new System.Drawing.Point(6, 7);
-            this.label129.Size = new System.Drawing.Size(130, 20);
-            this.label129.Text = "Kp";
-            this.label129.Name = "label129";
+            this.label134.Location = new System.Drawing.Point(6, 4);
+            this.label134.Size = new System.Drawing.Size(130, 18);
+            this.label134.Text = "PF gains";
+            this.label134.Name = "label134";
+            // 
+            // label135
+            // 
+            this.label135.AutoSize = false;
+            this.label135.Location = new System.Drawing.Point(6, 27);
+            this.label135.Size = new System.Drawing.Size(130, 20);
+            this.label135.Text = "Kp";
+            this.label135.Name = "label135";
             // 
             // IDPFKP
             // 
-            this.IDPFKP.Location = new System.Drawing.Point(141, 4);
+            this.IDPFKP.Location = new System.Drawing.Point(141, 24);
             this.IDPFKP.Size = new System.Drawing.Size(100, 20);
             this.IDPFKP.Name = "IDPFKP";
             // 
-            // label130
+            // label136
             // 
-            this.label130.AutoSize = false;
-            this.label130.Location = new System.Drawing.Point(6, 37);
-            this.label130.Size = new System.Drawing.Size(130, 20);
-            this.label130.Text = "Ki";
-            this.label130.Name = "label130";
+            this.label136.AutoSize = false;
+            this.label136.Location = new System.Drawing.Point(6, 57);
+            this.label136.Size = new System.Drawing.Size(130, 20);
+            this.label136.Text = "Ki";
+            this.label136.Name = "label136";
             // 
             // IDPFKI
             // 
-            this.IDPFKI.Location = new System.Drawing.Point(141, 34);
+            this.IDPFKI.Location = new System.Drawing.Point(141, 54);
             this.IDPFKI.Size = new System.Drawing.Size(100, 20);
             this.IDPFKI.Name = "IDPFKI";
             // 
-            // label131
+            // label137
             // 
-            this.label131.AutoSize = false;
-            this.label131.Location = new System.Drawing.Point(6, 67);
-            this.label131.Size = new System.Drawing.Size(130, 20);
-            this.label131.Text = "Kd";
-            this.label131.Name = "label131";
+            this.label137.AutoSize = false;
+            this.label137.Location = new System.Drawing.Point(6, 87);
+            this.label137.Size = new System.Drawing.Size(130, 20);
+            this.label137.Text = "Kd";
+            this.label137.Name = "label137";
             // 
             // IDPFKD
             // 
-            this.IDPFKD.Location = new System.Drawing.Point(141, 64);
+            this.IDPFKD.Location = new System.Drawing.Point(141, 84);
             this.IDPFKD.Size = new System.Drawing.Size(100, 20);
             this.IDPFKD.Name = "IDPFKD";
             // 
             // IDPFAPPLY
             // 
-            this.IDPFAPPLY.Location = new System.Drawing.Point(6, 94);
+            this.IDPFAPPLY.Location = new System.Drawing.Point(6, 114);
             this.IDPFAPPLY.Size = new System.Drawing.Size(80, 24);
             this.IDPFAPPLY.Text = "Apply";
             this.IDPFAPPLY.Name = "IDPFAPPLY";
@@ -5024,63 +5072,70 @@ namespace WELRELIO
             // 
             // IDPFPAN
             // 
-            this.IDPFPAN.Controls.Add(this.label129);
+            this.IDPFPAN.Controls.Add(this.label134);
+            this.IDPFPAN.Controls.Add(this.label135);
             this.IDPFPAN.Controls.Add(this.IDPFKP);
-            this.IDPFPAN.Controls.Add(this.label130);
+            this.IDPFPAN.Controls.Add(this.label136);
             this.IDPFPAN.Controls.Add(this.IDPFKI);
-            this.IDPFPAN.Controls.Add(this.label131);
+            this.IDPFPAN.Controls.Add(this.label137);
             this.IDPFPAN.Controls.Add(this.IDPFKD);
             this.IDPFPAN.Controls.Add(this.IDPFAPPLY);
-            this.IDPFPAN.Location = new System.Drawing.Point(802, 138);
-            this.IDPFPAN.Size = new System.Drawing.Size(254, 130);
-            this.IDPFPAN.Text = "PF gains";
+            this.IDPFPAN.Location = new System.Drawing.Point(802, 158);
+            this.IDPFPAN.Size = new System.Drawing.Size(254, 150);
             this.IDPFPAN.Name = "IDPFPAN";
             // 
-            // label132
+            // label138
             // 
-            this.label132.AutoSize = false;
-            this.label132.Location = new System.Drawing.Point(6, 7);
-            this.label132.Size = new System.Drawing.Size(130, 20);
-            this.label132.Text = "Kp";
-            this.label132.Name = "label132";
+            this.label138.Location = new System.Drawing.Point(6, 4);
+            this.label138.Size = new System.Drawing.Size(130, 18);
+            this.label138.Text = "kW gains";
+            this.label138.Name = "label138";
+            // 
+            // label139
+            // 
+            this.label139.AutoSize = false;
+            this.label139.Location = new System.Drawing.Point(6, 27);
+            this.label139.Size = new System.Drawing.Size(130, 20);
+            this.label139.Text = "Kp";
+            this.label139.Name = "label139";
             // 
             // IDKWKP
             // 
-            this.IDKWKP.Location = new System.Drawing.Point(141, 4);
+            this.IDKWKP.Location = new System.Drawing.Point(141, 24);
             this.IDKWKP.Size = new System.Drawing.Size(100, 20);
             this.IDKWKP.Name = "IDKWKP";
             // 
-            // label133
+            // label140
             // 
-            this.label133.AutoSize = false;
-            this.label133.Location = new System.Drawing.Point(6, 37);
-            this.label133.Size = new System.Drawing.Size(130, 20);
-            this.label133.Text = "Ki";
-            this.label133.Name = "label133";
+            this.label140.AutoSize = false;
+            this.label140.Location = new System.Drawing.Point(6, 57);
+            this.label140.Size = new System.Drawing.Size(130, 20);
+            this.label140.Text = "Ki";
+            this.label140.Name = "label140";
             // 
             // IDKWKI
             // 
-            this.IDKWKI.Location = new System.Drawing.Point(141, 34);
+            this.IDKWKI.Location = new System.Drawing.Point(141, 54);
             this.IDKWKI.Size = new System.Drawing.Size(100, 20);
             this.IDKWKI.Name = "IDKWKI";
             // 
-            // label134
+            // label141
             // 
-            this.label134.AutoSize = false;
-            this.label134.Location = new System.Drawing.Point(6, 67);
-            this.label134.Size = new System.Drawing.Size(130, 20);
-            this.label134.Text = "Kd";
-            this.label134.Name = "label134";
+            this.label141.AutoSize = false;
+            this.label141.Location = new System.Drawing.Point(6, 87);
+            this.label141.Size = new System.Drawing.Size(130, 20);
+            this.label141.Text = "Kd";
+            this.label141.Name = "label141";
             // 
             // IDKWKD
             // 
-            this.IDKWKD.Location = new System.Drawing.Point(141, 64);
+            this.IDKWKD.Location = new System.Drawing.Point(141, 84);
             this.IDKWKD.Size = new System.Drawing.Size(100, 20);
             this.IDKWKD.Name = "IDKWKD";
             // 
             // IDPOWLIMITAPPLY
             // 
-            this.IDPOWLIMITAPPLY.Location = new System.Drawing.Point(6, 94);
+            this.IDPOWLIMITAPPLY.Location = new System.Drawing.Point(6, 114);
             this.IDPOWLIMITAPPLY.Size = new System.Drawing.Size(80, 24);
             this.IDPOWLIMITAPPLY.Text = "Apply";
             this.IDPOWLIMITAPPLY.Name = "IDPOWLIMITAPPLY";
@@ -5088,21 +5143,21 @@ namespace WELRELIO
             // 
             // IDKWPAN
             // 
-            this.IDKWPAN.Controls.Add(this.label132);
+            this.IDKWPAN.Controls.Add(this.label138);
+            this.IDKWPAN.Controls.Add(this.label139);
             this.IDKWPAN.Controls.Add(this.IDKWKP);
-            this.IDKWPAN.Controls.Add(this.label133);
+            this.IDKWPAN.Controls.Add(this.label140);
             this.IDKWPAN.Controls.Add(this.IDKWKI);
-            this.IDKWPAN.Controls.Add(this.label134);
+            this.IDKWPAN.Controls.Add(this.label141);
             this.IDKWPAN.Controls.Add(this.IDKWKD);
             this.IDKWPAN.Controls.Add(this.IDPOWLIMITAPPLY);
-            this.IDKWPAN.Location = new System.Drawing.Point(802, 272);
-            this.IDKWPAN.Size = new System.Drawing.Size(254, 130);
-            this.IDKWPAN.Text = "kW gains";
+            this.IDKWPAN.Location = new System.Drawing.Point(802, 312);
+            this.IDKWPAN.Size = new System.Drawing.Size(254, 150);
             this.IDKWPAN.Name = "IDKWPAN";
             // 
             // IDCNTCFGUNDO
             // 
-            this.IDCNTCFGUNDO.Location = new System.Drawing.Point(802, 406);
+            this.IDCNTCFGUNDO.Location = new System.Drawing.Point(802, 466);
             this.IDCNTCFGUNDO.Size = new System.Drawing.Size(80, 24);
             this.IDCNTCFGUNDO.Text = "Undo";
             this.IDCNTCFGUNDO.Name = "IDCNTCFGUNDO";
@@ -5110,7 +5165,7 @@ namespace WELRELIO
             // 
             // IDCNTCFGREF
             // 
-            this.IDCNTCFGREF.Location = new System.Drawing.Point(887, 406);
+            this.IDCNTCFGREF.Location = new System.Drawing.Point(887, 466);
             this.IDCNTCFGREF.Size = new System.Drawing.Size(80, 24);
             this.IDCNTCFGREF.Text = "Refresh";
             this.IDCNTCFGREF.Name = "IDCNTCFGREF";
@@ -5200,13 +5255,13 @@ namespace WELRELIO
             this.IDHINTFCSP.Text = "";
             this.IDHINTFCSP.Name = "IDHINTFCSP";
             // 
-            // label135
+            // label142
             // 
-            this.label135.AutoSize = false;
-            this.label135.Location = new System.Drawing.Point(6, 7);
-            this.label135.Size = new System.Drawing.Size(130, 20);
-            this.label135.Text = "kVAR set point";
-            this.label135.Name = "label135";
+            this.label142.AutoSize = false;
+            this.label142.Location = new System.Drawing.Point(6, 7);
+            this.label142.Size = new System.Drawing.Size(130, 20);
+            this.label142.Text = "kVAR set point";
+            this.label142.Name = "label142";
             // 
             // IDKVARSP
             // 
@@ -5214,12 +5269,12 @@ namespace WELRELIO
             this.IDKVARSP.Size = new System.Drawing.Size(100, 20);
             this.IDKVARSP.Name = "IDKVARSP";
             // 
-            // label136
+            // label143
             // 
-            this.label136.Location = new System.Drawing.Point(246, 7);
-            this.label136.Size = new System.Drawing.Size(55, 20);
-            this.label136.Text = "%";
-            this.label136.Name = "label136";
+            this.label143.Location = new System.Drawing.Point(246, 7);
+            this.label143.Size = new System.Drawing.Size(55, 20);
+            this.label143.Text = "%";
+            this.label143.Name = "label143";
             // 
             // IDHINTVARSP
             // 
@@ -5228,13 +5283,13 @@ namespace WELRELIO
             this.IDHINTVARSP.Text = "";
             this.IDHINTVARSP.Name = "IDHINTVARSP";
             // 
-            // label137
+            // label144
             // 
-            this.label137.AutoSize = false;
-            this.label137.Location = new System.Drawing.Point(6, 37);
-            this.label137.Size = new System.Drawing.Size(130, 20);
-            this.label137.Text = "kVAR set point value";
-            this.label137.Name = "label137";
+            this.label144.AutoSize = false;
+            this.label144.Location = new System.Drawing.Point(6, 37);
+            this.label144.Size = new System.Drawing.Size(130, 20);
+            this.label144.Text = "kVAR set point value";
+            this.label144.Name = "label144";
             // 
             // IDKVARSPVAL
             // 
@@ -5243,20 +5298,20 @@ namespace WELRELIO
             this.IDKVARSPVAL.ReadOnly = true;
             this.IDKVARSPVAL.Name = "IDKVARSPVAL";
             // 
-            // label138
+            // label145
             // 
-            this.label138.Location = new System.Drawing.Point(246, 37);
-            this.label138.Size = new System.Drawing.Size(55, 20);
-            this.label138.Text = "kVAR";
-            this.label138.Name = "label138";
+            this.label145.Location = new System.Drawing.Point(246, 37);
+            this.label145.Size = new System.Drawing.Size(55, 20);
+            this.label145.Text = "kVAR";
+            this.label145.Name = "label145";
             // 
-            // label139
+            // label146
             // 
-            this.label139.AutoSize = false;
-            this.label139.Location = new System.Drawing.Point(6, 67);
-            this.label139.Size = new System.Drawing.Size(130, 20);
-            this.label139.Text = "Power factor set point";
-            this.label139.Name = "label139";
+            this.label146.AutoSize = false;
+            this.label146.Location = new System.Drawing.Point(6, 67);
+            this.label146.Size = new System.Drawing.Size(130, 20);
+            this.label146.Text = "Power factor set point";
+            this.label146.Name = "label146";
             // 
             // IDPFSP
             // 
@@ -5273,27 +5328,27 @@ namespace WELRELIO
             // 
             // IDVARPFSEPTPAN
             // 
-            this.IDVARPFSEPTPAN.Controls.Add(this.label135);
+            this.IDVARPFSEPTPAN.Controls.Add(this.label142);
             this.IDVARPFSEPTPAN.Controls.Add(this.IDKVARSP);
-            this.IDVARPFSEPTPAN.Controls.Add(this.label136);
+            this.IDVARPFSEPTPAN.Controls.Add(this.label143);
             this.IDVARPFSEPTPAN.Controls.Add(this.IDHINTVARSP);
-            this.IDVARPFSEPTPAN.Controls.Add(this.label137);
+            this.IDVARPFSEPTPAN.Controls.Add(this.label144);
             this.IDVARPFSEPTPAN.Controls.Add(this.IDKVARSPVAL);
-            this.IDVARPFSEPTPAN.Controls.Add(this.label138);
-            this.IDVARPFSEPTPAN.Controls.Add(this.label139);
+            this.IDVARPFSEPTPAN.Controls.Add(this.label145);
+            this.IDVARPFSEPTPAN.Controls.Add(this.label146);
             this.IDVARPFSEPTPAN.Controls.Add(this.IDPFSP);
             this.IDVARPFSEPTPAN.Controls.Add(this.IDHINTPFSP);
             this.IDVARPFSEPTPAN.Location = new System.Drawing.Point(6, 94);
             this.IDVARPFSEPTPAN.Size = new System.Drawing.Size(374, 100);
             this.IDVARPFSEPTPAN.Name = "IDVARPFSEPTPAN";
             // 
-            // label140
+            // label147
             // 
-            this.label140.AutoSize = false;
-            this.label140.Location = new System.Drawing.Point(6, 201);
-            this.label140.Size = new System.Drawing.Size(130, 20);
-            this.label140.Text = "PT ratio";
-            this.label140.Name = "label140";
+            this.label147.AutoSize = false;
+            this.label147.Location = new System.Drawing.Point(6, 201);
+            this.label147.Size = new System.Drawing.Size(130, 20);
+            this.label147.Text = "PT ratio";
+            this.label147.Name = "label147";
             // 
             // IDPTRATIO
             // 
@@ -5301,13 +5356,13 @@ namespace WELRELIO
             this.IDPTRATIO.Size = new System.Drawing.Size(100, 20);
             this.IDPTRATIO.Name = "IDPTRATIO";
             // 
-            // label141
+            // label148
             // 
-            this.label141.AutoSize = false;
-            this.label141.Location = new System.Drawing.Point(6, 231);
-            this.label141.Size = new System.Drawing.Size(130, 20);
-            this.label141.Text = "CT ratio";
-            this.label141.Name = "label141";
+            this.label148.AutoSize = false;
+            this.label148.Location = new System.Drawing.Point(6, 231);
+            this.label148.Size = new System.Drawing.Size(130, 20);
+            this.label148.Text = "CT ratio";
+            this.label148.Name = "label148";
             // 
             // IDCTRATIO
             // 
@@ -5315,13 +5370,13 @@ namespace WELRELIO
             this.IDCTRATIO.Size = new System.Drawing.Size(100, 20);
             this.IDCTRATIO.Name = "IDCTRATIO";
             // 
-            // label142
+            // label149
             // 
-            this.label142.AutoSize = false;
-            this.label142.Location = new System.Drawing.Point(6, 261);
-            this.label142.Size = new System.Drawing.Size(130, 20);
-            this.label142.Text = "Under frequency knee";
-            this.label142.Name = "label142";
+            this.label149.AutoSize = false;
+            this.label149.Location = new System.Drawing.Point(6, 261);
+            this.label149.Size = new System.Drawing.Size(130, 20);
+            this.label149.Text = "Under frequency knee";
+            this.label149.Name = "label149";
             // 
             // IDUFKNEE
             // 
@@ -5329,20 +5384,20 @@ namespace WELRELIO
             this.IDUFKNEE.Size = new System.Drawing.Size(100, 20);
             this.IDUFKNEE.Name = "IDUFKNEE";
             // 
-            // label143
+            // label150
             // 
-            this.label143.Location = new System.Drawing.Point(246, 261);
-            this.label143.Size = new System.Drawing.Size(55, 20);
-            this.label143.Text = "Hz";
-            this.label143.Name = "label143";
+            this.label150.Location = new System.Drawing.Point(246, 261);
+            this.label150.Size = new System.Drawing.Size(55, 20);
+            this.label150.Text = "Hz";
+            this.label150.Name = "label150";
             // 
-            // label144
+            // label151
             // 
-            this.label144.AutoSize = false;
-            this.label144.Location = new System.Drawing.Point(6, 291);
-            this.label144.Size = new System.Drawing.Size(130, 20);
-            this.label144.Text = "Under frequency slope";
-            this.label144.Name = "label144";
+            this.label151.AutoSize = false;
+            this.label151.Location = new System.Drawing.Point(6, 291);
+            this.label151.Size = new System.Drawing.Size(130, 20);
+            this.label151.Text = "Under frequency slope";
+            this.label151.Name = "label151";
             // 
             // IDUFSLOPE
             // 
@@ -5350,20 +5405,20 @@ namespace WELRELIO
             this.IDUFSLOPE.Size = new System.Drawing.Size(100, 20);
             this.IDUFSLOPE.Name = "IDUFSLOPE";
             // 
-            // label145
+            // label152
             // 
-            this.label145.Location = new System.Drawing.Point(246, 291);
-            this.label145.Size = new System.Drawing.Size(55, 20);
-            this.label145.Text = "V/Hz";
-            this.label145.Name = "label145";
+            this.label152.Location = new System.Drawing.Point(246, 291);
+            this.label152.Size = new System.Drawing.Size(55, 20);
+            this.label152.Text = "V/Hz";
+            this.label152.Name = "label152";
             // 
-            // label146
+            // label153
             // 
-            this.label146.AutoSize = false;
-            this.label146.Location = new System.Drawing.Point(6, 321);
-            this.label146.Size = new System.Drawing.Size(130, 20);
-            this.label146.Text = "Idle frequency knee";
-            this.label146.Name = "label146";
+            this.label153.AutoSize = false;
+            this.label153.Location = new System.Drawing.Point(6, 321);
+            this.label153.Size = new System.Drawing.Size(130, 20);
+            this.label153.Text = "Idle frequency knee";
+            this.label153.Name = "label153";
             // 
             // IDIDLEFREQKNEE
             // 
@@ -5371,20 +5426,20 @@ namespace WELRELIO
             this.IDIDLEFREQKNEE.Size = new System.Drawing.Size(100, 20);
             this.IDIDLEFREQKNEE.Name = "IDIDLEFREQKNEE";
             // 
-            // label147
+            // label154
             // 
-            this.label147.Location = new System.Drawing.Point(246, 321);
-            this.label147.Size = new System.Drawing.Size(55, 20);
-            this.label147.Text = "Hz";
-            this.label147.Name = "label147";
+            this.label154.Location = new System.Drawing.Point(246, 321);
+            this.label154.Size = new System.Drawing.Size(55, 20);
+            this.label154.Text = "Hz";
+            this.label154.Name = "label154";
             // 
-            // label148
+            // label155
             // 
-            this.label148.AutoSize = false;
-            this.label148.Location = new System.Drawing.Point(6, 351);
-            this.label148.Size = new System.Drawing.Size(130, 20);
-            this.label148.Text = "Idle frequency slope";
-            this.label148.Name = "label148";
+            this.label155.AutoSize = false;
+            this.label155.Location = new System.Drawing.Point(6, 351);
+            this.label155.Size = new System.Drawing.Size(130, 20);
+            this.label155.Text = "Idle frequency slope";
+            this.label155.Name = "label155";
             // 
             // IDIDLEFREQSLOPE
             // 
@@ -5392,20 +5447,20 @@ namespace WELRELIO
             this.IDIDLEFREQSLOPE.Size = new System.Drawing.Size(100, 20);
             this.IDIDLEFREQSLOPE.Name = "IDIDLEFREQSLOPE";
             // 
-            // label149
+            // label156
             // 
-            this.label149.Location = new System.Drawing.Point(246, 351);
-            this.label149.Size = new System.Drawing.Size(55, 20);
-            this.label149.Text = "V/Hz";
-            this.label149.Name = "label149";
+            this.label156.Location = new System.Drawing.Point(246, 351);
+            this.label156.Size = new System.Drawing.Size(55, 20);
+            this.label156.Text = "V/Hz";
+            this.label156.Name = "label156";
             // 
-            // label150
+            // label157
             // 
-            this.label150.AutoSize = false;
-            this.label150.Location = new System.Drawing.Point(6, 381);
-            this.label150.Size = new System.Drawing.Size(130, 20);
-            this.label150.Text = "Droop";
-            this.label150.Name = "label150";
+            this.label157.AutoSize = false;
+            this.label157.Location = new System.Drawing.Point(6, 381);
+            this.label157.Size = new System.Drawing.Size(130, 20);
+            this.label157.Text = "Droop";
+            this.label157.Name = "label157";
             // 
             // IDDROOP
             // 
@@ -5413,20 +5468,20 @@ namespace WELRELIO
             this.IDDROOP.Size = new System.Drawing.Size(100, 20);
             this.IDDROOP.Name = "IDDROOP";
             // 
-            // label151
+            // label158
             // 
-            this.label151.Location = new System.Drawing.Point(246, 381);
-            this.label151.Size = new System.Drawing.Size(55, 20);
-            this.label151.Text = "%";
-            this.label151.Name = "label151";
+            this.label158.Location = new System.Drawing.Point(246, 381);
+            this.label158.Size = new System.Drawing.Size(55, 20);
+            this.label158.Text = "%";
+            this.label158.Name = "label158";
             // 
-            // label152
+            // label159
             // 
-            this.label152.AutoSize = false;
-            this.label152.Location = new System.Drawing.Point(6, 411);
-            this.label152.Size = new System.Drawing.Size(130, 20);
-            this.label152.Text = "RTD type";
-            this.label152.Name = "label152";
+            this.label159.AutoSize = false;
+            this.label159.Location = new System.Drawing.Point(6, 411);
+            this.label159.Size = new System.Drawing.Size(130, 20);
+            this.label159.Text = "RTD type";
+            this.label159.Name = "label159";
             // 
             // IDRTDTYPE
             // 
@@ -5435,13 +5490,13 @@ namespace WELRELIO
             this.IDRTDTYPE.ReadOnly = true;
             this.IDRTDTYPE.Name = "IDRTDTYPE";
             // 
-            // label153
+            // label160
             // 
-            this.label153.AutoSize = false;
-            this.label153.Location = new System.Drawing.Point(6, 7);
-            this.label153.Size = new System.Drawing.Size(130, 20);
-            this.label153.Text = "Rated power";
-            this.label153.Name = "label153";
+            this.label160.AutoSize = false;
+            this.label160.Location = new System.Drawing.Point(6, 7);
+            this.label160.Size = new System.Drawing.Size(130, 20);
+            this.label160.Text = "Rated power";
+            this.label160.Name = "label160";
             // 
             // IDSTPTRATEDPOW
             // 
@@ -5449,20 +5504,20 @@ namespace WELRELIO
             this.IDSTPTRATEDPOW.Size = new System.Drawing.Size(100, 20);
             this.IDSTPTRATEDPOW.Name = "IDSTPTRATEDPOW";
             // 
-            // label154
+            // label161
             // 
-            this.label154.Location = new System.Drawing.Point(246, 7);
-            this.label154.Size = new System.Drawing.Size(55, 20);
-            this.label154.Text = "kW";
-            this.label154.Name = "label154";
+            this.label161.Location = new System.Drawing.Point(246, 7);
+            this.label161.Size = new System.Drawing.Size(55, 20);
+            this.label161.Text = "kW";
+            this.label161.Name = "label161";
             // 
-            // label155
+            // label162
             // 
-            this.label155.AutoSize = false;
-            this.label155.Location = new System.Drawing.Point(6, 37);
-            this.label155.Size = new System.Drawing.Size(130, 20);
-            this.label155.Text = "Rated power factor";
-            this.label155.Name = "label155";
+            this.label162.AutoSize = false;
+            this.label162.Location = new System.Drawing.Point(6, 37);
+            this.label162.Size = new System.Drawing.Size(130, 20);
+            this.label162.Text = "Rated power factor";
+            this.label162.Name = "label162";
             // 
             // IDSTPTRATEDPF
             // 
@@ -5479,10 +5534,10 @@ namespace WELRELIO
             // 
             // IDRATEDPOWPFPAN
             // 
-            this.IDRATEDPOWPFPAN.Controls.Add(this.label153);
+            this.IDRATEDPOWPFPAN.Controls.Add(this.label160);
             this.IDRATEDPOWPFPAN.Controls.Add(this.IDSTPTRATEDPOW);
-            this.IDRATEDPOWPFPAN.Controls.Add(this.label154);
-            this.IDRATEDPOWPFPAN.Controls.Add(this.label155);
+            this.IDRATEDPOWPFPAN.Controls.Add(this.label161);
+            this.IDRATEDPOWPFPAN.Controls.Add(this.label162);
             this.IDRATEDPOWPFPAN.Controls.Add(this.IDSTPTRATEDPF);
             this.IDRATEDPOWPFPAN.Controls.Add(this.IDRPOWSRCFLAG);
             this.IDRATEDPOWPFPAN.Location = new System.Drawing.Point(395, 4);
@@ -5631,13 +5686,13 @@ namespace WELRELIO
             this.IDSTEPOFFSETPAN.Size = new System.Drawing.Size(319, 40);
             this.IDSTEPOFFSETPAN.Name = "IDSTEPOFFSETPAN";
             // 
-            // label156
+            // label163
             // 
-            this.label156.AutoSize = false;
-            this.label156.Location = new System.Drawing.Point(6, 185);
-            this.label156.Size = new System.Drawing.Size(130, 20);
-            this.label156.Text = "Total set point";
-            this.label156.Name = "label156";
+            this.label163.AutoSize = false;
+            this.label163.Location = new System.Drawing.Point(6, 185);
+            this.label163.Size = new System.Drawing.Size(130, 20);
+            this.label163.Text = "Total set point";
+            this.label163.Name = "label163";
             // 
             // IDTOTSETPOINTVAL
             // 
@@ -5668,7 +5723,7 @@ namespace WELRELIO
             this.IDGBSTEPOFFSET.Controls.Add(this.IDCANOFFSETVAL);
             this.IDGBSTEPOFFSET.Controls.Add(this.IDSTCANOFFSET);
             this.IDGBSTEPOFFSET.Controls.Add(this.IDSTEPOFFSETPAN);
-            this.IDGBSTEPOFFSET.Controls.Add(this.label156);
+            this.IDGBSTEPOFFSET.Controls.Add(this.label163);
             this.IDGBSTEPOFFSET.Controls.Add(this.IDTOTSETPOINTVAL);
             this.IDGBSTEPOFFSET.Controls.Add(this.IDSTTOTSP);
             this.IDGBSTEPOFFSET.Location = new System.Drawing.Point(395, 138);
@@ -5724,13 +5779,13 @@ namespace WELRELIO
             this.groupBox5.Text = "Auxiliary input";
             this.groupBox5.Name = "groupBox5";
             // 
-            // label157
+            // label164
             // 
-            this.label157.AutoSize = false;
-            this.label157.Location = new System.Drawing.Point(6, 7);
-            this.label157.Size = new System.Drawing.Size(130, 20);
-            this.label157.Text = "Auxiliary input scale factor";
-            this.label157.Name = "label157";
+            this.label164.AutoSize = false;
+            this.label164.Location = new System.Drawing.Point(6, 7);
+            this.label164.Size = new System.Drawing.Size(130, 20);
+            this.label164.Text = "Auxiliary input scale factor";
+            this.label164.Name = "label164";
             // 
             // IDAUXIPSCALEFACTOR
             // 
@@ -5742,19 +5797,19 @@ namespace WELRELIO
             // 
             // IDAUXMETERSFPAN
             // 
-            this.IDAUXMETERSFPAN.Controls.Add(this.label157);
+            this.IDAUXMETERSFPAN.Controls.Add(this.label164);
             this.IDAUXMETERSFPAN.Controls.Add(this.IDAUXIPSCALEFACTOR);
             this.IDAUXMETERSFPAN.Location = new System.Drawing.Point(743, 182);
             this.IDAUXMETERSFPAN.Size = new System.Drawing.Size(254, 40);
             this.IDAUXMETERSFPAN.Name = "IDAUXMETERSFPAN";
             // 
-            // label158
+            // label165
             // 
-            this.label158.AutoSize = false;
-            this.label158.Location = new System.Drawing.Point(6, 7);
-            this.label158.Size = new System.Drawing.Size(130, 20);
-            this.label158.Text = "Auxiliary input regulation";
-            this.label158.Name = "label158";
+            this.label165.AutoSize = false;
+            this.label165.Location = new System.Drawing.Point(6, 7);
+            this.label165.Size = new System.Drawing.Size(130, 20);
+            this.label165.Text = "Auxiliary input regulation";
+            this.label165.Name = "label165";
             // 
             // IDAUXIPREG
             // 
@@ -5787,7 +5842,7 @@ namespace WELRELIO
             // 
             // IDAUXIPREGPAN
             // 
-            this.IDAUXIPREGPAN.Controls.Add(this.label158);
+            this.IDAUXIPREGPAN.Controls.Add(this.label165);
             this.IDAUXIPREGPAN.Controls.Add(this.IDAUXIPREG);
             this.IDAUXIPREGPAN.Controls.Add(this.IDAUXIPREGSCROLL);
             this.IDAUXIPREGPAN.Controls.Add(this.IDAUXIPREGAPPLY);
@@ -5901,13 +5956,13 @@ namespace WELRELIO
             this.IDPROTREF.Name = "IDPROTREF";
             this.IDPROTREF.Click += new System.EventHandler(this.IDPROTREF_Click);
             // 
-            // label159
+            // label166
             // 
-            this.label159.AutoSize = false;
-            this.label159.Location = new System.Drawing.Point(6, 7);
-            this.label159.Size = new System.Drawing.Size(130, 20);
-            this.label159.Text = "Soft start ramp time";
-            this.label159.Name = "label159";
+            this.label166.AutoSize = false;
+            this.label166.Location = new System.Drawing.Point(6, 7);
+            this.label166.Size = new System.Drawing.Size(130, 20);
+            this.label166.Text = "Soft start ramp time";
+            this.label166.Name = "label166";
             // 
             // IDSSRT
             // 
@@ -5915,20 +5970,20 @@ namespace WELRELIO
             this.IDSSRT.Size = new System.Drawing.Size(100, 20);
             this.IDSSRT.Name = "IDSSRT";
             // 
-            // label160
+            // label167
             // 
-            this.label160.Location = new System.Drawing.Point(246, 7);
-            this.label160.Size = new System.Drawing.Size(55, 20);
-            this.label160.Text = "s";
-            this.label160.Name = "label160";
+            this.label167.Location = new System.Drawing.Point(246, 7);
+            this.label167.Size = new System.Drawing.Size(55, 20);
+            this.label167.Text = "s";
+            this.label167.Name = "label167";
             // 
-            // label161
+            // label168
             // 
-            this.label161.AutoSize = false;
-            this.label161.Location = new System.Drawing.Point(6, 37);
-            this.label161.Size = new System.Drawing.Size(130, 20);
-            this.label161.Text = "Field current limit";
-            this.label161.Name = "label161";
+            this.label168.AutoSize = false;
+            this.label168.Location = new System.Drawing.Point(6, 37);
+            this.label168.Size = new System.Drawing.Size(130, 20);
+            this.label168.Text = "Field current limit";
+            this.label168.Name = "label168";
             // 
             // IDPROTFCL
             // 
@@ -5992,24 +6047,24 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
             // 
-            // label162
+            // label169
             // 
-            this.label162.AutoSize = false;
-            this.label162.Location = new System.Drawing.Point(6, 7);
-            this.label162.Size = new System.Drawing.Size(130, 20);
-            this.label162.Text = "Field current limit timer";
-            this.label162.Name = "label162";
+            this.label169.AutoSize = false;
+            this.label169.Location = new System.Drawing.Point(6, 7);
+            this.label169.Size = new System.Drawing.Size(130, 20);
+            this.label169.Text = "Field current limit timer";
+            this.label169.Name = "label169";
             // 
             // IDPROTFCLTIMER
             // 
@@ -6017,18 +6072,18 @@ namespace WELRELIO
             this.IDPROTFCLTIMER.Size = new System.Drawing.Size(100, 20);
             this.IDPROTFCLTIMER.Name = "IDPROTFCLTIMER";
             // 
-            // label163
+            // label170
             // 
-            this.label163.Location = new System.Drawing.Point(246, 7);
-            this.label163.Size = new System.Drawing.Size(55, 20);
-            this.label163.Text = "s";
-            this.label163.Name = "label163";
+            this.label170.Location = new System.Drawing.Point(246, 7);
+            this.label170.Size = new System.Drawing.Size(55, 20);
+            this.label170.Text = "s";
+            this.label170.Name = "label170";
             // 
             // IDFCLTIMERPAN
             // 
-            this.IDFCLTIMERPAN.Controls.Add(this.label162);
+            this.IDFCLTIMERPAN.Controls.Add(this.label169);
             this.IDFCLTIMERPAN.Controls.Add(this.IDPROTFCLTIMER);
-            this.IDFCLTIMERPAN.Controls.Add(this.label163);
+            this.IDFCLTIMERPAN.Controls.Add(this.label170);
             this.IDFCLTIMERPAN.Location = new System.Drawing.Point(6, 64);
             this.IDFCLTIMERPAN.Size = new System.Drawing.Size(314, 40);
             this.IDFCLTIMERPAN.Name = "IDFCLTIMERPAN";
@@ -6040,13 +6095,13 @@ namespace WELRELIO
             this.IDCHKPOWLIMENABLE.Text = "Enable power limit";
             this.IDCHKPOWLIMENABLE.Name = "IDCHKPOWLIMENABLE";
             // 
-            // label164
+            // label171
             // 
-            this.label164.AutoSize = false;
-            this.label164.Location = new System.Drawing.Point(6, 7);
-            this.label164.Size = new System.Drawing.Size(130, 20);
-            this.label164.Text = "Power limit";
-            this.label164.Name = "label164";
+            this.label171.AutoSize = false;
+            this.label171.Location = new System.Drawing.Point(6, 7);
+            this.label171.Size = new System.Drawing.Size(130, 20);
+            this.label171.Text = "Power limit";
+            this.label171.Name = "label171";
             // 
             // IDPROTPOWLIMIT
             // 
@@ -6054,20 +6109,20 @@ namespace WELRELIO
             this.IDPROTPOWLIMIT.Size = new System.Drawing.Size(100, 20);
             this.IDPROTPOWLIMIT.Name = "IDPROTPOWLIMIT";
             // 
-            // label165
+            // label172
             // 
-            this.label165.Location = new System.Drawing.Point(246, 7);
-            this.label165.Size = new System.Drawing.Size(55, 20);
-            this.label165.Text = "kW";
-            this.label165.Name = "label165";
+            this.label172.Location = new System.Drawing.Point(246, 7);
+            this.label172.Size = new System.Drawing.Size(55, 20);
+            this.label172.Text = "kW";
+            this.label172.Name = "label172";
             // 
-            // label166
+            // label173
             // 
-            this.label166.AutoSize = false;
-            this.label166.Location = new System.Drawing.Point(6, 37);
-            this.label166.Size = new System.Drawing.Size(130, 20);
-            this.label166.Text = "Power limit basis";
-            this.label166.Name = "label166";
+            this.label173.AutoSize = false;
+            this.label173.Location = new System.Drawing.Point(6, 37);
+            this.label173.Size = new System.Drawing.Size(130, 20);
+            this.label173.Text = "Power limit basis";
+            this.label173.Name = "label173";
             // 
             // IDPOWLIMBASIS
             // 
@@ -6075,21 +6130,21 @@ namespace WELRELIO
             this.IDPOWLIMBASIS.Size = new System.Drawing.Size(100, 20);
             this.IDPOWLIMBASIS.Name = "IDPOWLIMBASIS";
             // 
-            // label167
+            // label174
             // 
-            this.label167.Location = new System.Drawing.Point(246, 37);
-            this.label167.Size = new System.Drawing.Size(55, 20);
-            this.label167.Text = "kW";
-            this.label167.Name = "label167";
+            this.label174.Location = new System.Drawing.Point(246, 37);
+            this.label174.Size = new System.Drawing.Size(55, 20);
+            this.label174.Text = "kW";
+            this.label174.Name = "label174";
             // 
             // IDSTATORCLPAN
             // 
-            this.IDSTATORCLPAN.Controls.Add(this.label164);
+            this.IDSTATORCLPAN.Controls.Add(this.label171);
             this.IDSTATORCLPAN.Controls.Add(this.IDPROTPOWLIMIT);
-            this.IDSTATORCLPAN.Controls.Add(this.label165);
-            this.IDSTATORCLPAN.Controls.Add(this.label166);
+            this.IDSTATORCLPAN.Controls.Add(this.label172);
+            this.IDSTATORCLPAN.Controls.Add(this.label173);
             this.IDSTATORCLPAN.Controls.Add(this.IDPOWLIMBASIS);
-            this.IDSTATORCLPAN.Controls.Add(this.label167);
+            this.IDSTATORCLPAN.Controls.Add(this.label174);
             this.IDSTATORCLPAN.Location = new System.Drawing.Point(6, 34);
             this.IDSTATORCLPAN.Size = new System.Drawing.Size(314, 70);
             this.IDSTATORCLPAN.Name = "IDSTATORCLPAN";
@@ -6126,13 +6181,13 @@ namespace WELRELIO
             this.IDLIMITSETREFRESH.Name = "IDLIMITSETREFRESH";
             this.IDLIMITSETREFRESH.Click += new System.EventHandler(this.IDLIMITSETREFRESH_Click);
             // 
-            // label168
+            // label175
             // 
-            this.label168.AutoSize = false;
-            this.label168.Location = new System.Drawing.Point(6, 7);
-            this.label168.Size = new System.Drawing.Size(130, 20);
-            this.label168.Text = "Regulator CAN address";
-            this.label168.Name = "label168";
+            this.label175.AutoSize = false;
+            this.label175.Location = new System.Drawing.Point(6, 7);
+            this.label175.Size = new System.Drawing.Size(130, 20);
+            this.label175.Text = "Regulator CAN address";
+            this.label175.Name = "label175";
             // 
             // IDVSRCANADD
             // 
@@ -6140,13 +6195,13 @@ namespace WELRELIO
             this.IDVSRCANADD.Size = new System.Drawing.Size(100, 20);
             this.IDVSRCANADD.Name = "IDVSRCANADD";
             // 
-            // label169
+            // label176
             // 
-            this.label169.AutoSize = false;
-            this.label169.Location = new System.Drawing.Point(6, 37);
-            this.label169.Size = new System.Drawing.Size(130, 20);
-            this.label169.Text = "ECU 1 source address";
-            this.label169.Name = "label169";
+            this.label176.AutoSize = false;
+            this.label176.Location = new System.Drawing.Point(6, 37);
+            this.label176.Size = new System.Drawing.Size(130, 20);
+            this.label176.Text = "ECU 1 source address";
+            this.label176.Name = "label176";
             // 
             // IDECU1AD
             // 
@@ -6154,13 +6209,13 @@ namespace WELRELIO
             this.IDECU1AD.Size = new System.Drawing.Size(100, 20);
             this.IDECU1AD.Name = "IDECU1AD";
             // 
-            // label170
+            // label177
             // 
-            this.label170.AutoSize = false;
-            this.label170.Location = new System.Drawing.Point(6, 67);
-            this.label170.Size = new System.Drawing.Size(130, 20);
-            this.label170.Text = "ECU 2 source address";
-            this.label170.Name = "label170";
+            this.label177.AutoSize = false;
+            this.label177.Location = new System.Drawing.Point(6, 67);
+            this.label177.Size = new System.Drawing.Size(130, 20);
+            this.label177.Text = "ECU 2 source address";
+            this.label177.Name = "label177";
             // 
             // IDECU2AD
             // 
@@ -6168,13 +6223,13 @@ namespace WELRELIO
             this.IDECU2AD.Size = new System.Drawing.Size(100, 20);
             this.IDECU2AD.Name = "IDECU2AD";
             // 
-            // label171
+            // label178
             // 
-            this.label171.AutoSize = false;
-            this.label171.Location = new System.Drawing.Point(6, 97);
-            this.label171.Size = new System.Drawing.Size(130, 20);
-            this.label171.Text = "ECU 3 source address";
-            this.label171.Name = "label171";
+            this.label178.AutoSize = false;
+            this.label178.Location = new System.Drawing.Point(6, 97);
+            this.label178.Size = new System.Drawing.Size(130, 20);
+            this.label178.Text = "ECU 3 source address";
+            this.label178.Name = "label178";
             // 
             // IDECU3AD
             // 
@@ -6182,13 +6237,13 @@ namespace WELRELIO
             this.IDECU3AD.Size = new System.Drawing.Size(100, 20);
             this.IDECU3AD.Name = "IDECU3AD";
             // 
-            // label172
+            // label179
             // 
-            this.label172.AutoSize = false;
-            this.label172.Location = new System.Drawing.Point(6, 127);
-            this.label172.Size = new System.Drawing.Size(130, 20);
-            this.label172.Text = "Meter message rate";
-            this.label172.Name = "label172";
+            this.label179.AutoSize = false;
+            this.label179.Location = new System.Drawing.Point(6, 127);
+            this.label179.Size = new System.Drawing.Size(130, 20);
+            this.label179.Text = "Meter message rate";
+            this.label179.Name = "label179";
             // 
             // IDMMRT
             // 
@@ -6196,20 +6251,20 @@ namespace WELRELIO
             this.IDMMRT.Size = new System.Drawing.Size(100, 20);
             this.IDMMRT.Name = "IDMMRT";
             // 
-            // label173
+            // label180
             // 
-            this.label173.Location = new System.Drawing.Point(246, 127);
-            this.label173.Size = new System.Drawing.Size(55, 20);
-            this.label173.Text = "ms";
-            this.label173.Name = "label173";
+            this.label180.Location = new System.Drawing.Point(246, 127);
+            this.label180.Size = new System.Drawing.Size(55, 20);
+            this.label180.Text = "ms";
+            this.label180.Name = "label180";
             // 
-            // label174
+            // label181
             // 
-            this.label174.AutoSize = false;
-            this.label174.Location = new System.Drawing.Point(6, 157);
-            this.label174.Size = new System.Drawing.Size(130, 20);
-            this.label174.Text = "Fast meter message rate";
-            this.label174.Name = "label174";
+            this.label181.AutoSize = false;
+            this.label181.Location = new System.Drawing.Point(6, 157);
+            this.label181.Size = new System.Drawing.Size(130, 20);
+            this.label181.Text = "Fast meter message rate";
+            this.label181.Name = "label181";
             // 
             // IDFMMT
             // 
@@ -6217,20 +6272,20 @@ namespace WELRELIO
             this.IDFMMT.Size = new System.Drawing.Size(100, 20);
             this.IDFMMT.Name = "IDFMMT";
             // 
-            // label175
+            // label182
             // 
-            this.label175.Location = new System.Drawing.Point(246, 157);
-            this.label175.Size = new System.Drawing.Size(55, 20);
-            this.label175.Text = "ms";
-            this.label175.Name = "label175";
+            this.label182.Location = new System.Drawing.Point(246, 157);
+            this.label182.Size = new System.Drawing.Size(55, 20);
+            this.label182.Text = "ms";
+            this.label182.Name = "label182";
             // 
-            // label176
+            // label183
             // 
-            this.label176.AutoSize = false;
-            this.label176.Location = new System.Drawing.Point(6, 187);
-            this.label176.Size = new System.Drawing.Size(130, 20);
-            this.label176.Text = "Temperature message rate";
-            this.label176.Name = "label176";
+            this.label183.AutoSize = false;
+            this.label183.Location = new System.Drawing.Point(6, 187);
+            this.label183.Size = new System.Drawing.Size(130, 20);
+            this.label183.Text = "Temperature message rate";
+            this.label183.Name = "label183";
             // 
             // IDTMT
             // 
@@ -6238,20 +6293,20 @@ namespace WELRELIO
             this.IDTMT.Size = new System.Drawing.Size(100, 20);
             this.IDTMT.Name = "IDTMT";
             // 
-            // label177
+            // label184
             // 
-            this.label177.Location = new System.Drawing.Point(246, 187);
-            this.label177.Size = new System.Drawing.Size(55, 20);
-            this.label177.Text = "ms";
-            this.label177.Name = "label177";
+            this.label184.Location = new System.Drawing.Point(246, 187);
+            this.label184.Size = new System.Drawing.Size(55, 20);
+            this.label184.Text = "ms";
+            this.label184.Name = "label184";
             // 
-            // label178
+            // label185
             // 
-            this.label178.AutoSize = false;
-            this.label178.Location = new System.Drawing.Point(6, 217);
-            this.label178.Size = new System.Drawing.Size(130, 20);
-            this.label178.Text = "Status message rate";
-            this.label178.Name = "label178";
+            this.label185.AutoSize = false;
+            this.label185.Location = new System.Drawing.Point(6, 217);
+            this.label185.Size = new System.Drawing.Size(130, 20);
+            this.label185.Text = "Status message rate";
+            this.label185.Name = "label185";
             // 
             // IDSRMT
             // 
@@ -6259,12 +6314,12 @@ namespace WELRELIO
             this.IDSRMT.Size = new System.Drawing.Size(100, 20);
             this.IDSRMT.Name = "IDSRMT";
             // 
-            // label179
+            // label186
             // 
-            this.label179.Location = new System.Drawing.Point(246, 217);
-            this.label179.Size = new System.Drawing.Size(55, 20);
-            this.label179.Text = "ms";
-            this.label179.Name = "label179";
+            this.label186.Location = new System.Drawing.Point(246, 217);
+            this.label186.Size = new System.Drawing.Size(55, 20);
+            this.label186.Text = "ms";
+            this.label186.Name = "label186";
             // 
             // IDCHKENABLEMSGTIMEOUT
             // 
@@ -6280,13 +6335,13 @@ namespace WELRELIO
             this.IDCANPAN3.Size = new System.Drawing.Size(194, 40);
             this.IDCANPAN3.Name = "IDCANPAN3";
             // 
-            // label180
+            // label187
             // 
-            this.label180.AutoSize = false;
-            this.label180.Location = new System.Drawing.Point(6, 7);
-            this.label180.Size = new System.Drawing.Size(130, 20);
-            this.label180.Text = "Message timeout";
-            this.label180.Name = "label180";
+            this.label187.AutoSize = false;
+            this.label187.Location = new System.Drawing.Point(6, 7);
+            this.label187.Size = new System.Drawing.Size(130, 20);
+            this.label187.Text = "Message timeout";
+            this.label187.Name = "label187";
             // 
             // IDMSGTOTIME
             // 
@@ -6303,20 +6358,20 @@ namespace WELRELIO
             // 
             // IDCANPAN2
             // 
-            this.IDCANPAN2.Controls.Add(this.label180);
+            this.IDCANPAN2.Controls.Add(this.label187);
             this.IDCANPAN2.Controls.Add(this.IDMSGTOTIME);
             this.IDCANPAN2.Controls.Add(this.IDMSGTORANGE);
             this.IDCANPAN2.Location = new System.Drawing.Point(6, 288);
             this.IDCANPAN2.Size = new System.Drawing.Size(314, 40);
             this.IDCANPAN2.Name = "IDCANPAN2";
             // 
-            // label181
+            // label188
             // 
-            this.label181.AutoSize = false;
-            this.label181.Location = new System.Drawing.Point(6, 7);
-            this.label181.Size = new System.Drawing.Size(130, 20);
-            this.label181.Text = "CAN test data";
-            this.label181.Name = "label181";
+            this.label188.AutoSize = false;
+            this.label188.Location = new System.Drawing.Point(6, 7);
+            this.label188.Size = new System.Drawing.Size(130, 20);
+            this.label188.Text = "CAN test data";
+            this.label188.Name = "label188";
             // 
             // IDCANTESTDATA
             // 
@@ -6326,19 +6381,19 @@ namespace WELRELIO
             // 
             // IDCANTSTDATAPAN
             // 
-            this.IDCANTSTDATAPAN.Controls.Add(this.label181);
+            this.IDCANTSTDATAPAN.Controls.Add(this.label188);
             this.IDCANTSTDATAPAN.Controls.Add(this.IDCANTESTDATA);
             this.IDCANTSTDATAPAN.Location = new System.Drawing.Point(6, 332);
             this.IDCANTSTDATAPAN.Size = new System.Drawing.Size(254, 40);
             this.IDCANTSTDATAPAN.Name = "IDCANTSTDATAPAN";
             // 
-            // label182
+            // label189
             // 
-            this.label182.AutoSize = false;
-            this.label182.Location = new System.Drawing.Point(6, 379);
-            this.label182.Size = new System.Drawing.Size(130, 20);
-            this.label182.Text = "Meter message priority";
-            this.label182.Name = "label182";
+            this.label189.AutoSize = false;
+            this.label189.Location = new System.Drawing.Point(6, 379);
+            this.label189.Size = new System.Drawing.Size(130, 20);
+            this.label189.Text = "Meter message priority";
+            this.label189.Name = "label189";
             // 
             // IDCBPRIMETER
             // 
@@ -6357,13 +6412,13 @@ namespace WELRELIO
             this.IDCBPRIMETER.Name = "IDCBPRIMETER";
             this.IDCBPRIMETER.SelectedIndexChanged += new System.EventHandler(this.IDCBPRIMETER_SelectedIndexChanged);
             // 
-            // label183
+            // label190
             // 
-            this.label183.AutoSize = false;
-            this.label183.Location = new System.Drawing.Point(335, 7);
-            this.label183.Size = new System.Drawing.Size(130, 20);
-            this.label183.Text = "Controller message priority";
-            this.label183.Name = "label183";
+            this.label190.AutoSize = false;
+            this.label190.Location = new System.Drawing.Point(335, 7);
+            this.label190.Size = new System.Drawing.Size(130, 20);
+            this.label190.Text = "Controller message priority";
+            this.label190.Name = "label190";
             // 
             // IDCBPRICONTROLLER
             // 
@@ -6382,13 +6437,13 @@ namespace WELRELIO
             this.IDCBPRICONTROLLER.Name = "IDCBPRICONTROLLER";
             this.IDCBPRICONTROLLER.SelectedIndexChanged += new System.EventHandler(this.IDCBPRICONTROLLER_SelectedIndexChanged);
             // 
-            // label184
+            // label191
             // 
-            this.label184.AutoSize = false;
-            this.label184.Location = new System.Drawing.Point(335, 37);
-            this.label184.Size = new System.Drawing.Size(130, 20);
-            this.label184.Text = "Temperature message priority";
-            this.label184.Name = "label184";
+            this.label191.AutoSize = false;
+            this.label191.Location = new System.Drawing.Point(335, 37);
+            this.label191.Size = new System.Drawing.Size(130, 20);
+            this.label191.Text = "Temperature message priority";
+            this.label191.Name = "label191";
             // 
             // IDCBPRITEMP
             // 
@@ -6407,13 +6462,13 @@ namespace WELRELIO
             this.IDCBPRITEMP.Name = "IDCBPRITEMP";
             this.IDCBPRITEMP.SelectedIndexChanged += new System.EventHandler(this.IDCBPRITEMP_SelectedIndexChanged);
             // 
-            // label185
+            // label192
             // 
-            this.label185.AutoSize = false;
-            this.label185.Location = new System.Drawing.Point(335, 67);
-            this.label185.Size = new System.Drawing.Size(130, 20);
-            this.label185.Text = "Status message priority";
-            this.label185.Name = "label185";
+            this.label192.AutoSize = false;
+            this.label192.Location = new System.Drawing.Point(335, 67);
+            this.label192.Size = new System.Drawing.Size(130, 20);
+            this.label192.Text = "Status message priority";
+            this.label192.Name = "label192";
             // 
             // IDCBPRISTATUS
             // 
@@ -6455,13 +6510,13 @@ namespace WELRELIO
             this.IDCBREF.Name = "IDCBREF";
             this.IDCBREF.Click += new System.EventHandler(this.IDCBREF_Click);
             // 
-            // label186
+            // label193
             // 
-            this.label186.AutoSize = false;
-            this.label186.Location = new System.Drawing.Point(6, 7);
-            this.label186.Size = new System.Drawing.Size(130, 20);
-            this.label186.Text = "Serial number";
-            this.label186.Name = "label186";
+            this.label193.AutoSize = false;
+            this.label193.Location = new System.Drawing.Point(6, 7);
+            this.label193.Size = new System.Drawing.Size(130, 20);
+            this.label193.Text = "Serial number";
+            this.label193.Name = "label193";
             // 
             // IDSERIALNUM
             // 
@@ -6470,13 +6525,13 @@ namespace WELRELIO
             this.IDSERIALNUM.ReadOnly = true;
             this.IDSERIALNUM.Name = "IDSERIALNUM";
             // 
-            // label187
+            // label194
             // 
-            this.label187.AutoSize = false;
-            this.label187.Location = new System.Drawing.Point(6, 37);
-            this.label187.Size = new System.Drawing.Size(130, 20);
-            this.label187.Text = "Software version";
-            this.label187.Name = "label187";
+            this.label194.AutoSize = false;
+            this.label194.Location = new System.Drawing.Point(6, 37);
+            this.label194.Size = new System.Drawing.Size(130, 20);
+            this.label194.Text = "Software version";
+            this.label194.Name = "label194";
             // 
             // IDSWVERSION
             // 
@@ -6485,13 +6540,13 @@ namespace WELRELIO
             this.IDSWVERSION.ReadOnly = true;
             this.IDSWVERSION.Name = "IDSWVERSION";
             // 
-            // label188
+            // label195
             // 
-            this.label188.AutoSize = false;
-            this.label188.Location = new System.Drawing.Point(6, 67);
-            this.label188.Size = new System.Drawing.Size(130, 20);
-            this.label188.Text = "Settings version";
-            this.label188.Name = "label188";
+            this.label195.AutoSize = false;
+            this.label195.Location = new System.Drawing.Point(6, 67);
+            this.label195.Size = new System.Drawing.Size(130, 20);
+            this.label195.Text = "Settings version";
+            this.label195.Name = "label195";
             // 
             // IDSETTINGSVER
             // 
@@ -6500,13 +6555,13 @@ namespace WELRELIO
             this.IDSETTINGSVER.ReadOnly = true;
             this.IDSETTINGSVER.Name = "IDSETTINGSVER";
             // 
-            // label189
+            // label196
             // 
-            this.label189.AutoSize = false;
-            this.label189.Location = new System.Drawing.Point(6, 97);
-            this.label189.Size = new System.Drawing.Size(130, 20);
-            this.label189.Text = "Modbus address";
-            this.label189.Name = "label189";
+            this.label196.AutoSize = false;
+            this.label196.Location = new System.Drawing.Point(6, 97);
+            this.label196.Size = new System.Drawing.Size(130, 20);
+            this.label196.Text = "Modbus address";
+            this.label196.Name = "label196";
             // 
             // IDMBADD
             // 
@@ -6515,13 +6570,13 @@ namespace WELRELIO
             this.IDMBADD.ReadOnly = true;
             this.IDMBADD.Name = "IDMBADD";
             // 
-            // label190
+            // label197
             // 
-            this.label190.AutoSize = false;
-            this.label190.Location = new System.Drawing.Point(6, 127);
-            this.label190.Size = new System.Drawing.Size(130, 20);
-            this.label190.Text = "Customer tag 1";
-            this.label190.Name = "label190";
+            this.label197.AutoSize = false;
+            this.label197.Location = new System.Drawing.Point(6, 127);
+            this.label197.Size = new System.Drawing.Size(130, 20);
+            this.label197.Text = "Customer tag 1";
+            this.label197.Name = "label197";
             // 
             // IDCUSTOMERTAG1
             // 
@@ -6529,13 +6584,13 @@ namespace WELRELIO
             this.IDCUSTOMERTAG1.Size = new System.Drawing.Size(150, 20);
             this.IDCUSTOMERTAG1.Name = "IDCUSTOMERTAG1";
             // 
-            // label191
+            // label198
             // 
-            this.label191.AutoSize = false;
-            this.label191.Location = new System.Drawing.Point(6, 157);
-            this.label191.Size = new System.Drawing.Size(130, 20);
-            this.label191.Text = "Customer tag 2";
-            this.label191.Name = "label191";
+            this.label198.AutoSize = false;
+            this.label198.Location = new System.Drawing.Point(6, 157);
+            this.label198.Size = new System.Drawing.Size(130, 20);
+            this.label198.Text = "Customer tag 2";
+            this.label198.Name = "label198";
             // 
             // IDCUSTOMERTAG2
             // 
@@ -6551,13 +6606,13 @@ namespace WELRELIO
             this.IDWRITETAGS.Name = "IDWRITETAGS";
             this.IDWRITETAGS.Click += new System.EventHandler(this.IDWRITETAGS_Click);
             // 
-            // label192
+            // label199
             // 
-            this.label192.AutoSize = false;
-            this.label192.Location = new System.Drawing.Point(6, 7);
-            this.label192.Size = new System.Drawing.Size(130, 20);
-            this.label192.Text = "Voltage imbalance";
-            this.label192.Name = "label192";
+            this.label199.AutoSize = false;
+            this.label199.Location = new System.Drawing.Point(6, 7);
+            this.label199.Size = new System.Drawing.Size(130, 20);
+            this.label199.Text = "Voltage imbalance";
+            this.label199.Name = "label199";
             // 
             // IDCBGENIMB
             // 
@@ -6572,13 +6627,13 @@ namespace WELRELIO
             this.IDCBGENIMB.Name = "IDCBGENIMB";
             this.IDCBGENIMB.SelectedIndexChanged += new System.EventHandler(this.IDCBGENIMB_SelectedIndexChanged);
             // 
-            // label193
+            // label200
             // 
-            this.label193.AutoSize = false;
-            this.label193.Location = new System.Drawing.Point(6, 37);
-            this.label193.Size = new System.Drawing.Size(130, 20);
-            this.label193.Text = "Loss of field";
-            this.label193.Name = "label193";
+            this.label200.AutoSize = false;
+            this.label200.Location = new System.Drawing.Point(6, 37);
+            this.label200.Size = new System.Drawing.Size(130, 20);
+            this.label200.Text = "Loss of field";
+            this.label200.Name = "label200";
             // 
             // IDCBGENLOF
             // 
@@ -6593,13 +6648,13 @@ namespace WELRELIO
             this.IDCBGENLOF.Name = "IDCBGENLOF";
             this.IDCBGENLOF.SelectedIndexChanged += new System.EventHandler(this.IDCBGENLOF_SelectedIndexChanged);
             // 
-            // label194
+            // label201
             // 
-            this.label194.AutoSize = false;
-            this.label194.Location = new System.Drawing.Point(6, 67);
-            this.label194.Size = new System.Drawing.Size(130, 20);
-            this.label194.Text = "Reverse power";
-            this.label194.Name = "label194";
+            this.label201.AutoSize = false;
+            this.label201.Location = new System.Drawing.Point(6, 67);
+            this.label201.Size = new System.Drawing.Size(130, 20);
+            this.label201.Text = "Reverse power";
+            this.label201.Name = "label201";
             // 
             // IDCBGENREVKW
             // 
@@ -6614,13 +6669,13 @@ namespace WELRELIO
             this.IDCBGENREVKW.Name = "IDCBGENREVKW";
             this.IDCBGENREVKW.SelectedIndexChanged += new System.EventHandler(this.IDCBGENREVKW_SelectedIndexChanged);
             // 
-            // label195
+            // label202
             // 
-            this.label195.AutoSize = false;
-            this.label195.Location = new System.Drawing.Point(6, 97);
-            this.label195.Size = new System.Drawing.Size(130, 20);
-            this.label195.Text = "Generator over voltage";
-            this.label195.Name = "label195";
+            this.label202.AutoSize = false;
+            this.label202.Location = new System.Drawing.Point(6, 97);
+            this.label202.Size = new System.Drawing.Size(130, 20);
+            this.label202.Text = "Generator over voltage";
+            this.label202.Name = "label202";
             // 
             // IDCBGENOV
             // 
@@ -6635,13 +6690,13 @@ namespace WELRELIO
             this.IDCBGENOV.Name = "IDCBGENOV";
             this.IDCBGENOV.SelectedIndexChanged += new System.EventHandler(this.IDCBGENOV_SelectedIndexChanged);
             // 
-            // label196
+            // label203
             // 
-            this.label196.AutoSize = false;
-            this.label196.Location = new System.Drawing.Point(6, 127);
-            this.label196.Size = new System.Drawing.Size(130, 20);
-            this.label196.Text = "Generator under voltage";
-            this.label196.Name = "label196";
+            this.label203.AutoSize = false;
+            this.label203.Location = new System.Drawing.Point(6, 127);
+            this.label203.Size = new System.Drawing.Size(130, 20);
+            this.label203.Text = "Generator under voltage";
+            this.label203.Name = "label203";
             // 
             // IDCBGENUV
             // 
@@ -6656,13 +6711,13 @@ namespace WELRELIO
             this.IDCBGENUV.Name = "IDCBGENUV";
             this.IDCBGENUV.SelectedIndexChanged += new System.EventHandler(this.IDCBGENUV_SelectedIndexChanged);
             // 
-            // label197
+            // label204
             // 
-            this.label197.AutoSize = false;
-            this.label197.Location = new System.Drawing.Point(6, 157);
-            this.label197.Size = new System.Drawing.Size(130, 20);
-            this.label197.Text = "Loss of sensing";
-            this.label197.Name = "label197";
+            this.label204.AutoSize = false;
+            this.label204.Location = new System.Drawing.Point(6, 157);
+            this.label204.Size = new System.Drawing.Size(130, 20);
+            this.label204.Text = "Loss of sensing";
+            this.label204.Name = "label204";
             // 
             // IDCBGENLOS
             // 
@@ -6677,13 +6732,13 @@ namespace WELRELIO
             this.IDCBGENLOS.Name = "IDCBGENLOS";
             this.IDCBGENLOS.SelectedIndexChanged += new System.EventHandler(this.IDCBGENLOS_SelectedIndexChanged);
             // 
-            // label198
+            // label205
             // 
-            this.label198.AutoSize = false;
-            this.label198.Location = new System.Drawing.Point(6, 187);
-            this.label198.Size = new System.Drawing.Size(130, 20);
-            this.label198.Text = "Field current limit";
-            this.label198.Name = "label198";
+            this.label205.AutoSize = false;
+            this.label205.Location = new System.Drawing.Point(6, 187);
+            this.label205.Size = new System.Drawing.Size(130, 20);
+            this.label205.Text = "Field current limit";
+            this.label205.Name = "label205";
             // 
             // IDCBFCL
             // 
@@ -6698,13 +6753,13 @@ namespace WELRELIO
             this.IDCBFCL.Name = "IDCBFCL";
             this.IDCBFCL.SelectedIndexChanged += new System.EventHandler(this.IDCBFCL_SelectedIndexChanged);
             // 
-            // label199
+            // label206
             // 
-            this.label199.AutoSize = false;
-            this.label199.Location = new System.Drawing.Point(6, 217);
-            this.label199.Size = new System.Drawing.Size(130, 20);
-            this.label199.Text = "Field instantaneous over current";
-            this.label199.Name = "label199";
+            this.label206.AutoSize = false;
+            this.label206.Location = new System.Drawing.Point(6, 217);
+            this.label206.Size = new System.Drawing.Size(130, 20);
+            this.label206.Text = "Field instantaneous over current";
+            this.label206.Name = "label206";
             // 
             // IDCBFIOC
             // 
@@ -6719,13 +6774,13 @@ namespace WELRELIO
             this.IDCBFIOC.Name = "IDCBFIOC";
             this.IDCBFIOC.SelectedIndexChanged += new System.EventHandler(this.IDCBFIOC_SelectedIndexChanged);
             // 
-            // label200
+            // label207
             // 
-            this.label200.AutoSize = false;
-            this.label200.Location = new System.Drawing.Point(6, 247);
-            this.label200.Size = new System.Drawing.Size(130, 20);
-            this.label200.Text = "Field over excitation";
-            this.label200.Name = "label200";
+            this.label207.AutoSize = false;
+            this.label207.Location = new System.Drawing.Point(6, 247);
+            this.label207.Size = new System.Drawing.Size(130, 20);
+            this.label207.Text = "Field over excitation";
+            this.label207.Name = "label207";
             // 
             // IDCBFOEX
             // 
@@ -6740,13 +6795,13 @@ namespace WELRELIO
             this.IDCBFOEX.Name = "IDCBFOEX";
             this.IDCBFOEX.SelectedIndexChanged += new System.EventHandler(this.IDCBFOEX_SelectedIndexChanged);
             // 
-            // label201
+            // label208
             // 
-            this.label201.AutoSize = false;
-            this.label201.Location = new System.Drawing.Point(6, 277);
-            this.label201.Size = new System.Drawing.Size(130, 20);
-            this.label201.Text = "Regulator over temperature";
-            this.label201.Name = "label201";
+            this.label208.AutoSize = false;
+            this.label208.Location = new System.Drawing.Point(6, 277);
+            this.label208.Size = new System.Drawing.Size(130, 20);
+            this.label208.Text = "Regulator over temperature";
+            this.label208.Name = "label208";
             // 
             // IDCBVROT
             // 
@@ -6761,13 +6816,13 @@ namespace WELRELIO
             this.IDCBVROT.Name = "IDCBVROT";
             this.IDCBVROT.SelectedIndexChanged += new System.EventHandler(this.IDCBVROT_SelectedIndexChanged);
             // 
-            // label202
+            // label209
             // 
-            this.label202.AutoSize = false;
-            this.label202.Location = new System.Drawing.Point(6, 307);
-            this.label202.Size = new System.Drawing.Size(130, 20);
-            this.label202.Text = "Loss of CAN";
-            this.label202.Name = "label202";
+            this.label209.AutoSize = false;
+            this.label209.Location = new System.Drawing.Point(6, 307);
+            this.label209.Size = new System.Drawing.Size(130, 20);
+            this.label209.Text = "Loss of CAN";
+            this.label209.Name = "label209";
             // 
             // IDCBVRLOC
             // 
@@ -6782,13 +6837,13 @@ namespace WELRELIO
             this.IDCBVRLOC.Name = "IDCBVRLOC";
             this.IDCBVRLOC.SelectedIndexChanged += new System.EventHandler(this.IDCBVRLOC_SelectedIndexChanged);
             // 
-            // label203
+            // label210
             // 
-            this.label203.AutoSize = false;
-            this.label203.Location = new System.Drawing.Point(6, 337);
-            this.label203.Size = new System.Drawing.Size(130, 20);
-            this.label203.Text = "Contact input";
-            this.label203.Name = "label203";
+            this.label210.AutoSize = false;
+            this.label210.Location = new System.Drawing.Point(6, 337);
+            this.label210.Size = new System.Drawing.Size(130, 20);
+            this.label210.Text = "Contact input";
+            this.label210.Name = "label210";
             // 
             // IDCBVRCONTACT
             // 
@@ -6803,13 +6858,13 @@ namespace WELRELIO
             this.IDCBVRCONTACT.Name = "IDCBVRCONTACT";
             this.IDCBVRCONTACT.SelectedIndexChanged += new System.EventHandler(this.IDCBVRCONTACT_SelectedIndexChanged);
             // 
-            // label204
+            // label211
             // 
-            this.label204.AutoSize = false;
-            this.label204.Location = new System.Drawing.Point(6, 367);
-            this.label204.Size = new System.Drawing.Size(130, 20);
-            this.label204.Text = "Field under excitation";
-            this.label204.Name = "label204";
+            this.label211.AutoSize = false;
+            this.label211.Location = new System.Drawing.Point(6, 367);
+            this.label211.Size = new System.Drawing.Size(130, 20);
+            this.label211.Text = "Field under excitation";
+            this.label211.Name = "label211";
             // 
             // IDCBFIELDUE
             // 
@@ -6876,13 +6931,13 @@ namespace WELRELIO
             this.IDPROTENABLEPAN1.Size = new System.Drawing.Size(264, 70);
             this.IDPROTENABLEPAN1.Name = "IDPROTENABLEPAN1";
             // 
-            // label205
+            // label212
             // 
-            this.label205.AutoSize = false;
-            this.label205.Location = new System.Drawing.Point(6, 7);
-            this.label205.Size = new System.Drawing.Size(130, 20);
-            this.label205.Text = "Loss of RTD sensing";
-            this.label205.Name = "label205";
+            this.label212.AutoSize = false;
+            this.label212.Location = new System.Drawing.Point(6, 7);
+            this.label212.Size = new System.Drawing.Size(130, 20);
+            this.label212.Text = "Loss of RTD sensing";
+            this.label212.Name = "label212";
             // 
             // IDCBGENLOTS
             // 
@@ -6897,13 +6952,13 @@ namespace WELRELIO
             this.IDCBGENLOTS.Name = "IDCBGENLOTS";
             this.IDCBGENLOTS.SelectedIndexChanged += new System.EventHandler(this.IDCBGENLOTS_SelectedIndexChanged);
             // 
-            // label206
+            // label213
             // 
-            this.label206.AutoSize = false;
-            this.label206.Location = new System.Drawing.Point(6, 37);
-            this.label206.Size = new System.Drawing.Size(130, 20);
-            this.label206.Text = "RTD 1 over temperature";
-            this.label206.Name = "label206";
+            this.label213.AutoSize = false;
+            this.label213.Location = new System.Drawing.Point(6, 37);
+            this.label213.Size = new System.Drawing.Size(130, 20);
+            this.label213.Text = "RTD 1 over temperature";
+            this.label213.Name = "label213";
             // 
             // IDCBRTD1OT
             // 
@@ -6918,13 +6973,13 @@ namespace WELRELIO
             this.IDCBRTD1OT.Name = "IDCBRTD1OT";
             this.IDCBRTD1OT.SelectedIndexChanged += new System.EventHandler(this.IDCBRTD1OT_SelectedIndexChanged);
             // 
-            // label207
+            // label214
             // 
-            this.label207.AutoSize = false;
-            this.label207.Location = new System.Drawing.Point(6, 67);
-            this.label207.Size = new System.Drawing.Size(130, 20);
-            this.label207.Text = "RTD 2 over temperature";
-            this.label207.Name = "label207";
+            this.label214.AutoSize = false;
+            this.label214.Location = new System.Drawing.Point(6, 67);
+            this.label214.Size = new System.Drawing.Size(130, 20);
+            this.label214.Text = "RTD 2 over temperature";
+            this.label214.Name = "label214";
             // 
             // IDCBRTD2OT
             // 
@@ -6939,13 +6994,13 @@ namespace WELRELIO
             this.IDCBRTD2OT.Name = "IDCBRTD2OT";
             this.IDCBRTD2OT.SelectedIndexChanged += new System.EventHandler(this.IDCBRTD2OT_SelectedIndexChanged);
             // 
-            // label208
+            // label215
             // 
-            this.label208.AutoSize = false;
-            this.label208.Location = new System.Drawing.Point(6, 97);
-            this.label208.Size = new System.Drawing.Size(130, 20);
-            this.label208.Text = "RTD 3 over temperature";
-            this.label208.Name = "label208";
+            this.label215.AutoSize = false;
+            this.label215.Location = new System.Drawing.Point(6, 97);
+            this.label215.Size = new System.Drawing.Size(130, 20);
+            this.label215.Text = "RTD 3 over temperature";
+            this.label215.Name = "label215";
             // 
             // IDCBRTD3OT
             // 
@@ -6960,13 +7015,13 @@ namespace WELRELIO
             this.IDCBRTD3OT.Name = "IDCBRTD3OT";
             this.IDCBRTD3OT.SelectedIndexChanged += new System.EventHandler(this.IDCBRTD3OT_SelectedIndexChanged);
             // 
-            // label209
+            // label216
             // 
-            this.label209.AutoSize = false;
-            this.label209.Location = new System.Drawing.Point(6, 127);
-            this.label209.Size = new System.Drawing.Size(130, 20);
-            this.label209.Text = "Emergency stop";
-            this.label209.Name = "label209";
+            this.label216.AutoSize = false;
+            this.label216.Location = new System.Drawing.Point(6, 127);
+            this.label216.Size = new System.Drawing.Size(130, 20);
+            this.label216.Text = "Emergency stop";
+            this.label216.Name = "label216";
             // 
             // IDCBESTOP
             // 
@@ -6981,13 +7036,13 @@ namespace WELRELIO
             this.IDCBESTOP.Name = "IDCBESTOP";
             this.IDCBESTOP.SelectedIndexChanged += new System.EventHandler(this.IDCBESTOP_SelectedIndexChanged);
             // 
-            // label210
+            // label217
             // 
-            this.label210.AutoSize = false;
-            this.label210.Location = new System.Drawing.Point(6, 157);
-            this.label210.Size = new System.Drawing.Size(130, 20);
-            this.label210.Text = "Generator instantaneous over voltage";
-            this.label210.Name = "label210";
+            this.label217.AutoSize = false;
+            this.label217.Location = new System.Drawing.Point(6, 157);
+            this.label217.Size = new System.Drawing.Size(130, 20);
+            this.label217.Text = "Generator instantaneous over voltage";
+            this.label217.Name = "label217";
             // 
             // IDCBGENIOV
             // 
@@ -7002,13 +7057,13 @@ namespace WELRELIO
             this.IDCBGENIOV.Name = "IDCBGENIOV";
             this.IDCBGENIOV.SelectedIndexChanged += new System.EventHandler(this.IDCBGENIOV_SelectedIndexChanged);
             // 
-            // label211
+            // label218
             // 
-            this.label211.AutoSize = false;
-            this.label211.Location = new System.Drawing.Point(6, 187);
-            this.label211.Size = new System.Drawing.Size(130, 20);
-            this.label211.Text = "Control panel";
-            this.label211.Name = "label211";
+            this.label218.AutoSize = false;
+            this.label218.Location = new System.Drawing.Point(6, 187);
+            this.label218.Size = new System.Drawing.Size(130, 20);
+            this.label218.Text = "Control panel";
+            this.label218.Name = "label218";
             // 
             // IDCBGENCONPANNEL
             // 
@@ -7023,13 +7078,13 @@ namespace WELRELIO
             this.IDCBGENCONPANNEL.Name = "IDCBGENCONPANNEL";
             this.IDCBGENCONPANNEL.SelectedIndexChanged += new System.EventHandler(this.IDCBGENCONPANNEL_SelectedIndexChanged);
             // 
-            // label212
+            // label219
             // 
-            this.label212.AutoSize = false;
-            this.label212.Location = new System.Drawing.Point(6, 217);
-            this.label212.Size = new System.Drawing.Size(130, 20);
-            this.label212.Text = "Battle mode";
-            this.label212.Name = "label212";
+            this.label219.AutoSize = false;
+            this.label219.Location = new System.Drawing.Point(6, 217);
+            this.label219.Size = new System.Drawing.Size(130, 20);
+            this.label219.Text = "Battle mode";
+            this.label219.Name = "label219";
             // 
             // IDCBGENBATTLEMODE
             // 
@@ -7044,13 +7099,13 @@ namespace WELRELIO
             this.IDCBGENBATTLEMODE.Name = "IDCBGENBATTLEMODE";
             this.IDCBGENBATTLEMODE.SelectedIndexChanged += new System.EventHandler(this.IDCBGENBATTLEMODE_SelectedIndexChanged);
             // 
-            // label213
+            // label220
             // 
-            this.label213.AutoSize = false;
-            this.label213.Location = new System.Drawing.Point(6, 247);
-            this.label213.Size = new System.Drawing.Size(130, 20);
-            this.label213.Text = "Hall sensor under voltage";
-            this.label213.Name = "label213";
+            this.label220.AutoSize = false;
+            this.label220.Location = new System.Drawing.Point(6, 247);
+            this.label220.Size = new System.Drawing.Size(130, 20);
+            this.label220.Text = "Hall sensor under voltage";
+            this.label220.Name = "label220";
             // 
             // IDCBHSUV
             // 
@@ -7065,13 +7120,13 @@ namespace WELRELIO
             this.IDCBHSUV.Name = "IDCBHSUV";
             this.IDCBHSUV.SelectedIndexChanged += new System.EventHandler(this.IDCBHSUV_SelectedIndexChanged);
             // 
-            // label214
+            // label221
             // 
-            this.label214.AutoSize = false;
-            this.label214.Location = new System.Drawing.Point(6, 277);
-            this.label214.Size = new System.Drawing.Size(130, 20);
-            this.label214.Text = "5 V under voltage";
-            this.label214.Name = "label214";
+            this.label221.AutoSize = false;
+            this.label221.Location = new System.Drawing.Point(6, 277);
+            this.label221.Size = new System.Drawing.Size(130, 20);
+            this.label221.Text = "5 V under voltage";
+            this.label221.Name = "label221";
             // 
             // IDCBVRUV
             // 
@@ -7086,13 +7141,13 @@ namespace WELRELIO
             this.IDCBVRUV.Name = "IDCBVRUV";
             this.IDCBVRUV.SelectedIndexChanged += new System.EventHandler(this.IDCBVRUV_SelectedIndexChanged);
             // 
-            // label215
+            // label222
             // 
-            this.label215.AutoSize = false;
-            this.label215.Location = new System.Drawing.Point(6, 7);
-            this.label215.Size = new System.Drawing.Size(130, 20);
-            this.label215.Text = "VAB";
-            this.label215.Name = "label215";
+            this.label222.AutoSize = false;
+            this.label222.Location = new System.Drawing.Point(6, 7);
+            this.label222.Size = new System.Drawing.Size(130, 20);
+            this.label222.Text = "VAB";
+            this.label222.Name = "label222";
             // 
             // IDCVAB
             // 
@@ -7101,13 +7156,13 @@ namespace WELRELIO
             this.IDCVAB.ReadOnly = true;
             this.IDCVAB.Name = "IDCVAB";
             // 
-            // label216
+            // label223
             // 
-            this.label216.AutoSize = false;
-            this.label216.Location = new System.Drawing.Point(6, 37);
-            this.label216.Size = new System.Drawing.Size(130, 20);
-            this.label216.Text = "VBC";
-            this.label216.Name = "label216";
+            this.label223.AutoSize = false;
+            this.label223.Location = new System.Drawing.Point(6, 37);
+            this.label223.Size = new System.Drawing.Size(130, 20);
+            this.label223.Text = "VBC";
+            this.label223.Name = "label223";
             // 
             // IDCVBC
             // 
@@ -7116,13 +7171,13 @@ namespace WELRELIO
             this.IDCVBC.ReadOnly = true;
             this.IDCVBC.Name = "IDCVBC";
             // 
-            // label217
+            // label224
             // 
-            this.label217.AutoSize = false;
-            this.label217.Location = new System.Drawing.Point(6, 67);
-            this.label217.Size = new System.Drawing.Size(130, 20);
-            this.label217.Text = "VCA";
-            this.label217.Name = "label217";
+            this.label224.AutoSize = false;
+            this.label224.Location = new System.Drawing.Point(6, 67);
+            this.label224.Size = new System.Drawing.Size(130, 20);
+            this.label224.Text = "VCA";
+            this.label224.Name = "label224";
             // 
             // IDCVCA
             // 
@@ -7131,13 +7186,13 @@ namespace WELRELIO
             this.IDCVCA.ReadOnly = true;
             this.IDCVCA.Name = "IDCVCA";
             // 
-            // label218
+            // label225
             // 
-            this.label218.AutoSize = false;
-            this.label218.Location = new System.Drawing.Point(6, 97);
-            this.label218.Size = new System.Drawing.Size(130, 20);
-            this.label218.Text = "IA";
-            this.label218.Name = "label218";
+            this.label225.AutoSize = false;
+            this.label225.Location = new System.Drawing.Point(6, 97);
+            this.label225.Size = new System.Drawing.Size(130, 20);
+            this.label225.Text = "IA";
+            this.label225.Name = "label225";
             // 
             // IDCIA
             // 
@@ -7146,13 +7201,13 @@ namespace WELRELIO
             this.IDCIA.ReadOnly = true;
             this.IDCIA.Name = "IDCIA";
             // 
-            // label219
+            // label226
             // 
-            this.label219.AutoSize = false;
-            this.label219.Location = new System.Drawing.Point(6, 127);
-            this.label219.Size = new System.Drawing.Size(130, 20);
-            this.label219.Text = "IB";
-            this.label219.Name = "label219";
+            this.label226.AutoSize = false;
+            this.label226.Location = new System.Drawing.Point(6, 127);
+            this.label226.Size = new System.Drawing.Size(130, 20);
+            this.label226.Text = "IB";
+            this.label226.Name = "label226";
             // 
             // IDCIB
             // 
@@ -7161,13 +7216,13 @@ namespace WELRELIO
             this.IDCIB.ReadOnly = true;
             this.IDCIB.Name = "IDCIB";
             // 
-            // label220
+            // label227
             // 
-            this.label220.AutoSize = false;
-            this.label220.Location = new System.Drawing.Point(6, 157);
-            this.label220.Size = new System.Drawing.Size(130, 20);
-            this.label220.Text = "IC";
-            this.label220.Name = "label220";
+            this.label227.AutoSize = false;
+            this.label227.Location = new System.Drawing.Point(6, 157);
+            this.label227.Size = new System.Drawing.Size(130, 20);
+            this.label227.Text = "IC";
+            this.label227.Name = "label227";
             // 
             // IDCIC
             // 
@@ -7176,13 +7231,13 @@ namespace WELRELIO
             this.IDCIC.ReadOnly = true;
             this.IDCIC.Name = "IDCIC";
             // 
-            // label221
+            // label228
             // 
-            this.label221.AutoSize = false;
-            this.label221.Location = new System.Drawing.Point(6, 187);
-            this.label221.Size = new System.Drawing.Size(130, 20);
-            this.label221.Text = "Real power";
-            this.label221.Name = "label221";
+            this.label228.AutoSize = false;
+            this.label228.Location = new System.Drawing.Point(6, 187);
+            this.label228.Size = new System.Drawing.Size(130, 20);
+            this.label228.Text = "Real power";
+            this.label228.Name = "label228";
             // 
             // IDCPREAL
             // 
@@ -7191,13 +7246,13 @@ namespace WELRELIO
             this.IDCPREAL.ReadOnly = true;
             this.IDCPREAL.Name = "IDCPREAL";
             // 
-            // label222
+            // label230
             // 
-            this.label222.AutoSize = false;
-            this.label222.Location = new System.Drawing.Point(6, 217);
-            this.label222.Size = new System.Drawing.Size(130, 20);
-            this.label222.Text = "Field current";
-            this.label222.Name = "label222";
+            this.label230.AutoSize = false;
+            this.label230.Location = new System.Drawing.Point(6, 217);
+            this.label230.Size = new System.Drawing.Size(130, 20);
+            this.label230.Text = "Field current";
+            this.label230.Name = "label230";
             // 
             // IDCIFIELD
             // 
@@ -7206,13 +7261,13 @@ namespace WELRELIO
             this.IDCIFIELD.ReadOnly = true;
             this.IDCIFIELD.Name = "IDCIFIELD";
             // 
-            // label223
+            // label231
             // 
-            this.label223.AutoSize = false;
-            this.label223.Location = new System.Drawing.Point(6, 247);
-            this.label223.Size = new System.Drawing.Size(130, 20);
-            this.label223.Text = "Field current offset";
-            this.label223.Name = "label223";
+            this.label231.AutoSize = false;
+            this.label231.Location = new System.Drawing.Point(6, 247);
+            this.label231.Size = new System.Drawing.Size(130, 20);
+            this.label231.Text = "Field current offset";
+            this.label231.Name = "label231";
             // 
             // IDCIEXOFFSET
             // 
@@ -7221,13 +7276,13 @@ namespace WELRELIO
             this.IDCIEXOFFSET.ReadOnly = true;
             this.IDCIEXOFFSET.Name = "IDCIEXOFFSET";
             // 
-            // label224
+            // label232
             // 
-            this.label224.AutoSize = false;
-            this.label224.Location = new System.Drawing.Point(6, 277);
-            this.label224.Size = new System.Drawing.Size(130, 20);
-            this.label224.Text = "Hall sensor voltage";
-            this.label224.Name = "label224";
+            this.label232.AutoSize = false;
+            this.label232.Location = new System.Drawing.Point(6, 277);
+            this.label232.Size = new System.Drawing.Size(130, 20);
+            this.label232.Text = "Hall sensor voltage";
+            this.label232.Name = "label232";
             // 
             // IDHALLVOLOFFSET
             // 
@@ -7236,13 +7291,13 @@ namespace WELRELIO
             this.IDHALLVOLOFFSET.ReadOnly = true;
             this.IDHALLVOLOFFSET.Name = "IDHALLVOLOFFSET";
             // 
-            // label225
+            // label233
             // 
-            this.label225.AutoSize = false;
-            this.label225.Location = new System.Drawing.Point(241, 7);
-            this.label225.Size = new System.Drawing.Size(130, 20);
-            this.label225.Text = "Auxiliary input";
-            this.label225.Name = "label225";
+            this.label233.AutoSize = false;
+            this.label233.Location = new System.Drawing.Point(241, 7);
+            this.label233.Size = new System.Drawing.Size(130, 20);
+            this.label233.Text = "Auxiliary input";
+            this.label233.Name = "label233";
             // 
             // IDCVANALOG
             // 
@@ -7251,13 +7306,13 @@ namespace WELRELIO
             this.IDCVANALOG.ReadOnly = true;
             this.IDCVANALOG.Name = "IDCVANALOG";
             // 
-            // label226
+            // label234
             // 
-            this.label226.AutoSize = false;
-            this.label226.Location = new System.Drawing.Point(241, 37);
-            this.label226.Size = new System.Drawing.Size(130, 20);
-            this.label226.Text = "Auxiliary input offset";
-            this.label226.Name = "label226";
+            this.label234.AutoSize = false;
+            this.label234.Location = new System.Drawing.Point(241, 37);
+            this.label234.Size = new System.Drawing.Size(130, 20);
+            this.label234.Text = "Auxiliary input offset";
+            this.label234.Name = "label234";
             // 
             // IDAUXIPOFFSET
             // 
@@ -7266,13 +7321,13 @@ namespace WELRELIO
             this.IDAUXIPOFFSET.ReadOnly = true;
             this.IDAUXIPOFFSET.Name = "IDAUXIPOFFSET";
             // 
-            // label227
+            // label235
             // 
-            this.label227.AutoSize = false;
-            this.label227.Location = new System.Drawing.Point(241, 67);
-            this.label227.Size = new System.Drawing.Size(130, 20);
-            this.label227.Text = "RTD A";
-            this.label227.Name = "label227";
+            this.label235.AutoSize = false;
+            this.label235.Location = new System.Drawing.Point(241, 67);
+            this.label235.Size = new System.Drawing.Size(130, 20);
+            this.label235.Text = "RTD A";
+            this.label235.Name = "label235";
             // 
             // IDCRTDA
             // 
@@ -7281,13 +7336,13 @@ namespace WELRELIO
             this.IDCRTDA.ReadOnly = true;
             this.IDCRTDA.Name = "IDCRTDA";
             // 
-            // label228
+            // label236
             // 
-            this.label228.AutoSize = false;
-            this.label228.Location = new System.Drawing.Point(241, 97);
-            this.label228.Size = new System.Drawing.Size(130, 20);
-            this.label228.Text = "RTD B";
-            this.label228.Name = "label228";
+            this.label236.AutoSize = false;
+            this.label236.Location = new System.Drawing.Point(241, 97);
+            this.label236.Size = new System.Drawing.Size(130, 20);
+            this.label236.Text = "RTD B";
+            this.label236.Name = "label236";
             // 
             // IDCRTDB
             // 
@@ -7296,13 +7351,13 @@ namespace WELRELIO
             this.IDCRTDB.ReadOnly = true;
             this.IDCRTDB.Name = "IDCRTDB";
             // 
-            // label230
+            // label237
             // 
-            this.label230.AutoSize = false;
-            this.label230.Location = new System.Drawing.Point(241, 127);
-            this.label230.Size = new System.Drawing.Size(130, 20);
-            this.label230.Text = "RTD C";
-            this.label230.Name = "label230";
+            this.label237.AutoSize = false;
+            this.label237.Location = new System.Drawing.Point(241, 127);
+            this.label237.Size = new System.Drawing.Size(130, 20);
+            this.label237.Text = "RTD C";
+            this.label237.Name = "label237";
             // 
             // IDCRTDC
             // 
@@ -7311,13 +7366,13 @@ namespace WELRELIO
             this.IDCRTDC.ReadOnly = true;
             this.IDCRTDC.Name = "IDCRTDC";
             // 
-            // label231
+            // label238
             // 
-            this.label231.AutoSize = false;
-            this.label231.Location = new System.Drawing.Point(241, 157);
-            this.label231.Size = new System.Drawing.Size(130, 20);
-            this.label231.Text = "RTD A offset";
-            this.label231.Name = "label231";
+            this.label238.AutoSize = false;
+            this.label238.Location = new System.Drawing.Point(241, 157);
+            this.label238.Size = new System.Drawing.Size(130, 20);
+            this.label238.Text = "RTD A offset";
+            this.label238.Name = "label238";
             // 
             // IDCTAOFFSET
             // 
@@ -7326,13 +7381,13 @@ namespace WELRELIO
             this.IDCTAOFFSET.ReadOnly = true;
             this.IDCTAOFFSET.Name = "IDCTAOFFSET";
             // 
-            // label232
+            // label239
             // 
-            this.label232.AutoSize = false;
-            this.label232.Location = new System.Drawing.Point(241, 187);
-            this.label232.Size = new System.Drawing.Size(130, 20);
-            this.label232.Text = "RTD B offset";
-            this.label232.Name = "label232";
+            this.label239.AutoSize = false;
+            this.label239.Location = new System.Drawing.Point(241, 187);
+            this.label239.Size = new System.Drawing.Size(130, 20);
+            this.label239.Text = "RTD B offset";
+            this.label239.Name = "label239";
             // 
             // IDCTBOFFSET
             // 
@@ -7341,13 +7396,13 @@ namespace WELRELIO
             this.IDCTBOFFSET.ReadOnly = true;
             this.IDCTBOFFSET.Name = "IDCTBOFFSET";
             // 
-            // label233
+            // label240
             // 
-            this.label233.AutoSize = false;
-            this.label233.Location = new System.Drawing.Point(241, 217);
-            this.label233.Size = new System.Drawing.Size(130, 20);
-            this.label233.Text = "RTD C offset";
-            this.label233.Name = "label233";
+            this.label240.AutoSize = false;
+            this.label240.Location = new System.Drawing.Point(241, 217);
+            this.label240.Size = new System.Drawing.Size(130, 20);
+            this.label240.Text = "RTD C offset";
+            this.label240.Name = "label240";
             // 
             // IDCTCOFFSET
             // 
@@ -7356,13 +7411,13 @@ namespace WELRELIO
             this.IDCTCOFFSET.ReadOnly = true;
             this.IDCTCOFFSET.Name = "IDCTCOFFSET";
             // 
-            // label234
+            // label241
             // 
-            this.label234.AutoSize = false;
-            this.label234.Location = new System.Drawing.Point(241, 247);
-            this.label234.Size = new System.Drawing.Size(130, 20);
-            this.label234.Text = "Regulator temperature";
-            this.label234.Name = "label234";
+            this.label241.AutoSize = false;
+            this.label241.Location = new System.Drawing.Point(241, 247);
+            this.label241.Size = new System.Drawing.Size(130, 20);
+            this.label241.Text = "Regulator temperature";
+            this.label241.Name = "label241";
             // 
             // IDCVSRTEMP
             // 
@@ -7371,13 +7426,13 @@ namespace WELRELIO
             this.IDCVSRTEMP.ReadOnly = true;
             this.IDCVSRTEMP.Name = "IDCVSRTEMP";
             // 
-            // label235
+            // label243
             // 
-            this.label235.AutoSize = false;
-            this.label235.Location = new System.Drawing.Point(241, 277);
-            this.label235.Size = new System.Drawing.Size(130, 20);
-            this.label235.Text = "Regulator temperature offset";
-            this.label235.Name = "label235";
+            this.label243.AutoSize = false;
+            this.label243.Location = new System.Drawing.Point(241, 277);
+            this.label243.Size = new System.Drawing.Size(130, 20);
+            this.label243.Text = "Regulator temperature offset";
+            this.label243.Name = "label243";
             // 
             // IDVSRTEMPOFFSET
             // 
@@ -7386,13 +7441,13 @@ namespace WELRELIO
             this.IDVSRTEMPOFFSET.ReadOnly = true;
             this.IDVSRTEMPOFFSET.Name = "IDVSRTEMPOFFSET";
             // 
-            // label236
+            // label244
             // 
-            this.label236.AutoSize = false;
-            this.label236.Location = new System.Drawing.Point(6, 7);
-            this.label236.Size = new System.Drawing.Size(130, 20);
-            this.label236.Text = "Field current";
-            this.label236.Name = "label236";
+            this.label244.AutoSize = false;
+            this.label244.Location = new System.Drawing.Point(6, 7);
+            this.label244.Size = new System.Drawing.Size(130, 20);
+            this.label244.Text = "Field current";
+            this.label244.Name = "label244";
             // 
             // IDUUTFC
             // 
@@ -7457,24 +7512,24 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
             // 
-            // label237
+            // label245
             // 
-            this.label237.AutoSize = false;
-            this.label237.Location = new System.Drawing.Point(6, 37);
-            this.label237.Size = new System.Drawing.Size(130, 20);
-            this.label237.Text = "Set point 1";
-            this.label237.Name = "label237";
+            this.label245.AutoSize = false;
+            this.label245.Location = new System.Drawing.Point(6, 37);
+            this.label245.Size = new System.Drawing.Size(130, 20);
+            this.label245.Text = "Set point 1";
+            this.label245.Name = "label245";
             // 
             // IDFCRSTPT1
             // 
@@ -7538,13 +7593,13 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
@@ -7557,13 +7612,13 @@ namespace WELRELIO
             this.IDSENDSTPT1.Name = "IDSENDSTPT1";
             this.IDSENDSTPT1.Click += new System.EventHandler(this.IDSENDSTPT1_Click);
             // 
-            // label238
+            // label246
             // 
-            this.label238.AutoSize = false;
-            this.label238.Location = new System.Drawing.Point(6, 97);
-            this.label238.Size = new System.Drawing.Size(130, 20);
-            this.label238.Text = "Standard 1";
-            this.label238.Name = "label238";
+            this.label246.AutoSize = false;
+            this.label246.Location = new System.Drawing.Point(6, 97);
+            this.label246.Size = new System.Drawing.Size(130, 20);
+            this.label246.Text = "Standard 1";
+            this.label246.Name = "label246";
             // 
             // IDFCRSTDSTPT1
             // 
@@ -7627,13 +7682,13 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
@@ -7646,13 +7701,13 @@ namespace WELRELIO
             this.IDSENDFCRSTD1.Name = "IDSENDFCRSTD1";
             this.IDSENDFCRSTD1.Click += new System.EventHandler(this.IDSENDFCRSTD1_Click);
             // 
-            // label239
+            // label247
             // 
-            this.label239.AutoSize = false;
-            this.label239.Location = new System.Drawing.Point(6, 157);
-            this.label239.Size = new System.Drawing.Size(130, 20);
-            this.label239.Text = "Set point 2";
-            this.label239.Name = "label239";
+            this.label247.AutoSize = false;
+            this.label247.Location = new System.Drawing.Point(6, 157);
+            this.label247.Size = new System.Drawing.Size(130, 20);
+            this.label247.Text = "Set point 2";
+            this.label247.Name = "label247";
             // 
             // IDFCRSTPT2
             // 
@@ -7716,13 +7771,13 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
@@ -7735,13 +7790,13 @@ namespace WELRELIO
             this.IDSENDFCRSTPT2.Name = "IDSENDFCRSTPT2";
             this.IDSENDFCRSTPT2.Click += new System.EventHandler(this.IDSENDFCRSTPT2_Click);
             // 
-            // label240
+            // label248
             // 
-            this.label240.AutoSize = false;
-            this.label240.Location = new System.Drawing.Point(6, 217);
-            this.label240.Size = new System.Drawing.Size(130, 20);
-            this.label240.Text = "Standard 2";
-            this.label240.Name = "label240";
+            this.label248.AutoSize = false;
+            this.label248.Location = new System.Drawing.Point(6, 217);
+            this.label248.Size = new System.Drawing.Size(130, 20);
+            this.label248.Text = "Standard 2";
+            this.label248.Name = "label248";
             // 
             // IDFCRSTDSTPT2
             // 
@@ -7805,13 +7860,13 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
@@ -7840,13 +7895,13 @@ namespace WELRELIO
             this.IDFCREEPROM.Name = "IDFCREEPROM";
             this.IDFCREEPROM.Click += new System.EventHandler(this.IDFCREEPROM_Click);
             // 
-            // label241
+            // label249
             // 
-            this.label241.AutoSize = false;
-            this.label241.Location = new System.Drawing.Point(6, 307);
-            this.label241.Size = new System.Drawing.Size(130, 20);
-            this.label241.Text = "Step";
-            this.label241.Name = "label241";
+            this.label249.AutoSize = false;
+            this.label249.Location = new System.Drawing.Point(6, 307);
+            this.label249.Size = new System.Drawing.Size(130, 20);
+            this.label249.Text = "Step";
+            this.label249.Name = "label249";
             // 
             // IDFCRCALMSG
             // 
@@ -7862,12 +7917,12 @@ namespace WELRELIO
             this.IDFCRRDYPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDFCRRDYPB.Name = "IDFCRRDYPB";
             // 
-            // label243
+            // label250
             // 
-            this.label243.Location = new System.Drawing.Point(401, 7);
-            this.label243.Size = new System.Drawing.Size(170, 18);
-            this.label243.Text = "Ready";
-            this.label243.Name = "label243";
+            this.label250.Location = new System.Drawing.Point(401, 7);
+            this.label250.Size = new System.Drawing.Size(170, 18);
+            this.label250.Text = "Ready";
+            this.label250.Name = "label250";
             // 
             // IDFCRBUSYPB
             // 
@@ -7876,12 +7931,12 @@ namespace WELRELIO
             this.IDFCRBUSYPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDFCRBUSYPB.Name = "IDFCRBUSYPB";
             // 
-            // label244
+            // label251
             // 
-            this.label244.Location = new System.Drawing.Point(401, 33);
-            this.label244.Size = new System.Drawing.Size(170, 18);
-            this.label244.Text = "Busy";
-            this.label244.Name = "label244";
+            this.label251.Location = new System.Drawing.Point(401, 33);
+            this.label251.Size = new System.Drawing.Size(170, 18);
+            this.label251.Text = "Busy";
+            this.label251.Name = "label251";
             // 
             // IDFCRSTD1PB
             // 
@@ -7890,12 +7945,12 @@ namespace WELRELIO
             this.IDFCRSTD1PB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDFCRSTD1PB.Name = "IDFCRSTD1PB";
             // 
-            // label245
+            // label252
             // 
-            this.label245.Location = new System.Drawing.Point(401, 59);
-            this.label245.Size = new System.Drawing.Size(170, 18);
-            this.label245.Text = "Standard 1";
-            this.label245.Name = "label245";
+            this.label252.Location = new System.Drawing.Point(401, 59);
+            this.label252.Size = new System.Drawing.Size(170, 18);
+            this.label252.Text = "Standard 1";
+            this.label252.Name = "label252";
             // 
             // IDFCRSTD2PB
             // 
@@ -7904,12 +7959,12 @@ namespace WELRELIO
             this.IDFCRSTD2PB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDFCRSTD2PB.Name = "IDFCRSTD2PB";
             // 
-            // label246
+            // label253
             // 
-            this.label246.Location = new System.Drawing.Point(401, 85);
-            this.label246.Size = new System.Drawing.Size(170, 18);
-            this.label246.Text = "Standard 2";
-            this.label246.Name = "label246";
+            this.label253.Location = new System.Drawing.Point(401, 85);
+            this.label253.Size = new System.Drawing.Size(170, 18);
+            this.label253.Text = "Standard 2";
+            this.label253.Name = "label253";
             // 
             // IDFCRLOADFCPB
             // 
@@ -7918,12 +7973,12 @@ namespace WELRELIO
             this.IDFCRLOADFCPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDFCRLOADFCPB.Name = "IDFCRLOADFCPB";
             // 
-            // label247
+            // label254
             // 
-            this.label247.Location = new System.Drawing.Point(401, 111);
-            this.label247.Size = new System.Drawing.Size(170, 18);
-            this.label247.Text = "Loaded";
-            this.label247.Name = "label247";
+            this.label254.Location = new System.Drawing.Point(401, 111);
+            this.label254.Size = new System.Drawing.Size(170, 18);
+            this.label254.Text = "Loaded";
+            this.label254.Name = "label254";
             // 
             // IDFCRCLEAREDFCCALPB
             // 
@@ -7932,12 +7987,12 @@ namespace WELRELIO
             this.IDFCRCLEAREDFCCALPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDFCRCLEAREDFCCALPB.Name = "IDFCRCLEAREDFCCALPB";
             // 
-            // label248
+            // label255
             // 
-            this.label248.Location = new System.Drawing.Point(401, 137);
-            this.label248.Size = new System.Drawing.Size(170, 18);
-            this.label248.Text = "Cleared";
-            this.label248.Name = "label248";
+            this.label255.Location = new System.Drawing.Point(401, 137);
+            this.label255.Size = new System.Drawing.Size(170, 18);
+            this.label255.Text = "Cleared";
+            this.label255.Name = "label255";
             // 
             // IDFCRSAVEDFCPB
             // 
@@ -7946,12 +8001,12 @@ namespace WELRELIO
             this.IDFCRSAVEDFCPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDFCRSAVEDFCPB.Name = "IDFCRSAVEDFCPB";
             // 
-            // label249
+            // label256
             // 
-            this.label249.Location = new System.Drawing.Point(401, 163);
-            this.label249.Size = new System.Drawing.Size(170, 18);
-            this.label249.Text = "Saved";
-            this.label249.Name = "label249";
+            this.label256.Location = new System.Drawing.Point(401, 163);
+            this.label256.Size = new System.Drawing.Size(170, 18);
+            this.label256.Text = "Saved";
+            this.label256.Name = "label256";
             // 
             // IDFCRCALTOPB
             // 
@@ -7960,12 +8015,12 @@ namespace WELRELIO
             this.IDFCRCALTOPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDFCRCALTOPB.Name = "IDFCRCALTOPB";
             // 
-            // label250
+            // label257
             // 
-            this.label250.Location = new System.Drawing.Point(401, 189);
-            this.label250.Size = new System.Drawing.Size(170, 18);
-            this.label250.Text = "Timed out";
-            this.label250.Name = "label250";
+            this.label257.Location = new System.Drawing.Point(401, 189);
+            this.label257.Size = new System.Drawing.Size(170, 18);
+            this.label257.Text = "Timed out";
+            this.label257.Name = "label257";
             // 
             // IDFCRCALERRORPB
             // 
@@ -7974,12 +8029,12 @@ namespace WELRELIO
             this.IDFCRCALERRORPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDFCRCALERRORPB.Name = "IDFCRCALERRORPB";
             // 
-            // label251
+            // label258
             // 
-            this.label251.Location = new System.Drawing.Point(401, 215);
-            this.label251.Size = new System.Drawing.Size(170, 18);
-            this.label251.Text = "Error";
-            this.label251.Name = "label251";
+            this.label258.Location = new System.Drawing.Point(401, 215);
+            this.label258.Size = new System.Drawing.Size(170, 18);
+            this.label258.Text = "Error";
+            this.label258.Name = "label258";
             // 
             // IDFCRCALSATERRORPB
             // 
@@ -7988,20 +8043,20 @@ namespace WELRELIO
             this.IDFCRCALSATERRORPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDFCRCALSATERRORPB.Name = "IDFCRCALSATERRORPB";
             // 
-            // label252
+            // label259
             // 
-            this.label252.Location = new System.Drawing.Point(401, 241);
-            this.label252.Size = new System.Drawing.Size(170, 18);
-            this.label252.Text = "Saturation error";
-            this.label252.Name = "label252";
+            this.label259.Location = new System.Drawing.Point(401, 241);
+            this.label259.Size = new System.Drawing.Size(170, 18);
+            this.label259.Text = "Saturation error";
+            this.label259.Name = "label259";
             // 
-            // label253
+            // label260
             // 
-            this.label253.AutoSize = false;
-            this.label253.Location = new System.Drawing.Point(6, 7);
-            this.label253.Size = new System.Drawing.Size(130, 20);
-            this.label253.Text = "VAB";
-            this.label253.Name = "label253";
+            this.label260.AutoSize = false;
+            this.label260.Location = new System.Drawing.Point(6, 7);
+            this.label260.Size = new System.Drawing.Size(130, 20);
+            this.label260.Text = "VAB";
+            this.label260.Name = "label260";
             // 
             // IDUUTVAB
             // 
@@ -8010,20 +8065,20 @@ namespace WELRELIO
             this.IDUUTVAB.ReadOnly = true;
             this.IDUUTVAB.Name = "IDUUTVAB";
             // 
-            // label254
+            // label261
             // 
-            this.label254.Location = new System.Drawing.Point(246, 7);
-            this.label254.Size = new System.Drawing.Size(55, 20);
-            this.label254.Text = "V";
-            this.label254.Name = "label254";
+            this.label261.Location = new System.Drawing.Point(246, 7);
+            this.label261.Size = new System.Drawing.Size(55, 20);
+            this.label261.Text = "V";
+            this.label261.Name = "label261";
             // 
-            // label255
+            // label262
             // 
-            this.label255.AutoSize = false;
-            this.label255.Location = new System.Drawing.Point(6, 37);
-            this.label255.Size = new System.Drawing.Size(130, 20);
-            this.label255.Text = "VBC";
-            this.label255.Name = "label255";
+            this.label262.AutoSize = false;
+            this.label262.Location = new System.Drawing.Point(6, 37);
+            this.label262.Size = new System.Drawing.Size(130, 20);
+            this.label262.Text = "VBC";
+            this.label262.Name = "label262";
             // 
             // IDUUTVBC
             // 
@@ -8032,20 +8087,20 @@ namespace WELRELIO
             this.IDUUTVBC.ReadOnly = true;
             this.IDUUTVBC.Name = "IDUUTVBC";
             // 
-            // label256
+            // label263
             // 
-            this.label256.Location = new System.Drawing.Point(246, 37);
-            this.label256.Size = new System.Drawing.Size(55, 20);
-            this.label256.Text = "V";
-            this.label256.Name = "label256";
+            this.label263.Location = new System.Drawing.Point(246, 37);
+            this.label263.Size = new System.Drawing.Size(55, 20);
+            this.label263.Text = "V";
+            this.label263.Name = "label263";
             // 
-            // label257
+            // label264
             // 
-            this.label257.AutoSize = false;
-            this.label257.Location = new System.Drawing.Point(6, 67);
-            this.label257.Size = new System.Drawing.Size(130, 20);
-            this.label257.Text = "VCA";
-            this.label257.Name = "label257";
+            this.label264.AutoSize = false;
+            this.label264.Location = new System.Drawing.Point(6, 67);
+            this.label264.Size = new System.Drawing.Size(130, 20);
+            this.label264.Text = "VCA";
+            this.label264.Name = "label264";
             // 
             // IDUUTVCA
             // 
@@ -8054,20 +8109,20 @@ namespace WELRELIO
             this.IDUUTVCA.ReadOnly = true;
             this.IDUUTVCA.Name = "IDUUTVCA";
             // 
-            // label258
+            // label265
             // 
-            this.label258.Location = new System.Drawing.Point(246, 67);
-            this.label258.Size = new System.Drawing.Size(55, 20);
-            this.label258.Text = "V";
-            this.label258.Name = "label258";
+            this.label265.Location = new System.Drawing.Point(246, 67);
+            this.label265.Size = new System.Drawing.Size(55, 20);
+            this.label265.Text = "V";
+            this.label265.Name = "label265";
             // 
-            // label259
+            // label266
             // 
-            this.label259.AutoSize = false;
-            this.label259.Location = new System.Drawing.Point(6, 97);
-            this.label259.Size = new System.Drawing.Size(130, 20);
-            this.label259.Text = "IA";
-            this.label259.Name = "label259";
+            this.label266.AutoSize = false;
+            this.label266.Location = new System.Drawing.Point(6, 97);
+            this.label266.Size = new System.Drawing.Size(130, 20);
+            this.label266.Text = "IA";
+            this.label266.Name = "label266";
             // 
             // IDUUTIA
             // 
@@ -8132,24 +8187,24 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
             // 
-            // label260
+            // label267
             // 
-            this.label260.AutoSize = false;
-            this.label260.Location = new System.Drawing.Point(6, 127);
-            this.label260.Size = new System.Drawing.Size(130, 20);
-            this.label260.Text = "IB";
-            this.label260.Name = "label260";
+            this.label267.AutoSize = false;
+            this.label267.Location = new System.Drawing.Point(6, 127);
+            this.label267.Size = new System.Drawing.Size(130, 20);
+            this.label267.Text = "IB";
+            this.label267.Name = "label267";
             // 
             // IDUUTIB
             // 
@@ -8214,24 +8269,24 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
             // 
-            // label261
+            // label268
             // 
-            this.label261.AutoSize = false;
-            this.label261.Location = new System.Drawing.Point(6, 157);
-            this.label261.Size = new System.Drawing.Size(130, 20);
-            this.label261.Text = "IC";
-            this.label261.Name = "label261";
+            this.label268.AutoSize = false;
+            this.label268.Location = new System.Drawing.Point(6, 157);
+            this.label268.Size = new System.Drawing.Size(130, 20);
+            this.label268.Text = "IC";
+            this.label268.Name = "label268";
             // 
             // IDUUTIC
             // 
@@ -8296,24 +8351,24 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
             // 
-            // label262
+            // label269
             // 
-            this.label262.AutoSize = false;
-            this.label262.Location = new System.Drawing.Point(6, 187);
-            this.label262.Size = new System.Drawing.Size(130, 20);
-            this.label262.Text = "Real power";
-            this.label262.Name = "label262";
+            this.label269.AutoSize = false;
+            this.label269.Location = new System.Drawing.Point(6, 187);
+            this.label269.Size = new System.Drawing.Size(130, 20);
+            this.label269.Text = "Real power";
+            this.label269.Name = "label269";
             // 
             // IDUUTPTOTAL
             // 
@@ -8322,20 +8377,20 @@ namespace WELRELIO
             this.IDUUTPTOTAL.ReadOnly = true;
             this.IDUUTPTOTAL.Name = "IDUUTPTOTAL";
             // 
-            // label263
+            // label270
             // 
-            this.label263.Location = new System.Drawing.Point(246, 187);
-            this.label263.Size = new System.Drawing.Size(55, 20);
-            this.label263.Text = "kW";
-            this.label263.Name = "label263";
+            this.label270.Location = new System.Drawing.Point(246, 187);
+            this.label270.Size = new System.Drawing.Size(55, 20);
+            this.label270.Text = "kW";
+            this.label270.Name = "label270";
             // 
-            // label264
+            // label271
             // 
-            this.label264.AutoSize = false;
-            this.label264.Location = new System.Drawing.Point(6, 217);
-            this.label264.Size = new System.Drawing.Size(130, 20);
-            this.label264.Text = "Power factor";
-            this.label264.Name = "label264";
+            this.label271.AutoSize = false;
+            this.label271.Location = new System.Drawing.Point(6, 217);
+            this.label271.Size = new System.Drawing.Size(130, 20);
+            this.label271.Text = "Power factor";
+            this.label271.Name = "label271";
             // 
             // IDUUTPF
             // 
@@ -8344,104 +8399,104 @@ namespace WELRELIO
             this.IDUUTPF.ReadOnly = true;
             this.IDUUTPF.Name = "IDUUTPF";
             // 
-            // label265
+            // label272
             // 
-            this.label265.AutoSize = false;
-            this.label265.Location = new System.Drawing.Point(327, 7);
-            this.label265.Size = new System.Drawing.Size(130, 20);
-            this.label265.Text = "VAB standard";
-            this.label265.Name = "label265";
+            this.label272.AutoSize = false;
+            this.label272.Location = new System.Drawing.Point(321, 7);
+            this.label272.Size = new System.Drawing.Size(130, 20);
+            this.label272.Text = "VAB standard";
+            this.label272.Name = "label272";
             // 
             // IDSTDVAB
             // 
-            this.IDSTDVAB.Location = new System.Drawing.Point(462, 4);
+            this.IDSTDVAB.Location = new System.Drawing.Point(456, 4);
             this.IDSTDVAB.Size = new System.Drawing.Size(100, 20);
             this.IDSTDVAB.Name = "IDSTDVAB";
             // 
-            // label266
+            // label273
             // 
-            this.label266.Location = new System.Drawing.Point(567, 7);
-            this.label266.Size = new System.Drawing.Size(55, 20);
-            this.label266.Text = "V";
-            this.label266.Name = "label266";
+            this.label273.Location = new System.Drawing.Point(561, 7);
+            this.label273.Size = new System.Drawing.Size(55, 20);
+            this.label273.Text = "V";
+            this.label273.Name = "label273";
             // 
             // button11
             // 
-            this.button11.Location = new System.Drawing.Point(632, 4);
+            this.button11.Location = new System.Drawing.Point(626, 4);
             this.button11.Size = new System.Drawing.Size(50, 24);
             this.button11.Text = "Set";
             this.button11.Name = "button11";
             this.button11.Click += new System.EventHandler(this.button11_Click);
             // 
-            // label267
+            // label274
             // 
-            this.label267.AutoSize = false;
-            this.label267.Location = new System.Drawing.Point(327, 37);
-            this.label267.Size = new System.Drawing.Size(130, 20);
-            this.label267.Text = "VBC standard";
-            this.label267.Name = "label267";
+            this.label274.AutoSize = false;
+            this.label274.Location = new System.Drawing.Point(321, 37);
+            this.label274.Size = new System.Drawing.Size(130, 20);
+            this.label274.Text = "VBC standard";
+            this.label274.Name = "label274";
             // 
             // IDSTDVBC
             // 
-            this.IDSTDVBC.Location = new System.Drawing.Point(462, 34);
+            this.IDSTDVBC.Location = new System.Drawing.Point(456, 34);
             this.IDSTDVBC.Size = new System.Drawing.Size(100, 20);
             this.IDSTDVBC.Name = "IDSTDVBC";
             // 
-            // label268
+            // label275
             // 
-            this.label268.Location = new System.Drawing.Point(567, 37);
-            this.label268.Size = new System.Drawing.Size(55, 20);
-            this.label268.Text = "V";
-            this.label268.Name = "label268";
+            this.label275.Location = new System.Drawing.Point(561, 37);
+            this.label275.Size = new System.Drawing.Size(55, 20);
+            this.label275.Text = "V";
+            this.label275.Name = "label275";
             // 
             // button12
             // 
-            this.button12.Location = new System.Drawing.Point(632, 34);
+            this.button12.Location = new System.Drawing.Point(626, 34);
             this.button12.Size = new System.Drawing.Size(50, 24);
             this.button12.Text = "Set";
             this.button12.Name = "button12";
             this.button12.Click += new System.EventHandler(this.button12_Click);
             // 
-            // label269
+            // label276
             // 
-            this.label269.AutoSize = false;
-            this.label269.Location = new System.Drawing.Point(327, 67);
-            this.label269.Size = new System.Drawing.Size(130, 20);
-            this.label269.Text = "VCA standard";
-            this.label269.Name = "label269";
+            this.label276.AutoSize = false;
+            this.label276.Location = new System.Drawing.Point(321, 67);
+            this.label276.Size = new System.Drawing.Size(130, 20);
+            this.label276.Text = "VCA standard";
+            this.label276.Name = "label276";
             // 
             // IDSTDVCA
             // 
-            this.IDSTDVCA.Location = new System.Drawing.Point(462, 64);
+            this.IDSTDVCA.Location = new System.Drawing.Point(456, 64);
             this.IDSTDVCA.Size = new System.Drawing.Size(100, 20);
             this.IDSTDVCA.Name = "IDSTDVCA";
             // 
-            // label270
+            // label277
             // 
-            this.label270.Location = new System.Drawing.Point(567, 67);
-            this.label270.Size = new System.Drawing.Size(55, 20);
-            this.label270.Text = "V";
-            this.label270.Name = "label270";
+            this.label277.Location = new System.Drawing.Point(561, 67);
+            this.label277.Size = new System.Drawing.Size(55, 20);
+            this.label277.Text = "V";
+            this.label277.Name = "label277";
             // 
             // button13
             // 
-            this.button13.Location = new System.Drawing.Point(632, 64);
+            this.button13.Location = new System.Drawing.Point(626, 64);
             this.button13.Size = new System.Drawing.Size(50, 24);
             this.button13.Text = "Set";
             this.button13.Name = "button13";
             this.button13.Click += new System.EventHandler(this.button13_Click);
             // 
-            // label271
+            // label278
             // 
-            this.label271.AutoSize = false;
-            this.label271.Location = new System.Drawing.Point(327, 97);
-            this.label271.Size = new System.Drawing.Size(130, 20);
-            this.label271.Text = "IA standard";
-            this.label271.Name = "label271";
+            this.label278.AutoSize = false;
+            this.label278.Location = new System.Drawing.Point(321, 97);
+            this.label278.Size = new System.Drawing.Size(130, 20);
+            this.label278.Text = "IA standard";
+            this.label278.Name = "label278";
             // 
             // IDSTDIA
             // 
-            this.IDSTDIA.Location = new System.Drawing.Point(462, 94);
+            this.IDSTDIA.Location = new System.Drawing.Point(456, 94);
             this.IDSTDIA.Size = new System.Drawing.Size(100, 20);
             this.IDSTDIA.Name = "IDSTDIA";
             // 
@@ -8501,36 +8556,36 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
             // 
             // button14
             // 
-            this.button14.Location = new System.Drawing.Point(632, 94);
+            this.button14.Location = new System.Drawing.Point(626, 94);
             this.button14.Size = new System.Drawing.Size(50, 24);
             this.button14.Text = "Set";
             this.button14.Name = "button14";
             this.button14.Click += new System.EventHandler(this.button14_Click);
             // 
-            // label272
+            // label279
             // 
-            this.label272.AutoSize = false;
-            this.label272.Location = new System.Drawing.Point(327, 127);
-            this.label272.Size = new System.Drawing.Size(130, 20);
-            this.label272.Text = "IB standard";
-            this.label272.Name = "label272";
+            this.label279.AutoSize = false;
+            this.label279.Location = new System.Drawing.Point(321, 127);
+            this.label279.Size = new System.Drawing.Size(130, 20);
+            this.label279.Text = "IB standard";
+            this.label279.Name = "label279";
             // 
             // IDSTDIB
             // 
-            this.IDSTDIB.Location = new System.Drawing.Point(462, 124);
+            this.IDSTDIB.Location = new System.Drawing.Point(456, 124);
             this.IDSTDIB.Size = new System.Drawing.Size(100, 20);
             this.IDSTDIB.Name = "IDSTDIB";
             // 
@@ -8590,36 +8645,36 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
             // 
             // button15
             // 
-            this.button15.Location = new System.Drawing.Point(632, 124);
+            this.button15.Location = new System.Drawing.Point(626, 124);
             this.button15.Size = new System.Drawing.Size(50, 24);
             this.button15.Text = "Set";
             this.button15.Name = "button15";
             this.button15.Click += new System.EventHandler(this.button15_Click);
             // 
-            // label273
+            // label280
             // 
-            this.label273.AutoSize = false;
-            this.label273.Location = new System.Drawing.Point(327, 157);
-            this.label273.Size = new System.Drawing.Size(130, 20);
-            this.label273.Text = "IC standard";
-            this.label273.Name = "label273";
+            this.label280.AutoSize = false;
+            this.label280.Location = new System.Drawing.Point(321, 157);
+            this.label280.Size = new System.Drawing.Size(130, 20);
+            this.label280.Text = "IC standard";
+            this.label280.Name = "label280";
             // 
             // IDSTDIC
             // 
-            this.IDSTDIC.Location = new System.Drawing.Point(462, 154);
+            this.IDSTDIC.Location = new System.Drawing.Point(456, 154);
             this.IDSTDIC.Size = new System.Drawing.Size(100, 20);
             this.IDSTDIC.Name = "IDSTDIC";
             // 
@@ -8679,20 +8734,20 @@ namespace WELRELIO
             this.A.Location = new System.Drawing.Point(246, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 97);
+            this.A.Location = new System.Drawing.Point(561, 97);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 127);
+            this.A.Location = new System.Drawing.Point(561, 127);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
-            this.A.Location = new System.Drawing.Point(567, 157);
+            this.A.Location = new System.Drawing.Point(561, 157);
             this.A.Size = new System.Drawing.Size(55, 20);
             this.A.Text = "";
             this.A.Name = "A";
             // 
             // button16
             // 
-            this.button16.Location = new System.Drawing.Point(632, 154);
+            this.button16.Location = new System.Drawing.Point(626, 154);
             this.button16.Size = new System.Drawing.Size(50, 24);
             this.button16.Text = "Set";
             this.button16.Name = "button16";
@@ -8700,7 +8755,7 @@ namespace WELRELIO
             // 
             // IDCALVABTN
             // 
-            this.IDCALVABTN.Location = new System.Drawing.Point(327, 184);
+            this.IDCALVABTN.Location = new System.Drawing.Point(321, 184);
             this.IDCALVABTN.Size = new System.Drawing.Size(80, 24);
             this.IDCALVABTN.Text = "Send V/A";
             this.IDCALVABTN.Name = "IDCALVABTN";
@@ -8708,7 +8763,7 @@ namespace WELRELIO
             // 
             // IDGDCLEARVACALBTN
             // 
-            this.IDGDCLEARVACALBTN.Location = new System.Drawing.Point(412, 184);
+            this.IDGDCLEARVACALBTN.Location = new System.Drawing.Point(406, 184);
             this.IDGDCLEARVACALBTN.Size = new System.Drawing.Size(80, 24);
             this.IDGDCLEARVACALBTN.Text = "Clear V/A";
             this.IDGDCLEARVACALBTN.Name = "IDGDCLEARVACALBTN";
@@ -8716,50 +8771,50 @@ namespace WELRELIO
             // 
             // IDVACALSAVEEEPROM
             // 
-            this.IDVACALSAVEEEPROM.Location = new System.Drawing.Point(497, 184);
+            this.IDVACALSAVEEEPROM.Location = new System.Drawing.Point(491, 184);
             this.IDVACALSAVEEEPROM.Size = new System.Drawing.Size(80, 24);
             this.IDVACALSAVEEEPROM.Text = "Save V/A";
             this.IDVACALSAVEEEPROM.Name = "IDVACALSAVEEEPROM";
             this.IDVACALSAVEEEPROM.Click += new System.EventHandler(this.IDVACALSAVEEEPROM_Click);
             // 
-            // label274
+            // label281
             // 
-            this.label274.AutoSize = false;
-            this.label274.Location = new System.Drawing.Point(327, 217);
-            this.label274.Size = new System.Drawing.Size(130, 20);
-            this.label274.Text = "Real power standard";
-            this.label274.Name = "label274";
+            this.label281.AutoSize = false;
+            this.label281.Location = new System.Drawing.Point(321, 217);
+            this.label281.Size = new System.Drawing.Size(130, 20);
+            this.label281.Text = "Real power standard";
+            this.label281.Name = "label281";
             // 
             // IDSTDPTOTAL
             // 
-            this.IDSTDPTOTAL.Location = new System.Drawing.Point(462, 214);
+            this.IDSTDPTOTAL.Location = new System.Drawing.Point(456, 214);
             this.IDSTDPTOTAL.Size = new System.Drawing.Size(100, 20);
             this.IDSTDPTOTAL.Name = "IDSTDPTOTAL";
             // 
-            // label275
+            // label282
             // 
-            this.label275.Location = new System.Drawing.Point(567, 217);
-            this.label275.Size = new System.Drawing.Size(55, 20);
-            this.label275.Text = "kW";
-            this.label275.Name = "label275";
+            this.label282.Location = new System.Drawing.Point(561, 217);
+            this.label282.Size = new System.Drawing.Size(55, 20);
+            this.label282.Text = "kW";
+            this.label282.Name = "label282";
             // 
-            // label276
+            // label283
             // 
-            this.label276.AutoSize = false;
-            this.label276.Location = new System.Drawing.Point(327, 247);
-            this.label276.Size = new System.Drawing.Size(130, 20);
-            this.label276.Text = "Power factor standard";
-            this.label276.Name = "label276";
+            this.label283.AutoSize = false;
+            this.label283.Location = new System.Drawing.Point(321, 247);
+            this.label283.Size = new System.Drawing.Size(130, 20);
+            this.label283.Text = "Power factor standard";
+            this.label283.Name = "label283";
             // 
             // IDSTDPF
             // 
-            this.IDSTDPF.Location = new System.Drawing.Point(462, 244);
+            this.IDSTDPF.Location = new System.Drawing.Point(456, 244);
             this.IDSTDPF.Size = new System.Drawing.Size(100, 20);
             this.IDSTDPF.Name = "IDSTDPF";
             // 
             // IDCALPTOTALBTN
             // 
-            this.IDCALPTOTALBTN.Location = new System.Drawing.Point(327, 274);
+            this.IDCALPTOTALBTN.Location = new System.Drawing.Point(321, 274);
             this.IDCALPTOTALBTN.Size = new System.Drawing.Size(80, 24);
             this.IDCALPTOTALBTN.Text = "Send kW";
             this.IDCALPTOTALBTN.Name = "IDCALPTOTALBTN";
@@ -8767,7 +8822,7 @@ namespace WELRELIO
             // 
             // IDGDCLEARPOWCALBTN
             // 
-            this.IDGDCLEARPOWCALBTN.Location = new System.Drawing.Point(412, 274);
+            this.IDGDCLEARPOWCALBTN.Location = new System.Drawing.Point(406, 274);
             this.IDGDCLEARPOWCALBTN.Size = new System.Drawing.Size(80, 24);
             this.IDGDCLEARPOWCALBTN.Text = "Clear kW";
             this.IDGDCLEARPOWCALBTN.Name = "IDGDCLEARPOWCALBTN";
@@ -8775,244 +8830,244 @@ namespace WELRELIO
             // 
             // IDPTOTALCALSAVEEEPROM
             // 
-            this.IDPTOTALCALSAVEEEPROM.Location = new System.Drawing.Point(497, 274);
+            this.IDPTOTALCALSAVEEEPROM.Location = new System.Drawing.Point(491, 274);
             this.IDPTOTALCALSAVEEEPROM.Size = new System.Drawing.Size(80, 24);
             this.IDPTOTALCALSAVEEEPROM.Text = "Save kW";
             this.IDPTOTALCALSAVEEEPROM.Name = "IDPTOTALCALSAVEEEPROM";
             this.IDPTOTALCALSAVEEEPROM.Click += new System.EventHandler(this.IDPTOTALCALSAVEEEPROM_Click);
             // 
-            // label277
+            // label284
             // 
-            this.label277.AutoSize = false;
-            this.label277.Location = new System.Drawing.Point(327, 307);
-            this.label277.Size = new System.Drawing.Size(130, 20);
-            this.label277.Text = "Step";
-            this.label277.Name = "label277";
+            this.label284.AutoSize = false;
+            this.label284.Location = new System.Drawing.Point(321, 307);
+            this.label284.Size = new System.Drawing.Size(130, 20);
+            this.label284.Text = "Step";
+            this.label284.Name = "label284";
             // 
             // IDGDCALCONTROLLMSG
             // 
-            this.IDGDCALCONTROLLMSG.Location = new System.Drawing.Point(462, 304);
+            this.IDGDCALCONTROLLMSG.Location = new System.Drawing.Point(456, 304);
             this.IDGDCALCONTROLLMSG.Size = new System.Drawing.Size(220, 20);
             this.IDGDCALCONTROLLMSG.ReadOnly = true;
             this.IDGDCALCONTROLLMSG.Name = "IDGDCALCONTROLLMSG";
             // 
             // IDGDCALRDYPB
             // 
-            this.IDGDCALRDYPB.Location = new System.Drawing.Point(1029, 6);
+            this.IDGDCALRDYPB.Location = new System.Drawing.Point(696, 6);
             this.IDGDCALRDYPB.Size = new System.Drawing.Size(16, 16);
             this.IDGDCALRDYPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDGDCALRDYPB.Name = "IDGDCALRDYPB";
             // 
-            // label278
+            // label285
             // 
-            this.label278.Location = new System.Drawing.Point(1049, 7);
-            this.label278.Size = new System.Drawing.Size(170, 18);
-            this.label278.Text = "Ready";
-            this.label278.Name = "label278";
+            this.label285.Location = new System.Drawing.Point(716, 7);
+            this.label285.Size = new System.Drawing.Size(170, 18);
+            this.label285.Text = "Ready";
+            this.label285.Name = "label285";
             // 
             // IDGDCALBUSYPB
             // 
-            this.IDGDCALBUSYPB.Location = new System.Drawing.Point(1029, 32);
+            this.IDGDCALBUSYPB.Location = new System.Drawing.Point(696, 32);
             this.IDGDCALBUSYPB.Size = new System.Drawing.Size(16, 16);
             this.IDGDCALBUSYPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDGDCALBUSYPB.Name = "IDGDCALBUSYPB";
             // 
-            // label279
+            // label286
             // 
-            this.label279.Location = new System.Drawing.Point(1049, 33);
-            this.label279.Size = new System.Drawing.Size(170, 18);
-            this.label279.Text = "Busy";
-            this.label279.Name = "label279";
+            this.label286.Location = new System.Drawing.Point(716, 33);
+            this.label286.Size = new System.Drawing.Size(170, 18);
+            this.label286.Text = "Busy";
+            this.label286.Name = "label286";
             // 
             // IDGDCALVABSTDPB
             // 
-            this.IDGDCALVABSTDPB.Location = new System.Drawing.Point(1029, 58);
+            this.IDGDCALVABSTDPB.Location = new System.Drawing.Point(696, 58);
             this.IDGDCALVABSTDPB.Size = new System.Drawing.Size(16, 16);
             this.IDGDCALVABSTDPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDGDCALVABSTDPB.Name = "IDGDCALVABSTDPB";
             // 
-            // label280
+            // label287
             // 
-            this.label280.Location = new System.Drawing.Point(1049, 59);
-            this.label280.Size = new System.Drawing.Size(170, 18);
-            this.label280.Text = "VAB standard";
-            this.label280.Name = "label280";
+            this.label287.Location = new System.Drawing.Point(716, 59);
+            this.label287.Size = new System.Drawing.Size(170, 18);
+            this.label287.Text = "VAB standard";
+            this.label287.Name = "label287";
             // 
             // IDGDCALVBCSTDPB
             // 
-            this.IDGDCALVBCSTDPB.Location = new System.Drawing.Point(1029, 84);
+            this.IDGDCALVBCSTDPB.Location = new System.Drawing.Point(696, 84);
             this.IDGDCALVBCSTDPB.Size = new System.Drawing.Size(16, 16);
             this.IDGDCALVBCSTDPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDGDCALVBCSTDPB.Name = "IDGDCALVBCSTDPB";
             // 
-            // label281
+            // label288
             // 
-            this.label281.Location = new System.Drawing.Point(1049, 85);
-            this.label281.Size = new System.Drawing.Size(170, 18);
-            this.label281.Text = "VBC standard";
-            this.label281.Name = "label281";
+            this.label288.Location = new System.Drawing.Point(716, 85);
+            this.label288.Size = new System.Drawing.Size(170, 18);
+            this.label288.Text = "VBC standard";
+            this.label288.Name = "label288";
             // 
             // IDGDCALVCASTDPB
             // 
-            this.IDGDCALVCASTDPB.Location = new System.Drawing.Point(1029, 110);
+            this.IDGDCALVCASTDPB.Location = new System.Drawing.Point(696, 110);
             this.IDGDCALVCASTDPB.Size = new System.Drawing.Size(16, 16);
             this.IDGDCALVCASTDPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDGDCALVCASTDPB.Name = "IDGDCALVCASTDPB";
             // 
-            // label282
+            // label289
             // 
-            this.label282.Location = new System.Drawing.Point(1049, 111);
-            this.label282.Size = new System.Drawing.Size(170, 18);
-            this.label282.Text = "VCA standard";
-            this.label282.Name = "label282";
+            this.label289.Location = new System.Drawing.Point(716, 111);
+            this.label289.Size = new System.Drawing.Size(170, 18);
+            this.label289.Text = "VCA standard";
+            this.label289.Name = "label289";
             // 
             // IDGENDATAIASTD
             // 
-            this.IDGENDATAIASTD.Location = new System.Drawing.Point(1029, 136);
+            this.IDGENDATAIASTD.Location = new System.Drawing.Point(696, 136);
             this.IDGENDATAIASTD.Size = new System.Drawing.Size(16, 16);
             this.IDGENDATAIASTD.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDGENDATAIASTD.Name = "IDGENDATAIASTD";
             // 
-            // label283
+            // label292
             // 
-            this.label283.Location = new System.Drawing.Point(1049, 137);
-            this.label283.Size = new System.Drawing.Size(170, 18);
-            this.label283.Text = "IA standard";
-            this.label283.Name = "label283";
+            this.label292.Location = new System.Drawing.Point(716, 137);
+            this.label292.Size = new System.Drawing.Size(170, 18);
+            this.label292.Text = "IA standard";
+            this.label292.Name = "label292";
             // 
             // IDGENDATAIBSTD
             // 
-            this.IDGENDATAIBSTD.Location = new System.Drawing.Point(1029, 162);
+            this.IDGENDATAIBSTD.Location = new System.Drawing.Point(696, 162);
             this.IDGENDATAIBSTD.Size = new System.Drawing.Size(16, 16);
             this.IDGENDATAIBSTD.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDGENDATAIBSTD.Name = "IDGENDATAIBSTD";
             // 
-            // label284
+            // label293
             // 
-            this.label284.Location = new System.Drawing.Point(1049, 163);
-            this.label284.Size = new System.Drawing.Size(170, 18);
-            this.label284.Text = "IB standard";
-            this.label284.Name = "label284";
+            this.label293.Location = new System.Drawing.Point(716, 163);
+            this.label293.Size = new System.Drawing.Size(170, 18);
+            this.label293.Text = "IB standard";
+            this.label293.Name = "label293";
             // 
             // IDGDCALICSTD
             // 
-            this.IDGDCALICSTD.Location = new System.Drawing.Point(1029, 188);
+            this.IDGDCALICSTD.Location = new System.Drawing.Point(696, 188);
             this.IDGDCALICSTD.Size = new System.Drawing.Size(16, 16);
             this.IDGDCALICSTD.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDGDCALICSTD.Name = "IDGDCALICSTD";
             // 
-            // label285
+            // label294
             // 
-            this.label285.Location = new System.Drawing.Point(1049, 189);
-            this.label285.Size = new System.Drawing.Size(170, 18);
-            this.label285.Text = "IC standard";
-            this.label285.Name = "label285";
+            this.label294.Location = new System.Drawing.Point(716, 189);
+            this.label294.Size = new System.Drawing.Size(170, 18);
+            this.label294.Text = "IC standard";
+            this.label294.Name = "label294";
             // 
             // IDGDCALKWSTD
             // 
-            this.IDGDCALKWSTD.Location = new System.Drawing.Point(1029, 214);
+            this.IDGDCALKWSTD.Location = new System.Drawing.Point(696, 214);
             this.IDGDCALKWSTD.Size = new System.Drawing.Size(16, 16);
             this.IDGDCALKWSTD.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDGDCALKWSTD.Name = "IDGDCALKWSTD";
             // 
-            // label286
+            // label295
             // 
-            this.label286.Location = new System.Drawing.Point(1049, 215);
-            this.label286.Size = new System.Drawing.Size(170, 18);
-            this.label286.Text = "kW standard";
-            this.label286.Name = "label286";
+            this.label295.Location = new System.Drawing.Point(716, 215);
+            this.label295.Size = new System.Drawing.Size(170, 18);
+            this.label295.Text = "kW standard";
+            this.label295.Name = "label295";
             // 
             // IDGDCALLOADEDVAPPB
             // 
-            this.IDGDCALLOADEDVAPPB.Location = new System.Drawing.Point(1029, 240);
+            this.IDGDCALLOADEDVAPPB.Location = new System.Drawing.Point(696, 240);
             this.IDGDCALLOADEDVAPPB.Size = new System.Drawing.Size(16, 16);
             this.IDGDCALLOADEDVAPPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDGDCALLOADEDVAPPB.Name = "IDGDCALLOADEDVAPPB";
             // 
-            // label287
+            // label296
             // 
-            this.label287.Location = new System.Drawing.Point(1049, 241);
-            this.label287.Size = new System.Drawing.Size(170, 18);
-            this.label287.Text = "Loaded";
-            this.label287.Name = "label287";
+            this.label296.Location = new System.Drawing.Point(716, 241);
+            this.label296.Size = new System.Drawing.Size(170, 18);
+            this.label296.Text = "Loaded";
+            this.label296.Name = "label296";
             // 
             // IDGDCALCLEAREDVAPPB
             // 
-            this.IDGDCALCLEAREDVAPPB.Location = new System.Drawing.Point(1236, 6);
+            this.IDGDCALCLEAREDVAPPB.Location = new System.Drawing.Point(903, 6);
             this.IDGDCALCLEAREDVAPPB.Size = new System.Drawing.Size(16, 16);
             this.IDGDCALCLEAREDVAPPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDGDCALCLEAREDVAPPB.Name = "IDGDCALCLEAREDVAPPB";
             // 
-            // label288
+            // label297
             // 
-            this.label288.Location = new System.Drawing.Point(1256, 7);
-            this.label288.Size = new System.Drawing.Size(170, 18);
-            this.label288.Text = "Cleared";
-            this.label288.Name = "label288";
+            this.label297.Location = new System.Drawing.Point(923, 7);
+            this.label297.Size = new System.Drawing.Size(170, 18);
+            this.label297.Text = "Cleared";
+            this.label297.Name = "label297";
             // 
             // IDGDCALSAVEDVAPPB
             // 
-            this.IDGDCALSAVEDVAPPB.Location = new System.Drawing.Point(1236, 32);
+            this.IDGDCALSAVEDVAPPB.Location = new System.Drawing.Point(903, 32);
             this.IDGDCALSAVEDVAPPB.Size = new System.Drawing.Size(16, 16);
             this.IDGDCALSAVEDVAPPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDGDCALSAVEDVAPPB.Name = "IDGDCALSAVEDVAPPB";
             // 
-            // label289
+            // label298
             // 
-            this.label289.Location = new System.Drawing.Point(1256, 33);
-            this.label289.Size = new System.Drawing.Size(170, 18);
-            this.label289.Text = "Saved";
-            this.label289.Name = "label289";
+            this.label298.Location = new System.Drawing.Point(923, 33);
+            this.label298.Size = new System.Drawing.Size(170, 18);
+            this.label298.Text = "Saved";
+            this.label298.Name = "label298";
             // 
             // IDGDCALTOPB
             // 
-            this.IDGDCALTOPB.Location = new System.Drawing.Point(1236, 58);
+            this.IDGDCALTOPB.Location = new System.Drawing.Point(903, 58);
             this.IDGDCALTOPB.Size = new System.Drawing.Size(16, 16);
             this.IDGDCALTOPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDGDCALTOPB.Name = "IDGDCALTOPB";
             // 
-            // label292
+            // label299
             // 
-            this.label292.Location = new System.Drawing.Point(1256, 59);
-            this.label292.Size = new System.Drawing.Size(170, 18);
-            this.label292.Text = "Timed out";
-            this.label292.Name = "label292";
+            this.label299.Location = new System.Drawing.Point(923, 59);
+            this.label299.Size = new System.Drawing.Size(170, 18);
+            this.label299.Text = "Timed out";
+            this.label299.Name = "label299";
             // 
             // IDGDCALERRORPB
             // 
-            this.IDGDCALERRORPB.Location = new System.Drawing.Point(1236, 84);
+            this.IDGDCALERRORPB.Location = new System.Drawing.Point(903, 84);
             this.IDGDCALERRORPB.Size = new System.Drawing.Size(16, 16);
             this.IDGDCALERRORPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDGDCALERRORPB.Name = "IDGDCALERRORPB";
             // 
-            // label293
+            // label300
             // 
-            this.label293.Location = new System.Drawing.Point(1256, 85);
-            this.label293.Size = new System.Drawing.Size(170, 18);
-            this.label293.Text = "Error";
-            this.label293.Name = "label293";
+            this.label300.Location = new System.Drawing.Point(923, 85);
+            this.label300.Size = new System.Drawing.Size(170, 18);
+            this.label300.Text = "Error";
+            this.label300.Name = "label300";
             // 
             // IDGDSATERRORPB
             // 
-            this.IDGDSATERRORPB.Location = new System.Drawing.Point(1236, 110);
+            this.IDGDSATERRORPB.Location = new System.Drawing.Point(903, 110);
             this.IDGDSATERRORPB.Size = new System.Drawing.Size(16, 16);
             this.IDGDSATERRORPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDGDSATERRORPB.Name = "IDGDSATERRORPB";
             // 
-            // label294
+            // label302
             // 
-            this.label294.Location = new System.Drawing.Point(1256, 111);
-            this.label294.Size = new System.Drawing.Size(170, 18);
-            this.label294.Text = "Saturation error";
-            this.label294.Name = "label294";
+            this.label302.Location = new System.Drawing.Point(923, 111);
+            this.label302.Size = new System.Drawing.Size(170, 18);
+            this.label302.Text = "Saturation error";
+            this.label302.Name = "label302";
             // 
-            // label295
+            // label303
             // 
-            this.label295.AutoSize = false;
-            this.label295.Location = new System.Drawing.Point(6, 7);
-            this.label295.Size = new System.Drawing.Size(130, 20);
-            this.label295.Text = "RTD 1";
-            this.label295.Name = "label295";
+            this.label303.AutoSize = false;
+            this.label303.Location = new System.Drawing.Point(6, 7);
+            this.label303.Size = new System.Drawing.Size(130, 20);
+            this.label303.Text = "RTD 1";
+            this.label303.Name = "label303";
             // 
             // IDRTD1
             // 
@@ -9021,20 +9076,20 @@ namespace WELRELIO
             this.IDRTD1.ReadOnly = true;
             this.IDRTD1.Name = "IDRTD1";
             // 
-            // label296
+            // label304
             // 
-            this.label296.Location = new System.Drawing.Point(246, 7);
-            this.label296.Size = new System.Drawing.Size(55, 20);
-            this.label296.Text = "°C";
-            this.label296.Name = "label296";
+            this.label304.Location = new System.Drawing.Point(246, 7);
+            this.label304.Size = new System.Drawing.Size(55, 20);
+            this.label304.Text = "°C";
+            this.label304.Name = "label304";
             // 
-            // label297
+            // label305
             // 
-            this.label297.AutoSize = false;
-            this.label297.Location = new System.Drawing.Point(6, 37);
-            this.label297.Size = new System.Drawing.Size(130, 20);
-            this.label297.Text = "RTD 2";
-            this.label297.Name = "label297";
+            this.label305.AutoSize = false;
+            this.label305.Location = new System.Drawing.Point(6, 37);
+            this.label305.Size = new System.Drawing.Size(130, 20);
+            this.label305.Text = "RTD 2";
+            this.label305.Name = "label305";
             // 
             // IDRTD2
             // 
@@ -9043,20 +9098,20 @@ namespace WELRELIO
             this.IDRTD2.ReadOnly = true;
             this.IDRTD2.Name = "IDRTD2";
             // 
-            // label298
+            // label306
             // 
-            this.label298.Location = new System.Drawing.Point(246, 37);
-            this.label298.Size = new System.Drawing.Size(55, 20);
-            this.label298.Text = "°C";
-            this.label298.Name = "label298";
+            this.label306.Location = new System.Drawing.Point(246, 37);
+            this.label306.Size = new System.Drawing.Size(55, 20);
+            this.label306.Text = "°C";
+            this.label306.Name = "label306";
             // 
-            // label299
+            // label307
             // 
-            this.label299.AutoSize = false;
-            this.label299.Location = new System.Drawing.Point(6, 67);
-            this.label299.Size = new System.Drawing.Size(130, 20);
-            this.label299.Text = "RTD 3";
-            this.label299.Name = "label299";
+            this.label307.AutoSize = false;
+            this.label307.Location = new System.Drawing.Point(6, 67);
+            this.label307.Size = new System.Drawing.Size(130, 20);
+            this.label307.Text = "RTD 3";
+            this.label307.Name = "label307";
             // 
             // IDRTD3
             // 
@@ -9065,20 +9120,20 @@ namespace WELRELIO
             this.IDRTD3.ReadOnly = true;
             this.IDRTD3.Name = "IDRTD3";
             // 
-            // label300
+            // label308
             // 
-            this.label300.Location = new System.Drawing.Point(246, 67);
-            this.label300.Size = new System.Drawing.Size(55, 20);
-            this.label300.Text = "°C";
-            this.label300.Name = "label300";
+            this.label308.Location = new System.Drawing.Point(246, 67);
+            this.label308.Size = new System.Drawing.Size(55, 20);
+            this.label308.Text = "°C";
+            this.label308.Name = "label308";
             // 
-            // label302
+            // label309
             // 
-            this.label302.AutoSize = false;
-            this.label302.Location = new System.Drawing.Point(6, 97);
-            this.label302.Size = new System.Drawing.Size(130, 20);
-            this.label302.Text = "Standard 1";
-            this.label302.Name = "label302";
+            this.label309.AutoSize = false;
+            this.label309.Location = new System.Drawing.Point(6, 97);
+            this.label309.Size = new System.Drawing.Size(130, 20);
+            this.label309.Text = "Standard 1";
+            this.label309.Name = "label309";
             // 
             // IDRTDCALTEMP1
             // 
@@ -9086,12 +9141,12 @@ namespace WELRELIO
             this.IDRTDCALTEMP1.Size = new System.Drawing.Size(100, 20);
             this.IDRTDCALTEMP1.Name = "IDRTDCALTEMP1";
             // 
-            // label303
+            // label310
             // 
-            this.label303.Location = new System.Drawing.Point(246, 97);
-            this.label303.Size = new System.Drawing.Size(55, 20);
-            this.label303.Text = "°C";
-            this.label303.Name = "label303";
+            this.label310.Location = new System.Drawing.Point(246, 97);
+            this.label310.Size = new System.Drawing.Size(55, 20);
+            this.label310.Text = "°C";
+            this.label310.Name = "label310";
             // 
             // IDRTDSENDTEMP1
             // 
@@ -9101,13 +9156,13 @@ namespace WELRELIO
             this.IDRTDSENDTEMP1.Name = "IDRTDSENDTEMP1";
             this.IDRTDSENDTEMP1.Click += new System.EventHandler(this.IDRTDSENDTEMP1_Click);
             // 
-            // label304
+            // label311
             // 
-            this.label304.AutoSize = false;
-            this.label304.Location = new System.Drawing.Point(6, 157);
-            this.label304.Size = new System.Drawing.Size(130, 20);
-            this.label304.Text = "Standard 2";
-            this.label304.Name = "label304";
+            this.label311.AutoSize = false;
+            this.label311.Location = new System.Drawing.Point(6, 157);
+            this.label311.Size = new System.Drawing.Size(130, 20);
+            this.label311.Text = "Standard 2";
+            this.label311.Name = "label311";
             // 
             // IDRTDCALTEMP2
             // 
@@ -9115,12 +9170,12 @@ namespace WELRELIO
             this.IDRTDCALTEMP2.Size = new System.Drawing.Size(100, 20);
             this.IDRTDCALTEMP2.Name = "IDRTDCALTEMP2";
             // 
-            // label305
+            // label312
             // 
-            this.label305.Location = new System.Drawing.Point(246, 157);
-            this.label305.Size = new System.Drawing.Size(55, 20);
-            this.label305.Text = "°C";
-            this.label305.Name = "label305";
+            this.label312.Location = new System.Drawing.Point(246, 157);
+            this.label312.Size = new System.Drawing.Size(55, 20);
+            this.label312.Text = "°C";
+            this.label312.Name = "label312";
             // 
             // IDSENDTEMP2
             // 
@@ -9146,13 +9201,13 @@ namespace WELRELIO
             this.IDRTDCALSAVEEEPROM.Name = "IDRTDCALSAVEEEPROM";
             this.IDRTDCALSAVEEEPROM.Click += new System.EventHandler(this.IDRTDCALSAVEEEPROM_Click);
             // 
-            // label306
+            // label313
             // 
-            this.label306.AutoSize = false;
-            this.label306.Location = new System.Drawing.Point(6, 247);
-            this.label306.Size = new System.Drawing.Size(130, 20);
-            this.label306.Text = "Step";
-            this.label306.Name = "label306";
+            this.label313.AutoSize = false;
+            this.label313.Location = new System.Drawing.Point(6, 247);
+            this.label313.Size = new System.Drawing.Size(130, 20);
+            this.label313.Text = "Step";
+            this.label313.Name = "label313";
             // 
             // IDTCCALMSG
             // 
@@ -9168,12 +9223,12 @@ namespace WELRELIO
             this.IDTCRDYPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDTCRDYPB.Name = "IDTCRDYPB";
             // 
-            // label307
+            // label314
             // 
-            this.label307.Location = new System.Drawing.Point(401, 7);
-            this.label307.Size = new System.Drawing.Size(170, 18);
-            this.label307.Text = "Ready";
-            this.label307.Name = "label307";
+            this.label314.Location = new System.Drawing.Point(401, 7);
+            this.label314.Size = new System.Drawing.Size(170, 18);
+            this.label314.Text = "Ready";
+            this.label314.Name = "label314";
             // 
             // IDTCBUSYPB
             // 
@@ -9182,12 +9237,12 @@ namespace WELRELIO
             this.IDTCBUSYPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDTCBUSYPB.Name = "IDTCBUSYPB";
             // 
-            // label308
+            // label315
             // 
-            this.label308.Location = new System.Drawing.Point(401, 33);
-            this.label308.Size = new System.Drawing.Size(170, 18);
-            this.label308.Text = "Busy";
-            this.label308.Name = "label308";
+            this.label315.Location = new System.Drawing.Point(401, 33);
+            this.label315.Size = new System.Drawing.Size(170, 18);
+            this.label315.Text = "Busy";
+            this.label315.Name = "label315";
             // 
             // IDTCSTD1PB
             // 
@@ -9196,12 +9251,12 @@ namespace WELRELIO
             this.IDTCSTD1PB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDTCSTD1PB.Name = "IDTCSTD1PB";
             // 
-            // label309
+            // label316
             // 
-            this.label309.Location = new System.Drawing.Point(401, 59);
-            this.label309.Size = new System.Drawing.Size(170, 18);
-            this.label309.Text = "Standard 1";
-            this.label309.Name = "label309";
+            this.label316.Location = new System.Drawing.Point(401, 59);
+            this.label316.Size = new System.Drawing.Size(170, 18);
+            this.label316.Text = "Standard 1";
+            this.label316.Name = "label316";
             // 
             // IDTCSTD2PB
             // 
@@ -9210,12 +9265,12 @@ namespace WELRELIO
             this.IDTCSTD2PB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDTCSTD2PB.Name = "IDTCSTD2PB";
             // 
-            // label310
+            // label317
             // 
-            this.label310.Location = new System.Drawing.Point(401, 85);
-            this.label310.Size = new System.Drawing.Size(170, 18);
-            this.label310.Text = "Standard 2";
-            this.label310.Name = "label310";
+            this.label317.Location = new System.Drawing.Point(401, 85);
+            this.label317.Size = new System.Drawing.Size(170, 18);
+            this.label317.Text = "Standard 2";
+            this.label317.Name = "label317";
             // 
             // IDTCLOADEDPB
             // 
@@ -9224,12 +9279,12 @@ namespace WELRELIO
             this.IDTCLOADEDPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDTCLOADEDPB.Name = "IDTCLOADEDPB";
             // 
-            // label311
+            // label318
             // 
-            this.label311.Location = new System.Drawing.Point(401, 111);
-            this.label311.Size = new System.Drawing.Size(170, 18);
-            this.label311.Text = "Loaded";
-            this.label311.Name = "label311";
+            this.label318.Location = new System.Drawing.Point(401, 111);
+            this.label318.Size = new System.Drawing.Size(170, 18);
+            this.label318.Text = "Loaded";
+            this.label318.Name = "label318";
             // 
             // IDTCCLAREDPB
             // 
@@ -9238,12 +9293,12 @@ namespace WELRELIO
             this.IDTCCLAREDPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDTCCLAREDPB.Name = "IDTCCLAREDPB";
             // 
-            // label312
+            // label319
             // 
-            this.label312.Location = new System.Drawing.Point(401, 137);
-            this.label312.Size = new System.Drawing.Size(170, 18);
-            this.label312.Text = "Cleared";
-            this.label312.Name = "label312";
+            this.label319.Location = new System.Drawing.Point(401, 137);
+            this.label319.Size = new System.Drawing.Size(170, 18);
+            this.label319.Text = "Cleared";
+            this.label319.Name = "label319";
             // 
             // IDTCSAVEDPB
             // 
@@ -9252,12 +9307,12 @@ namespace WELRELIO
             this.IDTCSAVEDPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDTCSAVEDPB.Name = "IDTCSAVEDPB";
             // 
-            // label313
+            // label320
             // 
-            this.label313.Location = new System.Drawing.Point(401, 163);
-            this.label313.Size = new System.Drawing.Size(170, 18);
-            this.label313.Text = "Saved";
-            this.label313.Name = "label313";
+            this.label320.Location = new System.Drawing.Point(401, 163);
+            this.label320.Size = new System.Drawing.Size(170, 18);
+            this.label320.Text = "Saved";
+            this.label320.Name = "label320";
             // 
             // IDTCCALTOPB
             // 
@@ -9266,12 +9321,12 @@ namespace WELRELIO
             this.IDTCCALTOPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDTCCALTOPB.Name = "IDTCCALTOPB";
             // 
-            // label314
+            // label321
             // 
-            this.label314.Location = new System.Drawing.Point(401, 189);
-            this.label314.Size = new System.Drawing.Size(170, 18);
-            this.label314.Text = "Timed out";
-            this.label314.Name = "label314";
+            this.label321.Location = new System.Drawing.Point(401, 189);
+            this.label321.Size = new System.Drawing.Size(170, 18);
+            this.label321.Text = "Timed out";
+            this.label321.Name = "label321";
             // 
             // IDRTDCALERRORPB
             // 
@@ -9280,12 +9335,12 @@ namespace WELRELIO
             this.IDRTDCALERRORPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDRTDCALERRORPB.Name = "IDRTDCALERRORPB";
             // 
-            // label315
+            // label322
             // 
-            this.label315.Location = new System.Drawing.Point(401, 215);
-            this.label315.Size = new System.Drawing.Size(170, 18);
-            this.label315.Text = "Error";
-            this.label315.Name = "label315";
+            this.label322.Location = new System.Drawing.Point(401, 215);
+            this.label322.Size = new System.Drawing.Size(170, 18);
+            this.label322.Text = "Error";
+            this.label322.Name = "label322";
             // 
             // IDRTDCALSATERRORPB
             // 
@@ -9294,20 +9349,20 @@ namespace WELRELIO
             this.IDRTDCALSATERRORPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDRTDCALSATERRORPB.Name = "IDRTDCALSATERRORPB";
             // 
-            // label316
+            // label323
             // 
-            this.label316.Location = new System.Drawing.Point(401, 241);
-            this.label316.Size = new System.Drawing.Size(170, 18);
-            this.label316.Text = "Saturation error";
-            this.label316.Name = "label316";
+            this.label323.Location = new System.Drawing.Point(401, 241);
+            this.label323.Size = new System.Drawing.Size(170, 18);
+            this.label323.Text = "Saturation error";
+            this.label323.Name = "label323";
             // 
-            // label317
+            // label324
             // 
-            this.label317.AutoSize = false;
-            this.label317.Location = new System.Drawing.Point(6, 7);
-            this.label317.Size = new System.Drawing.Size(130, 20);
-            this.label317.Text = "Auxiliary input";
-            this.label317.Name = "label317";
+            this.label324.AutoSize = false;
+            this.label324.Location = new System.Drawing.Point(6, 7);
+            this.label324.Size = new System.Drawing.Size(130, 20);
+            this.label324.Text = "Auxiliary input";
+            this.label324.Name = "label324";
             // 
             // IDUUTVAUX
             // 
@@ -9316,20 +9371,20 @@ namespace WELRELIO
             this.IDUUTVAUX.ReadOnly = true;
             this.IDUUTVAUX.Name = "IDUUTVAUX";
             // 
-            // label318
+            // label325
             // 
-            this.label318.Location = new System.Drawing.Point(246, 7);
-            this.label318.Size = new System.Drawing.Size(55, 20);
-            this.label318.Text = "V";
-            this.label318.Name = "label318";
+            this.label325.Location = new System.Drawing.Point(246, 7);
+            this.label325.Size = new System.Drawing.Size(55, 20);
+            this.label325.Text = "V";
+            this.label325.Name = "label325";
             // 
-            // label319
+            // label326
             // 
-            this.label319.AutoSize = false;
-            this.label319.Location = new System.Drawing.Point(6, 37);
-            this.label319.Size = new System.Drawing.Size(130, 20);
-            this.label319.Text = "Standard 1";
-            this.label319.Name = "label319";
+            this.label326.AutoSize = false;
+            this.label326.Location = new System.Drawing.Point(6, 37);
+            this.label326.Size = new System.Drawing.Size(130, 20);
+            this.label326.Text = "Standard 1";
+            this.label326.Name = "label326";
             // 
             // IDVAUXSTD1
             // 
@@ -9337,12 +9392,12 @@ namespace WELRELIO
             this.IDVAUXSTD1.Size = new System.Drawing.Size(100, 20);
             this.IDVAUXSTD1.Name = "IDVAUXSTD1";
             // 
-            // label320
+            // label327
             // 
-            this.label320.Location = new System.Drawing.Point(246, 37);
-            this.label320.Size = new System.Drawing.Size(55, 20);
-            this.label320.Text = "V";
-            this.label320.Name = "label320";
+            this.label327.Location = new System.Drawing.Point(246, 37);
+            this.label327.Size = new System.Drawing.Size(55, 20);
+            this.label327.Text = "V";
+            this.label327.Name = "label327";
             // 
             // IDSENDVAUXSTD1BTN
             // 
@@ -9352,13 +9407,13 @@ namespace WELRELIO
             this.IDSENDVAUXSTD1BTN.Name = "IDSENDVAUXSTD1BTN";
             this.IDSENDVAUXSTD1BTN.Click += new System.EventHandler(this.IDSENDVAUXSTD1BTN_Click);
             // 
-            // label321
+            // label328
             // 
-            this.label321.AutoSize = false;
-            this.label321.Location = new System.Drawing.Point(6, 97);
-            this.label321.Size = new System.Drawing.Size(130, 20);
-            this.label321.Text = "Standard 2";
-            this.label321.Name = "label321";
+            this.label328.AutoSize = false;
+            this.label328.Location = new System.Drawing.Point(6, 97);
+            this.label328.Size = new System.Drawing.Size(130, 20);
+            this.label328.Text = "Standard 2";
+            this.label328.Name = "label328";
             // 
             // IDVAUXSTD2
             // 
@@ -9366,12 +9421,12 @@ namespace WELRELIO
             this.IDVAUXSTD2.Size = new System.Drawing.Size(100, 20);
             this.IDVAUXSTD2.Name = "IDVAUXSTD2";
             // 
-            // label322
+            // label329
             // 
-            this.label322.Location = new System.Drawing.Point(246, 97);
-            this.label322.Size = new System.Drawing.Size(55, 20);
-            this.label322.Text = "V";
-            this.label322.Name = "label322";
+            this.label329.Location = new System.Drawing.Point(246, 97);
+            this.label329.Size = new System.Drawing.Size(55, 20);
+            this.label329.Text = "V";
+            this.label329.Name = "label329";
             // 
             // IDSENDVAUXSTD2
             // 
@@ -9397,13 +9452,13 @@ namespace WELRELIO
             this.IDVAUXCALSAVEEEPROM.Name = "IDVAUXCALSAVEEEPROM";
             this.IDVAUXCALSAVEEEPROM.Click += new System.EventHandler(this.IDVAUXCALSAVEEEPROM_Click);
             // 
-            // label323
+            // label330
             // 
-            this.label323.AutoSize = false;
-            this.label323.Location = new System.Drawing.Point(6, 187);
-            this.label323.Size = new System.Drawing.Size(130, 20);
-            this.label323.Text = "Step";
-            this.label323.Name = "label323";
+            this.label330.AutoSize = false;
+            this.label330.Location = new System.Drawing.Point(6, 187);
+            this.label330.Size = new System.Drawing.Size(130, 20);
+            this.label330.Text = "Step";
+            this.label330.Name = "label330";
             // 
             // IDAIPCALMSG
             // 
@@ -9419,12 +9474,12 @@ namespace WELRELIO
             this.IDAIPRDYPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDAIPRDYPB.Name = "IDAIPRDYPB";
             // 
-            // label324
+            // label331
             // 
-            this.label324.Location = new System.Drawing.Point(401, 7);
-            this.label324.Size = new System.Drawing.Size(170, 18);
-            this.label324.Text = "Ready";
-            this.label324.Name = "label324";
+            this.label331.Location = new System.Drawing.Point(401, 7);
+            this.label331.Size = new System.Drawing.Size(170, 18);
+            this.label331.Text = "Ready";
+            this.label331.Name = "label331";
             // 
             // IDAIPBUSYPB
             // 
@@ -9433,12 +9488,12 @@ namespace WELRELIO
             this.IDAIPBUSYPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDAIPBUSYPB.Name = "IDAIPBUSYPB";
             // 
-            // label325
+            // label332
             // 
-            this.label325.Location = new System.Drawing.Point(401, 33);
-            this.label325.Size = new System.Drawing.Size(170, 18);
-            this.label325.Text = "Busy";
-            this.label325.Name = "label325";
+            this.label332.Location = new System.Drawing.Point(401, 33);
+            this.label332.Size = new System.Drawing.Size(170, 18);
+            this.label332.Text = "Busy";
+            this.label332.Name = "label332";
             // 
             // IDAIPSTD1PB
             // 
@@ -9447,12 +9502,12 @@ namespace WELRELIO
             this.IDAIPSTD1PB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDAIPSTD1PB.Name = "IDAIPSTD1PB";
             // 
-            // label326
+            // label333
             // 
-            this.label326.Location = new System.Drawing.Point(401, 59);
-            this.label326.Size = new System.Drawing.Size(170, 18);
-            this.label326.Text = "Standard 1";
-            this.label326.Name = "label326";
+            this.label333.Location = new System.Drawing.Point(401, 59);
+            this.label333.Size = new System.Drawing.Size(170, 18);
+            this.label333.Text = "Standard 1";
+            this.label333.Name = "label333";
             // 
             // IDAIPSTD2PB
             // 
@@ -9461,12 +9516,12 @@ namespace WELRELIO
             this.IDAIPSTD2PB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDAIPSTD2PB.Name = "IDAIPSTD2PB";
             // 
-            // label327
+            // label334
             // 
-            this.label327.Location = new System.Drawing.Point(401, 85);
-            this.label327.Size = new System.Drawing.Size(170, 18);
-            this.label327.Text = "Standard 2";
-            this.label327.Name = "label327";
+            this.label334.Location = new System.Drawing.Point(401, 85);
+            this.label334.Size = new System.Drawing.Size(170, 18);
+            this.label334.Text = "Standard 2";
+            this.label334.Name = "label334";
             // 
             // IDAIPLOADEDPB
             // 
@@ -9475,12 +9530,12 @@ namespace WELRELIO
             this.IDAIPLOADEDPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDAIPLOADEDPB.Name = "IDAIPLOADEDPB";
             // 
-            // label328
+            // label335
             // 
-            this.label328.Location = new System.Drawing.Point(401, 111);
-            this.label328.Size = new System.Drawing.Size(170, 18);
-            this.label328.Text = "Loaded";
-            this.label328.Name = "label328";
+            this.label335.Location = new System.Drawing.Point(401, 111);
+            this.label335.Size = new System.Drawing.Size(170, 18);
+            this.label335.Text = "Loaded";
+            this.label335.Name = "label335";
             // 
             // IDAIPCLEAREDPB
             // 
@@ -9489,12 +9544,12 @@ namespace WELRELIO
             this.IDAIPCLEAREDPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDAIPCLEAREDPB.Name = "IDAIPCLEAREDPB";
             // 
-            // label329
+            // label336
             // 
-            this.label329.Location = new System.Drawing.Point(401, 137);
-            this.label329.Size = new System.Drawing.Size(170, 18);
-            this.label329.Text = "Cleared";
-            this.label329.Name = "label329";
+            this.label336.Location = new System.Drawing.Point(401, 137);
+            this.label336.Size = new System.Drawing.Size(170, 18);
+            this.label336.Text = "Cleared";
+            this.label336.Name = "label336";
             // 
             // IDAIPSAVEDPB
             // 
@@ -9503,12 +9558,12 @@ namespace WELRELIO
             this.IDAIPSAVEDPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDAIPSAVEDPB.Name = "IDAIPSAVEDPB";
             // 
-            // label330
+            // label337
             // 
-            this.label330.Location = new System.Drawing.Point(401, 163);
-            this.label330.Size = new System.Drawing.Size(170, 18);
-            this.label330.Text = "Saved";
-            this.label330.Name = "label330";
+            this.label337.Location = new System.Drawing.Point(401, 163);
+            this.label337.Size = new System.Drawing.Size(170, 18);
+            this.label337.Text = "Saved";
+            this.label337.Name = "label337";
             // 
             // IDAIPCALTOPB
             // 
@@ -9517,12 +9572,12 @@ namespace WELRELIO
             this.IDAIPCALTOPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDAIPCALTOPB.Name = "IDAIPCALTOPB";
             // 
-            // label331
+            // label338
             // 
-            this.label331.Location = new System.Drawing.Point(401, 189);
-            this.label331.Size = new System.Drawing.Size(170, 18);
-            this.label331.Text = "Timed out";
-            this.label331.Name = "label331";
+            this.label338.Location = new System.Drawing.Point(401, 189);
+            this.label338.Size = new System.Drawing.Size(170, 18);
+            this.label338.Text = "Timed out";
+            this.label338.Name = "label338";
             // 
             // IDAUXCALERRORPB
             // 
@@ -9531,12 +9586,12 @@ namespace WELRELIO
             this.IDAUXCALERRORPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDAUXCALERRORPB.Name = "IDAUXCALERRORPB";
             // 
-            // label332
+            // label339
             // 
-            this.label332.Location = new System.Drawing.Point(401, 215);
-            this.label332.Size = new System.Drawing.Size(170, 18);
-            this.label332.Text = "Error";
-            this.label332.Name = "label332";
+            this.label339.Location = new System.Drawing.Point(401, 215);
+            this.label339.Size = new System.Drawing.Size(170, 18);
+            this.label339.Text = "Error";
+            this.label339.Name = "label339";
             // 
             // IDAUXCALSATERRORPB
             // 
@@ -9545,12 +9600,12 @@ namespace WELRELIO
             this.IDAUXCALSATERRORPB.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.IDAUXCALSATERRORPB.Name = "IDAUXCALSATERRORPB";
             // 
-            // label333
+            // label340
             // 
-            this.label333.Location = new System.Drawing.Point(401, 241);
-            this.label333.Size = new System.Drawing.Size(170, 18);
-            this.label333.Text = "Saturation error";
-            this.label333.Name = "label333";
+            this.label340.Location = new System.Drawing.Point(401, 241);
+            this.label340.Size = new System.Drawing.Size(170, 18);
+            this.label340.Text = "Saturation error";
+            this.label340.Name = "label340";
             // 
             // frm_siteview
             // 

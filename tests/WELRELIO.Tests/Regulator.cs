@@ -6,15 +6,15 @@ using System.Threading;
 namespace WELRELIO.Tests
 {
     /// <summary>
-    /// Starts the regulator stand-in (stubs/regulator.py) on a pty path of its own and connects
-    /// vsrDataManager to it.
+    /// Starts the regulator stand-in (stubs/regulator.py) on a pty path of its own and points
+    /// vsrDataManager at it, connected unless the test connects through the command bar.
     /// </summary>
     sealed class Regulator : IDisposable
     {
         public readonly string PortPath;
         readonly Process process;
 
-        public Regulator(string serial = "DV2111000001")
+        public Regulator(string serial = "DV2111000001", bool connect = true)
         {
             TestEnv.Init();
             PortPath = Path.Combine(TestEnv.AppData, "ttyREG" + Guid.NewGuid().ToString("N").Substring(0, 8));
@@ -30,7 +30,8 @@ namespace WELRELIO.Tests
             dm.portname = new[] { PortPath };
             dm.portindex = 0;
             dm.bauderate = 4800;
-            dm.Connect();
+            if (connect)
+                dm.Connect();
         }
 
         static string RepoRoot()

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Threading;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -23,6 +25,37 @@ namespace WELRELIO.Tests
         }
 
         public static void Init() { }
+
+        /// <summary>The texts of the message boxes the program showed, each answered with OK.</summary>
+        public static readonly List<string> Dialogs = new List<string>();
+        static Thread answerer;
+
+        /// <summary>Answers every message box the program shows with OK, as a user would.</summary>
+        public static void AnswerDialogs()
+        {
+            if (answerer != null) return;
+            answerer = new Thread(() =>
+            {
+                HashSet<Form> answered = new HashSet<Form>();
+                while (true)
+                {
+                    Thread.Sleep(50);
+                    Form[] open;
+                    try { open = new Form[Application.OpenForms.Count]; ((System.Collections.ICollection)Application.OpenForms).CopyTo(open, 0); }
+                    catch (Exception) { continue; }
+                    foreach (Form form in open)
+                    {
+                        if (form == null || form.GetType().Name != "MessageBoxForm" || !form.Visible || !answered.Add(form))
+                            continue;
+                        string text = (string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                        lock (Dialogs) Dialogs.Add(text);
+                        form.BeginInvoke(new MethodInvoker(() => form.DialogResult = DialogResult.OK));
+                    }
+                }
+            });
+            answerer.IsBackground = true;
+            answerer.Start();
+        }
 
         public static T Find<T>(Control form, string name) where T : Control
         {
