@@ -620,7 +620,7 @@ namespace WELRELIO
             prev_volImbalance = volImbalance;
             prev_volImbTimer = volImbTimer;
 
-            prev_sclimittimer = sclimittimer;
+            prev_sclimitertype = sclimitertype;
             prev_sclimit = sclimit;
             prev_sclimittimer = sclimittimer;
 

@@ -1664,7 +1664,7 @@ namespace WELRELIO
             if (File.Exists(pathToFile))
             {
 
-                string[] filePathSplitter = pathToFile.Split('\\');
+                string[] filePathSplitter = pathToFile.Split(Path.DirectorySeparatorChar);
                 string[] fileNameSplitter
                                 = filePathSplitter[(filePathSplitter.Length - 1)].Split('.');
 
@@ -1685,7 +1685,7 @@ namespace WELRELIO
                 for (int iLen = 0; iLen < (filePathSplitter.Length - 1); iLen++)
                 {
                     pathOfHtmlTransform = pathOfHtmlTransform + filePathSplitter[iLen]
-                                            + "\\";
+                                            + Path.DirectorySeparatorChar;
                 }
 
                 pathOfHtmlTransform = pathOfHtmlTransform + fileNameSplitter[0] + ".html";

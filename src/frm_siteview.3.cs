@@ -158,7 +158,7 @@ namespace WELRELIO
                 // value leaves the box unchecked.
                 if (vsrSetPoints.DataObject.offsetsEnableList[1] == 3) IDCHKAUXOFFSET.Checked = true; else IDCHKAUXOFFSET.Checked = false;
                 if (vsrSetPoints.DataObject.offsetsEnableList[0] == 3) IDCHKDRPOFFSET.Checked = true; else IDCHKDRPOFFSET.Checked = false;
-                if (vsrSetPoints.DataObject.offsetsEnableList[0] == 3) IDCHKCANOFFSET.Checked = true; else IDCHKCANOFFSET.Checked = false;
+                if (vsrSetPoints.DataObject.offsetsEnableList[4] == 3) IDCHKCANOFFSET.Checked = true; else IDCHKCANOFFSET.Checked = false;
                 // The offsets below arrive as scaled integers and are converted to engineering
                 // units here. The scale and the unit label depend on the regulation mode.
                 float fValue = 0;
@@ -483,7 +483,7 @@ namespace WELRELIO
 
                 for (int i = 0; i < tempcalstatusAr.Length; i++)
                 {
-                    if (vsrFCRCal.DataObject.calStatus[indicies[i]])
+                    if (vsrTempCal.DataObject.calStatus[indicies[i]])
                         tempcalstatusAr[i].BackgroundImage = WELRELIO.Properties.Resources.RLEDON;
                     else
                         tempcalstatusAr[i].BackgroundImage = WELRELIO.Properties.Resources.GREYLED;
@@ -797,8 +797,8 @@ namespace WELRELIO
                 if (!isGDCalInit)
                 {
                     IDSTDVAB.Text = vsrGenDataCal.DataObject.Vbastd.ToString();
-                    IDSTDVBC.Text = vsrGenDataCal.DataObject.Vbastd.ToString();
-                    IDSTDVCA.Text = vsrGenDataCal.DataObject.Vbastd.ToString();
+                    IDSTDVBC.Text = vsrGenDataCal.DataObject.Vbcstd.ToString();
+                    IDSTDVCA.Text = vsrGenDataCal.DataObject.Vcastd.ToString();
                     IDSTDIA.Text = vsrGenDataCal.DataObject.Iastd.ToString();
                     IDSTDIB.Text = vsrGenDataCal.DataObject.Ibstd.ToString();
                     IDSTDIC.Text = vsrGenDataCal.DataObject.Icstd.ToString();

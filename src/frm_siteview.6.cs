@@ -302,8 +302,8 @@ namespace WELRELIO
             IDSTEPCHANGE.Text = temp.ToString();
         }
         /// <summary>
-        /// Rebuilds the 8-entry offset enable list and changes only entry 3: it becomes 3 when
-        /// checked and 0 when cleared. The whole list is then written back.
+        /// Rebuilds the 8-entry offset enable list and changes only entry 4, the CAN offset: it
+        /// becomes 3 when checked and 0 when cleared. The whole list is then written back.
         /// </summary>
         private void IDCHKCANOFFSET_CheckedChanged(object sender, System.EventArgs e)
         {
@@ -319,11 +319,11 @@ namespace WELRELIO
 
                 if (IDCHKCANOFFSET.Checked)
                 {
-                    offsetEnablesNew[3] = 3;
+                    offsetEnablesNew[4] = 3;
                 }
                 else
                 {
-                    offsetEnablesNew[3] = 0;
+                    offsetEnablesNew[4] = 0;
                 }
 
                 vsrSetPoints.DataObject.writeOffsetEnables(offsetEnablesNew);

@@ -340,7 +340,7 @@ namespace WELRELIO
                     modbusStatus = "Exception in write event: " + e.Message;
                     WriteTrace(modbusStatus);
                     // Decodes whatever bytes were read before the failure.
-                    string err = mbErrorString(response[1], response[0]);
+                    string err = mbErrorString(response[1], response[2]);
                     modbusStatus += err;
                     System.Console.Write(modbusStatus + "\n");
                     WriteTrace(modbusStatus);
@@ -420,7 +420,7 @@ namespace WELRELIO
                 {
                     modbusStatus = "Error in read event: " + e.Message;
                     WriteTrace(modbusStatus);
-                    string err = mbErrorString(response[1], response[0]);
+                    string err = mbErrorString(response[1], response[2]);
                     modbusStatus += err;
                     System.Console.Write(modbusStatus + "\n");
                     WriteTrace(modbusStatus);

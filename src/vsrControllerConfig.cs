@@ -265,9 +265,8 @@ namespace WELRELIO
             short[] values = new short[4];
             vsrDataManager.dataManager.GetFixedPointBytes(FCRKp, ref values[0], ref values[1]);
             vsrDataManager.dataManager.GetFixedPointBytes(FCPKi, ref values[2], ref values[3]);
-            // FCR gains are written at 1327, outside the main gain block, though readData loads
-            // them from offsets 6..9 of that block.
-            vsrDataManager.dataManager.WriteValues((ushort)1327, 4, values);
+            // FCR gains sit at offsets 6..9 of the gain block, where readData loads them.
+            vsrDataManager.dataManager.WriteValues((ushort)(startAddress + 6), 4, values);
         }
         #endregion
 
