@@ -57,9 +57,11 @@ namespace WELRELIO.Tests
             answerer.Start();
         }
 
+        /// <summary>A control of the form by name, also on a page the form has taken out of view.</summary>
         public static T Find<T>(Control form, string name) where T : Control
         {
-            return (T)form.Controls.Find(name, true)[0];
+            FieldInfo field = form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+            return (T)(field != null ? field.GetValue(form) : form.Controls.Find(name, true)[0]);
         }
 
         /// <summary>Clicks a button as the user does, without showing its form.</summary>
