@@ -23,7 +23,7 @@ namespace WELRELIO
         public modbus()
         {
             // The trace file is kept open for append for the object's whole lifetime.
-            contrace = $"{Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments)}\\WELRELIOTrace.txt";
+            contrace = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), "WELRELIOTrace.txt");
             sp.DataReceived += mb_Datareceived;
             sp.ErrorReceived += mb_ErrorReceived;
             if (!File.Exists(contrace))
