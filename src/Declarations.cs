@@ -174,6 +174,11 @@ namespace WELRELIO
             yellowLED = new Bitmap(Properties.Resources.yellowsquare, new System.Drawing.Size(25, 25));
             redLED = new Bitmap(Properties.Resources.redsquare, new System.Drawing.Size(25, 25));
             brownLED = new Bitmap(Properties.Resources.brownsquare, new System.Drawing.Size(25, 25));
+
+            // Each row shows grey until the first read sets its state: the grid's image cells
+            // cannot paint an empty (DBNull) value under Mono.
+            foreach (DataRow row in ShutdownsTable.Rows)
+                row["Enable"] = greyLED;
         }
 
         private DataTable createShutdownsTable()

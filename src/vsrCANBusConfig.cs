@@ -127,12 +127,10 @@ namespace WELRELIO
 
        
 
-        /// <summary>
-        /// prev_CANAddress and prev_MsgTimeOutTime are not captured, so restoreData leaves the CAN
-        /// address and timeout as they are.
-        /// </summary>
         public void saveData()
         {
+            prev_CANAddress = CANAddress;
+            prev_MsgTimeOutTime = MsgTimeOutTime;
             prev_MMRT = MMRT;
             prev_FMMRT = FMMRT;
             prev_TMRT = TMRT;
@@ -149,6 +147,8 @@ namespace WELRELIO
         }
         public void restoreData()
         {
+            CANAddress = prev_CANAddress;
+            MsgTimeOutTime = prev_MsgTimeOutTime;
             MMRT = prev_MMRT;
             FMMRT = prev_FMMRT;
             TMRT = prev_TMRT;

@@ -21,7 +21,7 @@ namespace WELRELIO.Tests
             string script = Path.Combine(RepoRoot(), "stubs", "regulator.py");
             process = Process.Start(new ProcessStartInfo("python3", $"\"{script}\" \"{PortPath}\" --serial {serial}")
             { UseShellExecute = false });
-            for (int i = 0; i < 100 && !File.Exists(PortPath); i++)
+            for (int i = 0; i < 400 && !File.Exists(PortPath); i++)
                 Thread.Sleep(50);
             if (!File.Exists(PortPath))
                 throw new InvalidOperationException("the regulator stand-in did not start");
