@@ -127,15 +127,15 @@ namespace WELRELIO
                     // A reading of 65535 is shown as INVALID instead of a number. The RTD
                     // temperatures are written only for a SuperUser, so other roles keep whatever
                     // text the labels already had.
-                    if (vsrGenOutputs.DataObject.RTDA != 65535)
+                    if ((ushort)vsrGenOutputs.DataObject.RTDA != 65535)
                         IDRTDA.Text = vsrGenOutputs.DataObject.RTDA.ToString();
                     else
                         IDRTDA.Text = "INVALID";
-                    if (vsrGenOutputs.DataObject.RTDB != 65535)
+                    if ((ushort)vsrGenOutputs.DataObject.RTDB != 65535)
                         IDRTDB.Text = vsrGenOutputs.DataObject.RTDB.ToString();
                     else
                         IDRTDB.Text = "INVALID";
-                    if (vsrGenOutputs.DataObject.RTDC != 65535)
+                    if ((ushort)vsrGenOutputs.DataObject.RTDC != 65535)
                         IDRTDC.Text = vsrGenOutputs.DataObject.RTDC.ToString();
                     else
                         IDRTDC.Text = "INVALID";
@@ -144,7 +144,7 @@ namespace WELRELIO
 
                 // The same 65535 sentinel shows INVALID for the regulator temperature, which every
                 // role sees.
-                if (vsrGenOutputs.DataObject.vsrTemp != 65535)
+                if ((ushort)vsrGenOutputs.DataObject.vsrTemp != 65535)
                     IDVSRTEMP.Text = vsrGenOutputs.DataObject.vsrTemp.ToString();
                 else
                     IDVSRTEMP.Text = "INVALID";

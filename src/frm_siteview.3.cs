@@ -446,21 +446,21 @@ namespace WELRELIO
             delegate()
             {
                 // If the temp reading is 65535 -> The reading is invalid due to no RTD connection 
-                if (vsrTempCal.DataObject.RTDA != 65535)
+                if ((ushort)vsrTempCal.DataObject.RTDA != 65535)
                 {
                     IDRTD1.Text = vsrTempCal.DataObject.RTDA.ToString();
                 }
                 else
                     IDRTD1.Text = "INVALID";
 
-                if (vsrTempCal.DataObject.RTDB != 65535)
+                if ((ushort)vsrTempCal.DataObject.RTDB != 65535)
                 {
                     IDRTD2.Text = vsrTempCal.DataObject.RTDB.ToString();
                 }
                 else
                     IDRTD2.Text = "INVALID";
 
-                if (vsrTempCal.DataObject.RTDC != 65535)
+                if ((ushort)vsrTempCal.DataObject.RTDC != 65535)
                 {
                     IDRTD3.Text = vsrTempCal.DataObject.RTDC.ToString();
                 }

@@ -283,8 +283,8 @@ namespace WELRELIO
             if (isConnected == false)
                 return;
 
+            writeEvent.WaitOne();
             writeEvent.Reset();
-            WriteRegisters(startRegAd, numRegisters, Values);
                 RegistersWriteThread = new Thread(() => WriteRegisters(startRegAd, numRegisters, Values));
                 RegistersWriteThread.Start();
            

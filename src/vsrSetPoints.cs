@@ -191,8 +191,6 @@ namespace WELRELIO
                 if (allReadBytes.Length == 1)
                 {
                     stepOffset = allReadBytes[0x00];
-                    // Integer cast truncates toward zero, e.g. a raw 57 gives 5 volts, not 5.7.
-                    stepOffset = (short)(stepOffset * 0.1);  // in volts
                 }
             }
 

@@ -40,11 +40,11 @@ RUN_STATUS = 0x5002
 READ_ONLY = (ACCESS_CODE, CAL_STATUS, RUN_STATUS)
 
 # Setting blocks that "load factory settings" (0x32FF <- 4) puts back to the
-# start image: FCR gains as the tool writes them, operating modes with the
-# alarm/fault classes, set points with ratings and offsets, protections and
-# limits with the limit-enable word, controller gains, CAN configuration.
-SETTINGS = [(0x052F, 0x0532), (0x4FFF, 0x500C), (0x50FF, 0x5120),
-            (0x51FF, 0x5219), (0x52FF, 0x531A), (0x53FF, 0x540A)]
+# start image: operating modes with the alarm/fault classes, set points with
+# ratings and offsets, protections and limits with the limit-enable word,
+# controller gains, CAN configuration.
+SETTINGS = [(0x4FFF, 0x500C), (0x50FF, 0x5120), (0x51FF, 0x5219),
+            (0x52FF, 0x531A), (0x53FF, 0x540A)]
 
 
 def crc16(data):
@@ -140,7 +140,6 @@ def start_image(serial):
     put(0x52FF, *fx(1), *fx(0.5), *fx(0.1), *fx(1), *fx(0.5),
         *fx(0.5), *fx(0.1), *fx(0), *fx(0.5), *fx(0.1), *fx(0),
         *fx(0.5), *fx(0.1), *fx(0))
-    put(0x052F, *fx(1), *fx(0.5))    # FCR Kp Ki where the tool writes them
     # CAN: address 34, rates 0.1/0.1/1/1 s, CONFIG OK, priorities 3,3,6,6,
     # ECU sources, message timeout 10 s, test data.
     put(0x53FF, 34, 20, 20, 200, 200, 2, 0x6F60, 0, 0, 0, 2000, 0)

@@ -70,14 +70,20 @@ namespace WELRELIO.Tests
                 foreach (string field in new[] { "IDSTDIA", "IDSTDIB", "IDSTDIC" }) Type(field, "5");
                 Press("IDCALVABTN");
 
+                // The sequence takes its next step once readCalInfo has read the regulator's
+                // "wait for command"; the status is watched through another calibration object, so
+                // that no read in flight hands the sequence a stale "wait" while it steps.
                 List<int> statuses = new List<int>();
                 for (int i = 0; i < 120 && statuses.Count < 6; i++)
                 {
                     Thread.Sleep(100);
-                    vsrGenDataCal.DataObject.readCalInfo();
-                    int status = vsrGenDataCal.DataObject.calStatusData;
+                    vsrFCRCal.DataObject.readCalInfo();
+                    int status = vsrFCRCal.DataObject.calStatusData;
                     if (status != 0 && (statuses.Count == 0 || statuses[statuses.Count - 1] != status))
+                    {
                         statuses.Add(status);
+                        vsrGenDataCal.DataObject.readCalInfo();
+                    }
                 }
                 // Each step code c (VAB 3 … IC 8) is reported by the regulator as status c + 1.
                 Assert.Equal(new[] { 4, 5, 6, 7, 8, 9 }, statuses);
@@ -95,6 +101,10 @@ namespace WELRELIO.Tests
                 vsrTempCal.DataObject.readCalInfo();
                 Assert.Equal(25, vsrTempCal.DataObject.calData);
                 Assert.True(Lit("IDTCSTD1PB"));
+                vsrDataManager.dataManager.WriteValues(0x200A, 1, new short[] { -1 });   // RTD A unplugged
+                vsrTempCal.DataObject.readData();
+                Assert.Equal("INVALID", App.UI(() => TestEnv.Find<Control>(main.siteView, "IDRTD1").Text));
+                Assert.Equal("41", App.UI(() => TestEnv.Find<Control>(main.siteView, "IDRTD2").Text));
 
                 Type("IDVAUXSTD2", "7");
                 Press("IDSENDVAUXSTD2");

@@ -56,6 +56,17 @@ namespace WELRELIO.Tests
                 vsrOpModes.DataObject.readData();
                 Assert.Equal(vsrOpModes.RegulationMode.Fc, vsrOpModes.DataObject.regMode);
                 Assert.True(App.UI(() => SiteView<RadioButton>("IDFCR").Checked));
+
+                // The custom generator mode (7) is shown to a SuperUser on its own button.
+                vsrLogin.curUserRole = vsrLogin.UserRole.SuperUser;
+                try
+                {
+                    App.UI(() => SiteView<RadioButton>("IDGMCUS8").Checked = true);
+                    vsrOpModes.DataObject.readData();
+                    Assert.Equal((ushort)OpMode.CUSTOM, vsrOpModes.DataObject.genMode);
+                    Assert.True(App.UI(() => SiteView<RadioButton>("IDGMCUS8").Checked));
+                }
+                finally { vsrLogin.curUserRole = vsrLogin.UserRole.None; }
             });
         }
 
@@ -74,6 +85,12 @@ namespace WELRELIO.Tests
                 Type("IDAVRKP", "7");
                 Click("IDCNTCFGREF");
                 Assert.Equal("1", Text("IDAVRKP"));
+
+                Click("IDFCR");                     // FCR gains are taken in FCR mode only
+                Type("IDFCRKP", "2");
+                Click("IDFIELDCURCONAPPLY");
+                Click("IDCNTCFGREF");
+                Assert.Equal("2", Text("IDFCRKP"));
             });
         }
 
@@ -86,9 +103,15 @@ namespace WELRELIO.Tests
                 Type("IDNOMREG", "470.5");
                 Click("IDSPSETAPPLY");
                 App.UI(() => SiteView<CheckBox>("IDCHKDRPOFFSET").Checked = true);
+                App.UI(() => SiteView<CheckBox>("IDCHKCANOFFSET").Checked = true);
+                Type("IDSTEPCHANGE", "5");
+                Click("IDSTEPCHANGEAPPLY");
                 vsrSetPoints.DataObject.readData();
+                main.siteView.OnTimer(null, null);          // the page's poll reads the offsets
                 Assert.Equal(470.5f, vsrSetPoints.DataObject.voltageSP, 1);
-                Assert.Equal(3, vsrSetPoints.DataObject.offsetsEnableList[(int)vsrOffsetData.DRPOffset]);
+                Assert.Equal(new ushort[] { 3, 0, 0, 0, 3 }, vsrSetPoints.DataObject.offsetsEnableList.Take(5));
+                Assert.True(App.UI(() => SiteView<CheckBox>("IDCHKCANOFFSET").Checked));
+                Assert.Equal("23.5", Text("IDSTEPOFFSETVAL"));  // 5 % of 470.5 V
             });
         }
 
@@ -122,6 +145,11 @@ namespace WELRELIO.Tests
                 vsrProtSettings.DataObject.readData();
                 Assert.Equal(12.5f, vsrProtSettings.DataObject.OVLevel, 2);
                 Assert.Equal(2.75f, vsrProtSettings.DataObject.fieldCurLimit, 3);
+
+                Click("IDLIMITSETUNDO");
+                Assert.Equal(1, vsrProtSettings.DataObject.sclimitertype);   // kept for the next write
+                vsrProtSettings.DataObject.readData();
+                Assert.Equal(3.5f, vsrProtSettings.DataObject.fieldCurLimit, 3);
             });
         }
 

@@ -8,18 +8,31 @@ namespace WELRELIO.Tests
     /// <summary>
     /// Starts the regulator stand-in (stubs/regulator.py) on a pty path of its own and points
     /// vsrDataManager at it, connected unless the test connects through the command bar.
+    /// With refuseFirstWrite it answers the first write with Modbus exception 2 (illegal data
+    /// address) and serves normally after that.
     /// </summary>
     sealed class Regulator : IDisposable
     {
         public readonly string PortPath;
         readonly Process process;
 
-        public Regulator(string serial = "DV2111000001", bool connect = true)
+        const string RefusingFirstWrite =
+            "import struct, sys; sys.path.insert(0, sys.argv.pop(1)); import regulator as r\n" +
+            "serve, refused = r.answer, []\n" +
+            "def answer(mem, factory, frame):\n" +
+            "    if frame[1] != 16 or refused: return serve(mem, factory, frame)\n" +
+            "    refused.append(frame); reply = bytes([1, 0x90, 2])\n" +
+            "    return reply + struct.pack('<H', r.crc16(reply))\n" +
+            "r.answer = answer; r.main()\n";
+
+        public Regulator(string serial = "DV2111000001", bool connect = true, bool refuseFirstWrite = false)
         {
             TestEnv.Init();
             PortPath = Path.Combine(TestEnv.AppData, "ttyREG" + Guid.NewGuid().ToString("N").Substring(0, 8));
             string script = Path.Combine(RepoRoot(), "stubs", "regulator.py");
-            process = Process.Start(new ProcessStartInfo("python3", $"\"{script}\" \"{PortPath}\" --serial {serial}")
+            string program = refuseFirstWrite
+                ? $"-c \"{RefusingFirstWrite}\" \"{Path.GetDirectoryName(script)}\"" : $"\"{script}\"";
+            process = Process.Start(new ProcessStartInfo("python3", $"{program} \"{PortPath}\" --serial {serial}")
             { UseShellExecute = false });
             for (int i = 0; i < 400 && !File.Exists(PortPath); i++)
                 Thread.Sleep(50);

@@ -1,3 +1,8 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading;
 using Xunit;
 
 namespace WELRELIO.Tests
@@ -6,6 +11,18 @@ namespace WELRELIO.Tests
     public class RegulatorTests
     {
         public RegulatorTests() { App.Start(); }
+
+        /// <summary>The Modbus trace file (the working directory under Mono), kept open by the program.</summary>
+        static readonly string TracePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), "WELRELIOTrace.txt");
+
+        static string TraceSince(long offset)
+        {
+            using (FileStream trace = new FileStream(TracePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            {
+                trace.Seek(offset, SeekOrigin.Begin);
+                return new StreamReader(trace).ReadToEnd();
+            }
+        }
 
         [Fact]
         public void ConnectReadsTheIdentityAndItsVariant()
@@ -38,10 +55,31 @@ namespace WELRELIO.Tests
         {
             using (new Regulator())
             {
-                vsrUnitControl.DataObject.writeData(3);
-                for (int i = 0; i < 5 && vsrUnitControl.DataObject.status != 7; i++)
-                    vsrUnitControl.DataObject.readData();
+                long start = new FileInfo(TracePath).Length;
+                vsrDataManager.dataManager.mblogsflag = true;
+                try
+                {
+                    vsrUnitControl.DataObject.writeData(3);
+                    for (int i = 0; i < 5 && vsrUnitControl.DataObject.status != 7; i++)
+                        vsrUnitControl.DataObject.readData();
+                    Thread.Sleep(200);
+                }
+                finally { vsrDataManager.dataManager.mblogsflag = false; }
                 Assert.Equal(7, vsrUnitControl.DataObject.status);
+                // The command went out once.
+                Assert.Single(Regex.Matches(TraceSince(start), "Outgoing Message:1 10 32 FF ").Cast<Match>());
+            }
+        }
+
+        [Fact]
+        public void RefusedWriteIsTracedWithItsExceptionCode()
+        {
+            using (new Regulator(refuseFirstWrite: true))
+            {
+                long start = new FileInfo(TracePath).Length;
+                vsrSetPoints.DataObject.writeVoltageSP();
+                vsrSetPoints.DataObject.readData();         // a read waits for the write
+                Assert.Contains(" Error:illegal data address", TraceSince(start));
             }
         }
 

@@ -42,6 +42,9 @@ namespace WELRELIO.Tests
                 Assert.Equal("1800", SiteView<TextBox>("IDSPEED").Text);
                 Assert.Equal(Color.LawnGreen, CmdBar<Control>("IDSTVRRUN").BackColor);
                 Assert.True(App.UI(() => main.GetMainTabControl().TabPages[0].Enabled));
+                vsrDataManager.dataManager.WriteValues(0x2012, 1, new short[] { -1 });   // no temperature reading
+                main.siteView.OnTimer(null, null);
+                Assert.Equal("INVALID", SiteView<Control>("IDVSRTEMP").Text);
 
                 App.UI(() => TestEnv.Click(main.cmdBar, "btnConnect"));
                 Assert.Equal("Disconnected", CmdBar<Label>("IDCONSTATUS").Text);
