@@ -56,15 +56,13 @@ namespace WELRELIO
         }
 
         /// <summary>
-        /// Compares the typed name and the encrypted typed password with each stored user; on no
-        /// match bIsLoginOK stays false and the command bar shows the dialog again.
+        /// Compares the typed name and the encrypted typed password with each stored user (as the
+        /// start read them, or as the users manager last saved them); on no match bIsLoginOK
+        /// stays false and the command bar shows the dialog again.
         /// </summary>
         private void IDLOGINOK_Click(object sender, EventArgs e)
         {
             bIsLoginOK = false;
-            try { vsrDataManager.dataManager.readUsersXML(); }
-            catch (System.IO.IOException) { vsrDataManager.dataManager.vsrusers.Clear(); }
-
             string cryptPassWord = vsrDataManager.dataManager.EncryptPassWrd(IDPASSWORD.Text);
             for (int slot = 0; slot < vsrDataManager.dataManager.vsrusers.Count; slot++)
             {

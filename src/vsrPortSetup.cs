@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 
 namespace WELRELIO
@@ -43,7 +42,6 @@ namespace WELRELIO
             dm.bauderate = Convert.ToInt32(IDBAUDCB.Text);
             dm.databits = Convert.ToInt32(IDDATABITSCB.Text);
             dm.stopBitsIndex = IDSTOPBITSCB.SelectedIndex;
-            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "RegulatorData"));
             dm.savePortSetupXML();
         }
 

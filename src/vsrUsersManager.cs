@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Windows.Forms;
 
 namespace WELRELIO
@@ -23,17 +22,13 @@ namespace WELRELIO
         {
             InitializeComponent();
 
-            string fileName = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "RegulatorData", "vsrusers.xml");
-            if (File.Exists(fileName))
+            // The users as the start read them from vsrusers.xml, or as OK last saved them.
+            for (int index = 0; index < NUMUSERS && index < vsrDataManager.dataManager.vsrusers.Count; index++)
             {
-                vsrDataManager.dataManager.readUsersXML();
-                for (int index = 0; index < NUMUSERS && index < vsrDataManager.dataManager.vsrusers.Count; index++)
-                {
-                    vsrUser vsru = (vsrUser)vsrDataManager.dataManager.vsrusers[index];
-                    IDUSERNAMES[index].Text = vsru.userName;
-                    if (!string.IsNullOrEmpty(vsru.passWord))
-                        IDPASSWORDS[index].Text = vsrDataManager.dataManager.DecryptPassWrd(vsru.passWord);
-                }
+                vsrUser vsru = (vsrUser)vsrDataManager.dataManager.vsrusers[index];
+                IDUSERNAMES[index].Text = vsru.userName;
+                if (!string.IsNullOrEmpty(vsru.passWord))
+                    IDPASSWORDS[index].Text = vsrDataManager.dataManager.DecryptPassWrd(vsru.passWord);
             }
         }
 
@@ -47,7 +42,6 @@ namespace WELRELIO
                 vsru.passWord = vsrDataManager.dataManager.EncryptPassWrd(IDPASSWORDS[index].Text);
                 vsrDataManager.dataManager.vsrusers.Add(vsru);
             }
-            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "RegulatorData"));
             vsrDataManager.dataManager.saveUsersXML();
         }
 

@@ -6,7 +6,7 @@ namespace WELRELIO.Tests
 {
     public class AdministrationTests
     {
-        public AdministrationTests() { TestEnv.Init(); }
+        public AdministrationTests() { TestEnv.Init(); Program.PrepareDataFolders(); }
 
         [Fact]
         public void UsersManagerSavesFourUsersAndLoginChecksThePassword()
