@@ -13,8 +13,8 @@
 # SIGTERM or SIGINT removes the link and exits.
 #
 # Everything is answered from one 65536-register memory that starts with the
-# image below (notes: shared/notes/device.md sections 3 and 8). Writes are stored
-# and read back, except where the regulator owns the register:
+# image below. Writes are stored and read back, except where the regulator owns
+# the register:
 #   0x2FFF access code  - reads 0; writes are acknowledged and ignored
 #   0x5002 run status   - reads 0 (RUN); writes are ignored
 #   0x3200 cal status   - set only by the calibration command at 0x31FF

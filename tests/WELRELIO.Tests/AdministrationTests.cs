@@ -87,6 +87,42 @@ namespace WELRELIO.Tests
         }
 
         [Fact]
+        public void TypeOverrideIsShownToTheAdminAndUncheckingItRereadsTheRegulatorsType()
+        {
+            App.Start();
+            using (new Regulator())
+            {
+                vsrIdentificationData.DataObject.WriteTags("DVRADMIN", "");
+                vsrIdentificationData.DataObject.readData();
+                vsrLogin.curUserRole = vsrLogin.UserRole.SuperUser;
+                try
+                {
+                    App.UI(() =>
+                    {
+                        using (vsrAdminPanel admin = new vsrAdminPanel())
+                        {
+                            admin.Show();                   // its Load handler shows the group
+                            Assert.True(TestEnv.Find<GroupBox>(admin, "IDDVRTYPEOVERRIDE").Visible);
+                            TestEnv.Click(admin, "IDCHKDVROVERRIDE");
+                            Assert.Equal(vsrIdentificationData.HardwareVersion.TEN, vsrIdentificationData.curHWVersion);
+                            TestEnv.Click(admin, "IDRBFACEPLUS");
+                            Assert.Equal(vsrIdentificationData.RegulatorType.EPLUS, vsrIdentificationData.curRegType);
+                            Assert.NotEqual(vsrIdentificationData.HardwareVersion.TEN, vsrIdentificationData.curHWVersion);
+                            TestEnv.Click(admin, "IDCHKDVROVERRIDE");
+                            Assert.Equal(vsrIdentificationData.RegulatorType.ECPLUS, vsrIdentificationData.curRegType);
+                            Assert.Equal(vsrIdentificationData.HardwareVersion.ELEVEN, vsrIdentificationData.curHWVersion);
+                        }
+                    });
+                }
+                finally
+                {
+                    vsrLogin.curUserRole = vsrLogin.UserRole.None;
+                    vsrAdminPanel.bDVROverride = false;
+                }
+            }
+        }
+
+        [Fact]
         public void ConfigurationItemTakesTheActiveVariantsColumn()
         {
             var savedHW = vsrIdentificationData.curHWVersion;

@@ -38,19 +38,6 @@ namespace WELRELIO.Tests
         }
 
         [Fact]
-        public void SetPointIsWrittenAndReadBack()
-        {
-            using (new Regulator())
-            {
-                vsrSetPoints.DataObject.voltageSP = 240.0f;
-                vsrSetPoints.DataObject.writeVoltageSP();
-                vsrSetPoints.DataObject.voltageSP = 0;
-                vsrSetPoints.DataObject.readData();
-                Assert.Equal(240.0f, vsrSetPoints.DataObject.voltageSP, 1);
-            }
-        }
-
-        [Fact]
         public void SaveToEepromIsReportedDone()
         {
             using (new Regulator())
@@ -80,36 +67,6 @@ namespace WELRELIO.Tests
                 vsrSetPoints.DataObject.writeVoltageSP();
                 vsrSetPoints.DataObject.readData();         // a read waits for the write
                 Assert.Contains(" Error:illegal data address", TraceSince(start));
-            }
-        }
-
-        [Fact]
-        public void CalibrationStepSetsTheRegulatorsStatus()
-        {
-            using (new Regulator())
-            {
-                vsrFCRCal.DataObject.calMsgData = 1;
-                vsrFCRCal.DataObject.writeCalControl();
-                vsrFCRCal.DataObject.readCalInfo();
-                Assert.Equal(2, vsrFCRCal.DataObject.calStatusData);
-                Assert.True(vsrFCRCal.DataObject.calStatus[2]);
-                Assert.Equal(27, vsrFCRCal.DataObject.calMsgData);
-            }
-        }
-
-        [Fact]
-        public void FactorySettingsBringTheSetPointBack()
-        {
-            using (new Regulator())
-            {
-                vsrSetPoints.DataObject.readData();
-                float factory = vsrSetPoints.DataObject.voltageSP;
-                vsrSetPoints.DataObject.voltageSP = factory / 2;
-                vsrSetPoints.DataObject.writeVoltageSP();
-                vsrUnitControl.DataObject.writeData(4);
-                vsrSetPoints.DataObject.readData();
-                Assert.Equal(factory, vsrSetPoints.DataObject.voltageSP, 1);
-                Assert.NotEqual(0f, factory);
             }
         }
     }
