@@ -58,8 +58,7 @@ namespace WELRELIO
                     AuxDC = readValues[0];
                 }
 
-                // Throws if no handler is subscribed, and the flag below then stays set.
-                OnUpdateAuxIPCal();
+                OnUpdateAuxIPCal?.Invoke();
             }
             WELRELIO.vsrDataManager.dataManager.isReading = false;
         }
@@ -79,14 +78,13 @@ namespace WELRELIO
 
                     // Only one status flag is set at a time, chosen by the status register value.
                     for (int i = 0; i < calStatus.Length; i++) calStatus[i] = false;
-                    // A status value of 32 or more throws IndexOutOfRangeException and leaves
-                    // isReading set.
-                    calStatus[calStatusData] = true;
+                    // A status value of 32 or more sets none.
+                    if (calStatusData < calStatus.Length) calStatus[calStatusData] = true;
                     
                     calData = (ushort)readValues[2];
                 }
 
-                OnUpdateAuxIPCal();
+                OnUpdateAuxIPCal?.Invoke();
             }
             WELRELIO.vsrDataManager.dataManager.isReading = false;
         }

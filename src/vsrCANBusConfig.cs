@@ -162,7 +162,7 @@ namespace WELRELIO
             ECU3SrcAd = prev_ECU3SrcAd;
             CANTestData = prev_CANTestData;
             //notify the view
-            OnUpdateCANBusConfig();
+            OnUpdateCANBusConfig?.Invoke();
             // The view is notified before the write, so the display shows restored values even if
             // the device write fails.
             writeData();
@@ -308,7 +308,7 @@ namespace WELRELIO
                     saveData();
                 }
 
-                OnUpdateCANBusConfig();
+                OnUpdateCANBusConfig?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }
@@ -327,7 +327,7 @@ namespace WELRELIO
         /// </summary>
         public void UpdateView() 
         {
-            OnUpdateCANBusConfig();
+            OnUpdateCANBusConfig?.Invoke();
         }
         #endregion
     }

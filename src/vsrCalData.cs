@@ -97,8 +97,8 @@ namespace WELRELIO
                 }
 
                 // Raised even when the returned length differs from numRegisters, so handlers may
-                // see values left from an earlier read; it throws if no handler is attached.
-                OnUpdateCalConstants();
+                // see values left from an earlier read.
+                OnUpdateCalConstants?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }

@@ -125,7 +125,7 @@ namespace WELRELIO
                     saveData();
                 }
 
-                OnUpdateControllerConfig();
+                OnUpdateControllerConfig?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }
@@ -174,7 +174,7 @@ namespace WELRELIO
             KWKi = prev_KWKi;
             KWKd = prev_KWKd;
             //notify the view
-            OnUpdateControllerConfig();
+            OnUpdateControllerConfig?.Invoke();
             writeData();
 
         }
@@ -275,7 +275,7 @@ namespace WELRELIO
         /// </summary>
         public void UpdateView() 
         {
-            OnUpdateControllerConfig();
+            OnUpdateControllerConfig?.Invoke();
         }
     }
 }

@@ -57,7 +57,7 @@ namespace WELRELIO
                 {
                     Iex = (ushort)values[0];
                 }
-                OnUpdateFCRCal();
+                OnUpdateFCRCal?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }
@@ -75,7 +75,7 @@ namespace WELRELIO
                     // Setpoint is taken as a raw signed register count with no scaling.
                     Iexsp = values[0];
                 }
-                OnUpdateFCRCal();
+                OnUpdateFCRCal?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }
@@ -97,11 +97,11 @@ namespace WELRELIO
                     for (int i = 0; i < calStatus.Length; i++)
                         calStatus[i] = false;
                     // Status is a one-hot index into a 32-entry array; a status value of 32 or
-                    // more throws here and leaves the rest unset.
-                    calStatus[calStatusData] = true;
+                    // more sets none.
+                    if (calStatusData < calStatus.Length) calStatus[calStatusData] = true;
                     calData = (ushort)values[2];
                 }
-                OnUpdateFCRCal();
+                OnUpdateFCRCal?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }

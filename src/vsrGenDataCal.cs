@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Timers;
 
@@ -100,8 +101,10 @@ namespace WELRELIO
 
         /// <summary>
         /// Runs on a thread-pool thread. Several steps can run in one tick, because each block
-        /// tests calMsgData after the previous block has changed it.
+        /// tests calMsgData after the previous block has changed it. A tick and readCalInfo
+        /// run one at a time, so no read in flight hands a step a stale calMsgData.
         /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public void OnWait(object source, ElapsedEventArgs e)
         {
             // Sends a reference only when calMsgData reads 27, and writes its matching control
@@ -190,7 +193,7 @@ namespace WELRELIO
 
                     
                 }
-                OnUpdateGenDataCal();
+                OnUpdateGenDataCal?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }//readUUT.Voltages
@@ -210,7 +213,7 @@ namespace WELRELIO
                     Ib = outputData[1];
                     Ic = outputData[2];
                 }
-                OnUpdateGenDataCal();
+                OnUpdateGenDataCal?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }//readUUT.Currents
@@ -234,7 +237,7 @@ namespace WELRELIO
                     Preal = (float)(fullwrd * 0.01);   
                 }
 
-                OnUpdateGenDataCal();
+                OnUpdateGenDataCal?.Invoke();
 
             }
             vsrDataManager.dataManager.isReading = false;
@@ -254,13 +257,14 @@ namespace WELRELIO
                     PF = (float)(PF * 0.001);
                 }
 
-                OnUpdateGenDataCal();
+                OnUpdateGenDataCal?.Invoke();
 
             }
             vsrDataManager.dataManager.isReading = false;
         }//readUUTPF
 
         //this method is to see cal status.
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public void readCalInfo()
         {
             vsrDataManager.dataManager.isReading = true;
@@ -277,16 +281,16 @@ namespace WELRELIO
                     for (int i = 0; i < calStatus.Length; i++)
                         calStatus[i] = false;   //make previous data false.
 
-                    // The status register is used directly as an index, so a value of 32 or more
-                    // throws IndexOutOfRangeException.
-                    calStatus[calStatusData] = true;    //give current status true
+                    // The status register is used directly as an index; a value of 32 or more
+                    // sets none.
+                    if (calStatusData < calStatus.Length) calStatus[calStatusData] = true;    //give current status true
 
                     //part 3 add Calibration data value reading from the reg value 
 
                     calData = (UInt16)outputData[2];
                 }
 
-                OnUpdateGenDataCal();
+                OnUpdateGenDataCal?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }

@@ -306,9 +306,8 @@ namespace WELRELIO
                     Pri_Vavg2 = (float)(tempVPrleVspF*0.1);
                 }
                 
-                // Raised whenever the read succeeds, even if nothing was decoded; throws if no
-                // handler is subscribed.
-                OnUpdateGenOPS();
+                // Raised whenever the read succeeds, even if nothing was decoded.
+                OnUpdateGenOPS?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }//readdata

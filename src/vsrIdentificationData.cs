@@ -60,8 +60,7 @@ namespace WELRELIO
         }
 
         /// <summary>
-        /// Reads both identification blocks and raises OnUpdateIdentity after each, so a subscriber
-        /// must be attached or the call throws.
+        /// Reads both identification blocks and raises OnUpdateIdentity after each.
         /// </summary>
         public void readData()
         {
@@ -125,7 +124,7 @@ namespace WELRELIO
             ParseSerialNumber(serialNum);
 
             //update the GUI
-            this.OnUpdateIdentity();
+            this.OnUpdateIdentity?.Invoke();
 
             vsrDataManager.dataManager.isReading = false;
 
@@ -141,6 +140,8 @@ namespace WELRELIO
                     regList2[j] = (byte)buf2[i];
                     regList2[j + 1] = (byte)(buf2[i] >> 8);
                 }
+                // The 17th register is the bus address; only its low byte is kept.
+                mbAddress = (byte)buf2[16];
             }
 
             char[] tempAr2 = null;
@@ -167,17 +168,14 @@ namespace WELRELIO
                 customerTag2 = new string(tempAr2);
             }
 
-            // The 17th register is the bus address; only its low byte is kept.
-            mbAddress = (byte)buf2[16];
-
             //update the GUI
-            this.OnUpdateIdentity();
+            this.OnUpdateIdentity?.Invoke();
             vsrDataManager.dataManager.isReading = false;
         }
 
         public void UpdateView()
         {
-            this.OnUpdateIdentity();
+            this.OnUpdateIdentity?.Invoke();
         }
 
         /// <summary>
@@ -186,9 +184,9 @@ namespace WELRELIO
         /// </summary>
         public void ParseSerialNumber(string serNum)
         {
-            // A trimmed serial shorter than 6 chars makes Substring throw
-            // ArgumentOutOfRangeException, which is not caught here.
-            string serTemp = serNum.Trim();
+            // A trimmed serial shorter than 6 chars is padded, so its missing type or revision
+            // comes out empty.
+            string serTemp = serNum.Trim().PadRight(6);
             //dvr type is chars 2 and 3
             dvrType = serTemp.Substring(2, 2).Trim();
             //hw revision is chars 4 and 5

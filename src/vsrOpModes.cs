@@ -139,7 +139,7 @@ namespace WELRELIO
                 }
 
                 //update the GUI
-                this.OnUpdateOpModes();
+                this.OnUpdateOpModes?.Invoke();
             }
 
             vsrDataManager.dataManager.isReading = false;
@@ -160,7 +160,7 @@ namespace WELRELIO
                 }
 
                 //update the GUI
-                this.OnUpdateVRStatus();
+                this.OnUpdateVRStatus?.Invoke();
             }
 
             vsrDataManager.dataManager.isReading = false;
@@ -282,7 +282,7 @@ namespace WELRELIO
 
         public void UpdateView()
         {
-            this.OnUpdateOpModes();
+            this.OnUpdateOpModes?.Invoke();
         }
     }
 }

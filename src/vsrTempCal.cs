@@ -72,7 +72,7 @@ namespace WELRELIO
                     RTDC = allReadBytes[2];
                 }
 
-                OnUpdateTempCal();
+                OnUpdateTempCal?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }//readData
@@ -89,15 +89,14 @@ namespace WELRELIO
                     calStatusData = (ushort)allReadBytes[1];
                     for (int count = 0; count < calStatus.Length; count++)
                         calStatus[count] = false;
-                    // Exactly one status flag is set; a status value of 32 or more throws an index
-                    // error.
-                    calStatus[calStatusData] = true;
+                    // At most one status flag is set; a status value of 32 or more sets none.
+                    if (calStatusData < calStatus.Length) calStatus[calStatusData] = true;
                     // Only the integer register value is stored, so calData never has a fraction
                     // after a read.
                     calData = allReadBytes[2];
                 }
 
-                OnUpdateTempCal();
+                OnUpdateTempCal?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }

@@ -117,5 +117,21 @@ namespace WELRELIO.Tests
                 Assert.True(Lit("IDAIPCLEAREDPB"));
             }
         }
+
+        [Fact]
+        public void StatusBeyondTheLampsLightsNone()
+        {
+            using (new Regulator(calStatusWritable: true))
+            {
+                vsrDataManager.dataManager.WriteValues(0x3200, 1, new short[] { 40 });
+                vsrFCRCal.DataObject.readCalInfo();
+                vsrGenDataCal.DataObject.readCalInfo();
+                vsrTempCal.DataObject.readCalInfo();
+                vsrAuxIPCal.DataObject.readCalInfo();
+                Assert.DoesNotContain(true, vsrFCRCal.DataObject.calStatus.Concat(vsrGenDataCal.DataObject.calStatus)
+                    .Concat(vsrTempCal.DataObject.calStatus).Concat(vsrAuxIPCal.DataObject.calStatus));
+                Assert.False(vsrDataManager.dataManager.isReading);
+            }
+        }
     }
 }

@@ -38,6 +38,21 @@ namespace WELRELIO.Tests
         }
 
         [Fact]
+        public void IdentityReadPassesAShortSerialAndKeepsTheBusAddressWhenTheReadFails()
+        {
+            using (new Regulator())
+            {
+                // Serial "DV21" and twelve spaces: type 21, no hardware revision.
+                vsrDataManager.dataManager.WriteValues(0x0FFF + 24, 8, new short[] { 0x5644, 0x3132, 0x2020, 0x2020, 0x2020, 0x2020, 0x2020, 0x2020 });
+                vsrIdentificationData.DataObject.readData();
+                Assert.Equal(vsrIdentificationData.RegulatorType.ECPLUS, vsrIdentificationData.curRegType);
+                Assert.Equal("SITE-A", vsrIdentificationData.DataObject.customerTag1.TrimEnd((char)0));
+            }
+            vsrIdentificationData.DataObject.readData();     // not connected: the read fails
+            Assert.Equal(1, vsrIdentificationData.DataObject.mbAddress);
+        }
+
+        [Fact]
         public void SaveToEepromIsReportedDone()
         {
             using (new Regulator())
