@@ -488,7 +488,7 @@ namespace WELRELIO
                                 alarmTemp, fault, tempTimer,
                            revPowThreshold, revPowTimer, UELevel, UEDelay);
 
-                OnUpdateProtSettings();
+                OnUpdateProtSettings?.Invoke();
 
             }
             vsrDataManager.dataManager.isReading = false;
@@ -505,7 +505,7 @@ namespace WELRELIO
                  volImbalance, volImbTimer,
                 alarmTemp, WELRELIO.vsrProtSettings.DataObject.fault, WELRELIO.vsrProtSettings.DataObject.tempTimer,
                 revPowThreshold, revPowTimer, UELevel, UEDelay);
-            OnUpdateProtSettings();
+            OnUpdateProtSettings?.Invoke();
         }
 
         public void readProtectionFlags()
@@ -675,7 +675,7 @@ namespace WELRELIO
             UEDelay = prev_UEDelay;
 
             // Listeners are notified with the restored values before the device write is sent.
-            OnUpdateProtSettings();
+            OnUpdateProtSettings?.Invoke();
             writeData();
         }
 
@@ -692,7 +692,7 @@ namespace WELRELIO
 
             powerlimit = prev_powerlimit;
 
-            OnUpdateProtSettings();
+            OnUpdateProtSettings?.Invoke();
 
             // Only the limit registers are written here. The protection settings on the device are
             // left as they are.
@@ -1014,14 +1014,15 @@ namespace WELRELIO
                                                         (ushort)10,
                                                         vec1);
 
-            short[] vec2 = new short[1];
+            short[] vec2 = new short[3];
+            vsrDataManager.dataManager.GetFixedPointBytes((float)(volImbalance * 0.01), ref vec2[0], ref vec2[1]);
             const float VOLT_IMB_TIMER_2_VSR_FACTOR = (float)10.0;
-            vec2[0] = (short)(volImbTimer * VOLT_IMB_TIMER_2_VSR_FACTOR);
+            vec2[2] = (short)(volImbTimer * VOLT_IMB_TIMER_2_VSR_FACTOR);
 
-            // Register 16 is the voltage imbalance timer.
+            // Registers 14 to 16 are the voltage imbalance pair and its timer.
             vsrDataManager.dataManager.WriteValues(
-                 (ushort)21007,
-             (ushort)(1), vec2);
+                 (ushort)21005,
+             (ushort)(3), vec2);
 
             if (vsrIdentificationData.curHWVersion != vsrIdentificationData.HardwareVersion.TEN)
             {
@@ -1120,7 +1121,7 @@ namespace WELRELIO
                 if (data.Length == numRegisters)
                 {
                 }
-                OnUpdateRegParams();
+                OnUpdateRegParams?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }

@@ -92,8 +92,12 @@ namespace WELRELIO
                     uvTicks = (byte)readVals[15];              
                     oeTicks = (byte)readVals[16];              
                     clTicks = (byte)readVals[17];              
-                    // Name is set from register 18 alone, as the decimal text of that one value.
-                    Name = Convert.ToString(readVals[18]);                   
+                    // Name spans registers 18-25, two ASCII chars per register with the first in
+                    // the low byte; the NUL padding is dropped.
+                    char[] nameChars = new char[16];
+                    for (int i = 0; i < nameChars.Length; i++)
+                        nameChars[i] = (char)(byte)(readVals[18 + i / 2] >> (8 * (i % 2)));
+                    Name = new string(nameChars).TrimEnd('\0');
                     ssvRate = (UInt16)readVals[26];         
                     revKWThresh = (UInt16)readVals[27];     
                                                                 
@@ -109,9 +113,8 @@ namespace WELRELIO
                     powMeterPhases = (UInt16)readVals[33];  
                     oeThresh = (UInt16)readVals[34];
                 }
-                // Runs only after a successful read. Invoking an event with no subscribers throws
-                // a NullReferenceException, so a screen must have attached a handler first.
-                OnUpdateDiagConfig.Invoke();
+                // Runs only after a successful read.
+                OnUpdateDiagConfig?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }
@@ -189,7 +192,7 @@ namespace WELRELIO
 
             // Screens are refreshed with the restored values first; then the same values are sent
             // to the device.
-            OnUpdateDiagConfig.Invoke();
+            OnUpdateDiagConfig?.Invoke();
             writeData();
         }
 
@@ -218,6 +221,9 @@ namespace WELRELIO
             writeVals[15] = (Int16)uvTicks;                     
             writeVals[16] = (Int16)oeTicks;                     
             writeVals[17] = (Int16)clTicks;                     
+            // Name fills registers 18-25 as readData unpacks them, up to 16 chars, NUL padded.
+            for (int i = 0; Name != null && i < Name.Length && i < 16; i++)
+                writeVals[18 + i / 2] |= (Int16)((byte)Name[i] << (8 * (i % 2)));
             writeVals[26] = (Int16)ssvRate;                     
             writeVals[27] = (Int16)revKWThresh;                 
                                                                 

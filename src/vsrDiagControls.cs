@@ -33,8 +33,8 @@ namespace WELRELIO
         }
 
         public ushort Vref;	//(00h)
-        public ushort Period;//(01h-02h)
-        public float prevPeriod;//(03h)
+        public ushort Period;//(01h)
+        public float prevPeriod;//(02h-03h)
         public ushort prevHalfCycleSamples;//(04h)
         public ushort curHalfCycleSamples;	//(05h)
         public ushort measuredVoltage;	//(06h)
@@ -77,8 +77,8 @@ namespace WELRELIO
         public float expb2;	//(68h-69h)
 
         public ushort prev_Vref;	//(00h)
-        public ushort prev_Period;//(01h-02h)
-        public float prev_prevPeriod;//(03h)
+        public ushort prev_Period;//(01h)
+        public float prev_prevPeriod;//(02h-03h)
         public ushort prev_prevHalfCycleSamples;//(04h)
         public ushort prev_curHalfCycleSamples;	//(05h)
         public ushort prev_measuredVoltage;	//(06h)
@@ -198,9 +198,7 @@ namespace WELRELIO
                 {
                     saveData();
                 }
-                // Raised with no null check, so a subscriber must be attached before the first
-                // successful read.
-                OnUpdateDiagControls();
+                OnUpdateDiagControls?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }
@@ -213,11 +211,10 @@ namespace WELRELIO
         {
             short[] allWrittenBytes = new short[numRegisters];
             allWrittenBytes[0x00] = (short)Vref;
-            // Period is written as a fixed-point pair across 0x01 and 0x02 while readData takes it
-            // whole from 0x01, so the layouts of the two methods differ here.
-            vsrDataManager.dataManager.GetFixedPointBytes(Period, ref allWrittenBytes[0x01], ref allWrittenBytes[0x02]);
-            // Cast truncates the fraction.
-            allWrittenBytes[0x03] = (short)prevPeriod;
+            // Period is whole in 0x01 and prevPeriod a fixed-point pair across 0x02 and 0x03, as
+            // readData decodes them.
+            allWrittenBytes[0x01] = (short)Period;
+            vsrDataManager.dataManager.GetFixedPointBytes(prevPeriod, ref allWrittenBytes[0x02], ref allWrittenBytes[0x03]);
             allWrittenBytes[0x04] = (short)prevHalfCycleSamples;
             allWrittenBytes[0x05] = (short)curHalfCycleSamples;
             allWrittenBytes[0x06] = (short)measuredVoltage;

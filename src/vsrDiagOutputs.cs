@@ -163,8 +163,7 @@ namespace WELRELIO
                 // The first good read becomes the baseline that restoreData returns to.
                 if (!isInit)
                     saveData(); //init
-                // Throws NullReferenceException if no handler is subscribed.
-                OnUpdateDiagOPS();
+                OnUpdateDiagOPS?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }
@@ -238,7 +237,7 @@ namespace WELRELIO
             DataDE32 = prev_DataDE32;
 
 
-            OnUpdateDiagOPS();
+            OnUpdateDiagOPS?.Invoke();
             writeData();
         }
 

@@ -94,8 +94,7 @@ namespace WELRELIO
                         hCustomFaultAlarmList[i] = bfsh;
                     }
                 }
-                // Throws if no handler is subscribed.
-                OnUpdateHistData();
+                OnUpdateHistData?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }//readdata

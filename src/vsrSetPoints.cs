@@ -151,8 +151,7 @@ namespace WELRELIO
                     CANoffset = allReadBytes[0x04];
                 }
 
-                // Raised with no null check, so a subscriber must be attached first.
-                OnUpdateOffsets();
+                OnUpdateOffsets?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }
@@ -300,8 +299,7 @@ namespace WELRELIO
                 saveData();
             }
 
-            // Raised with no null check.
-            OnUpdateSetPoints();
+            OnUpdateSetPoints?.Invoke();
         }//readData
 
         /// <summary>
@@ -379,7 +377,7 @@ namespace WELRELIO
                 {
                     saveSCData();
                 }
-                OnUpdateSCData();
+                OnUpdateSCData?.Invoke();
             }
             vsrDataManager.dataManager.isReading = false;
         }
@@ -390,7 +388,7 @@ namespace WELRELIO
         public void UpdateView() // In case PF changes
         {
             CalculateKVARVal();
-            OnUpdateSetPoints();
+            OnUpdateSetPoints?.Invoke();
         }
 
         public void saveSCData()
@@ -413,14 +411,14 @@ namespace WELRELIO
         {
             auxIPReg = prev_auxIPReg;
             CalculateKVARVal();
-            OnUpdateSetPoints();
+            OnUpdateSetPoints?.Invoke();
             WriteAuxIPReg();
         }//restoreData
 
         public void restoreAuxMetSF()
         {
             auxIPScale = prev_auxIPScale;
-            OnUpdateSetPoints();
+            OnUpdateSetPoints?.Invoke();
             writeAuxMeterScaleFactor();
         }//restoreData
 
@@ -467,14 +465,14 @@ namespace WELRELIO
             ratedPower = prev_ratedPower;
             ratedPF = prev_ratedPF;
             CalculateKVARVal();
-            OnUpdateSetPoints();
+            OnUpdateSetPoints?.Invoke();
             writeData();
         }//restoreData
 
         public void restoreSCData()
         {
             voltageSP = prev_voltageSP;
-            OnUpdateSCData();
+            OnUpdateSCData?.Invoke();
             writeVoltageSP();
         }//restoreData
 

@@ -85,7 +85,7 @@ namespace WELRELIO
 
                 if (curStatus == ECUStatus.UpdateFromHMI)
                 {
-                    OnUpdateUnitControl();
+                    OnUpdateUnitControl?.Invoke();
                 }
 
                 // A factory-settings load is remembered so the view refreshes once the unit
@@ -99,7 +99,7 @@ namespace WELRELIO
                 // cleared so later Ready reads do nothing.
                 if (curStatus == ECUStatus.Ready && loadFacSettings)
                 {
-                    OnUpdateUnitControl();
+                    OnUpdateUnitControl?.Invoke();
                     loadFacSettings = false;
                 }
             }

@@ -146,6 +146,9 @@ def start_image(serial):
     # Diagnostic calculations (m/e): V L-L, V L-N, I, VA and W per phase.
     put(0x7FFF, *fx(480) * 3, *fx(277) * 3, *fx(4) * 3, *fx(1108) * 3,
         *fx(886) * 3, 1, 1, 1, 64, 0, 0, 0, 0, *fx(0) * 4)
+    # Diagnostic controls: Vref, period, previous period (m/e); diagnostic configuration name.
+    put(0x80FF, 4800, 1000, *fx(999.5))
+    put(0x81FF + 18, *text('DIAG-1'))
     return mem
 
 

@@ -253,6 +253,23 @@ namespace WELRELIO.Tests
         }
 
         [Fact]
+        public void LoadingASavedConfigBringsTheVoltageImbalanceBack()
+        {
+            string path = Path.Combine(TestEnv.AppData, "imbalance-config.xml");
+            OnConfigPage(2, () =>
+            {
+                Thread answerer = AnswerFileDialog(path);
+                ClickCmdBar("btnPrint");
+                answerer.Join();
+                Assert.True(EditCell(5, 2, "40"));
+                Click("IDPROTSETAPPLY");
+                App.UI(() => main.LoadConfiguration(path));
+                vsrProtSettings.DataObject.readData();
+                Assert.Equal(25f, vsrProtSettings.DataObject.volImbalance, 1);
+            });
+        }
+
+        [Fact]
         public void WorkOfflineEnablesOnlyTheConfigPageAndFillsItWithTheDefaults()
         {
             var hardware = vsrIdentificationData.curHWVersion;

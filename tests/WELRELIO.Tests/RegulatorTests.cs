@@ -74,6 +74,27 @@ namespace WELRELIO.Tests
         }
 
         [Fact]
+        public void DiagnosticBlocksAreReadAndWrittenBackAsTheRegulatorHoldsThem()
+        {
+            using (new Regulator())
+            {
+                // No view listens to the diagnostic blocks.
+                vsrDiagOutputs.DataObject.readData();
+                vsrDiagOutputs.DataObject.restoreData();
+                vsrDiagConfig.DataObject.readData();
+                Assert.Equal("DIAG-1", vsrDiagConfig.DataObject.Name);
+                vsrDiagControls.DataObject.readData();
+                vsrDiagConfig.DataObject.writeData();
+                vsrDiagControls.DataObject.writeData();
+                vsrDiagConfig.DataObject.readData();
+                vsrDiagControls.DataObject.readData();
+                Assert.Equal("DIAG-1", vsrDiagConfig.DataObject.Name);
+                Assert.Equal(1000, vsrDiagControls.DataObject.Period);
+                Assert.Equal(999.5f, vsrDiagControls.DataObject.prevPeriod);
+            }
+        }
+
+        [Fact]
         public void RefusedWriteIsTracedWithItsExceptionCode()
         {
             using (new Regulator(refuseFirstWrite: true))
