@@ -113,6 +113,9 @@ namespace WELRELIO
                     powMeterPhases = (UInt16)readVals[33];  
                     oeThresh = (UInt16)readVals[34];
                 }
+                // The first good read becomes the baseline that restoreData returns to.
+                if (!isInit)
+                    saveData();
                 // Runs only after a successful read.
                 OnUpdateDiagConfig?.Invoke();
             }
@@ -157,8 +160,8 @@ namespace WELRELIO
         }
 
         /// <summary>
-        /// The prev_ fields hold their default values (0, false, null) until saveData has run at
-        /// least once.
+        /// The prev_ fields hold their default values (0, false, null) until the first successful
+        /// read or saveData has run.
         /// </summary>
         public void restoreData()
         {

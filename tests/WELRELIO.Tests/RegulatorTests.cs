@@ -84,7 +84,7 @@ namespace WELRELIO.Tests
                 vsrDiagConfig.DataObject.readData();
                 Assert.Equal("DIAG-1", vsrDiagConfig.DataObject.Name);
                 vsrDiagControls.DataObject.readData();
-                vsrDiagConfig.DataObject.writeData();
+                vsrDiagConfig.DataObject.restoreData();
                 vsrDiagControls.DataObject.writeData();
                 vsrDiagConfig.DataObject.readData();
                 vsrDiagControls.DataObject.readData();
