@@ -239,9 +239,9 @@ namespace WELRELIO
             {
                 do
                 {
-                    // Only an exact byte count ends the wait, so a reply of any other length waits
-                    // out the full timeout.
-                    if (sp.BytesToRead == BytesToRead)
+                    // The exact byte count ends the wait, and so do 5 bytes, the length of an
+                    // exception reply; the read below waits for the rest of a longer reply.
+                    if (sp.BytesToRead == BytesToRead || sp.BytesToRead >= 5)
                         DataAvailable = true;
                     else
                     {
@@ -276,6 +276,10 @@ namespace WELRELIO
             for (int i = 0; i < response.Length; i++)
             {
                 response[i] = (byte)sp.ReadByte();
+                // An exception reply (function code with bit 0x80 set) ends after its code and CRC;
+                // the caller's catch reports the code.
+                if (i == 4 && (response[1] & 0x80) != 0)
+                    throw new IOException("Modbus exception reply");
             }
 
         }

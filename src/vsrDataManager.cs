@@ -242,17 +242,21 @@ namespace WELRELIO
                 return (false);
             writeEvent.WaitOne();
 
+            bool read = false;
             AutoResetEvent evntDoneReading = new AutoResetEvent(false);
-            RegistersReadThread = new Thread(() => ReadRegisters(startRegAd, numRegisters, ref values, evntDoneReading));
+            RegistersReadThread = new Thread(() => ReadRegisters(startRegAd, numRegisters, ref values, evntDoneReading, ref read));
             RegistersReadThread.Start();
             evntDoneReading.WaitOne();
-            return (true);
+            return (read);
         }
 
-        public void ReadRegisters(ushort startRegAd, ushort numRegisters, ref short[] values, AutoResetEvent readEvent)
+        public void ReadRegisters(ushort startRegAd, ushort numRegisters, ref short[] values, AutoResetEvent readEvent, ref bool read)
         {
             if (isConnected == false)
+            {
+                readEvent.Set();
                 return;
+            }
             string slaveIdToUse = "1";
 
             lock (mb)
@@ -260,7 +264,7 @@ namespace WELRELIO
 
                 try
                 {
-                    while (mb.SendFc3(Convert.ToByte(slaveIdToUse), startRegAd, numRegisters, ref values) == false)
+                    while ((read = mb.SendFc3(Convert.ToByte(slaveIdToUse), startRegAd, numRegisters, ref values)) == false)
                     {
                         if (isConnected == false)
                         {

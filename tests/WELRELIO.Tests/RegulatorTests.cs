@@ -105,5 +105,30 @@ namespace WELRELIO.Tests
                 Assert.Contains(" Error:illegal data address", TraceSince(start));
             }
         }
+
+        [Fact]
+        public void RefusedReadIsTracedWithItsExceptionCodeAndRetried()
+        {
+            using (new Regulator(refuseFirstRead: true))
+            {
+                long start = new FileInfo(TracePath).Length;
+                vsrSetPoints.DataObject.readData();
+                Assert.Equal(480f, vsrSetPoints.DataObject.voltageSP, 1);
+                Assert.Contains(" Error:illegal data address", TraceSince(start));
+                Assert.DoesNotContain("power off", TraceSince(start));
+            }
+        }
+
+        [Fact]
+        public void ReadOnAPortThatDidNotOpenKeepsTheLastValues()
+        {
+            using (new Regulator())
+                vsrOpModes.DataObject.readData();
+            vsrDataManager.dataManager.portname = new[] { Path.Combine(TestEnv.AppData, "ttyNONE") };
+            vsrDataManager.dataManager.Connect();
+            vsrOpModes.DataObject.readData();
+            Assert.False(vsrDataManager.dataManager.isConnected);
+            Assert.Equal(0x55555555u, vsrOpModes.DataObject.opAlarmFaults);     // the classes read before, not the unread buffer's 0
+        }
     }
 }
