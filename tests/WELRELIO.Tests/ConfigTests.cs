@@ -101,6 +101,7 @@ namespace WELRELIO.Tests
             {
                 Assert.Equal("480.0", Text("IDNOMREG"));
                 Type("IDNOMREG", "470.5");
+                Type("IDCTRATIO", "40000");
                 Click("IDSPSETAPPLY");
                 App.UI(() => SiteView<CheckBox>("IDCHKDRPOFFSET").Checked = true);
                 App.UI(() => SiteView<CheckBox>("IDCHKCANOFFSET").Checked = true);
@@ -109,6 +110,7 @@ namespace WELRELIO.Tests
                 vsrSetPoints.DataObject.readData();
                 main.siteView.OnTimer(null, null);          // the page's poll reads the offsets
                 Assert.Equal(470.5f, vsrSetPoints.DataObject.voltageSP, 1);
+                Assert.Equal(40000f, vsrSetPoints.DataObject.CTRatio);
                 Assert.Equal(new ushort[] { 3, 0, 0, 0, 3 }, vsrSetPoints.DataObject.offsetsEnableList.Take(5));
                 Assert.True(App.UI(() => SiteView<CheckBox>("IDCHKCANOFFSET").Checked));
                 Assert.Equal("23.5", Text("IDSTEPOFFSETVAL"));  // 5 % of 470.5 V
