@@ -174,7 +174,7 @@ namespace WELRELIO
 
             string NewLine = "\r\n";
 
-            XmlTextWriter tw = new XmlTextWriter(Filename, null);
+            using XmlTextWriter tw = new XmlTextWriter(Filename, null);
             tw.WriteStartDocument();
             tw.WriteStartElement("VSRUSERS");
             tw.WriteString(NewLine);
