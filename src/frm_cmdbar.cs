@@ -1702,12 +1702,14 @@ namespace WELRELIO
         }
 
         /// <summary>
-        /// Work runs through btnConnect.Invoke, so it executes on the UI thread whichever thread
-        /// raises the event. It mirrors a manual disconnect and also disables the views.
+        /// The read or write loop that raised it ends at once; the rest is posted through
+        /// btnConnect.BeginInvoke to the UI thread, which may itself be waiting for that read. It
+        /// mirrors a manual disconnect and also disables the views.
         /// </summary>
         public void OnDeviceConnectError()
         {
-            this.btnConnect.Invoke(new MethodInvoker(() =>
+            vsrDataManager.dataManager.isConnected = false;
+            this.btnConnect.BeginInvoke(new MethodInvoker(() =>
            {
                vsrDataManager.dataManager.Disconnect();
                bIsConnected = false;

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace WELRELIO.Tests
@@ -129,6 +130,10 @@ namespace WELRELIO.Tests
             vsrOpModes.DataObject.readData();
             Assert.False(vsrDataManager.dataManager.isConnected);
             Assert.Equal(0x55555555u, vsrOpModes.DataObject.opAlarmFaults);     // the classes read before, not the unread buffer's 0
+            vsrDataManager.dataManager.Connect();
+            // A page's refresh reads on the UI thread, which the error report must not wait for.
+            Assert.True(Task.Run(() => App.UI(() => TestEnv.Click(App.Main.siteView, "IDCBREF"))).Wait(10000));
+            Assert.False(vsrDataManager.dataManager.isConnected);
         }
     }
 }
