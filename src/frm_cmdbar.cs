@@ -303,6 +303,7 @@ namespace WELRELIO
 
             foreach (KeyValuePair<string, vsrTranslatorData> pair in translatorItems)
             {
+                bValueChanged = false;
                 translatorData = pair.Value;
                 varName = translatorData.varName;
                 loadedItems.TryGetValue(varName, out existItem);
@@ -1665,9 +1666,6 @@ namespace WELRELIO
             {
 
                 string[] filePathSplitter = pathToFile.Split(Path.DirectorySeparatorChar);
-                string[] fileNameSplitter
-                                = filePathSplitter[(filePathSplitter.Length - 1)].Split('.');
-
                 string basePath = Assembly.GetExecutingAssembly().Location;
                 string appPath = Path.GetDirectoryName(Path.GetDirectoryName(basePath));
                 string pathToXSLT
@@ -1688,7 +1686,7 @@ namespace WELRELIO
                                             + Path.DirectorySeparatorChar;
                 }
 
-                pathOfHtmlTransform = pathOfHtmlTransform + fileNameSplitter[0] + ".html";
+                pathOfHtmlTransform = pathOfHtmlTransform + Path.GetFileNameWithoutExtension(pathToFile) + ".html";
 
                 transform.Transform(pathToFile, pathOfHtmlTransform);
                 SetDefaultTab();

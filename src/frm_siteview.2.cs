@@ -37,10 +37,10 @@ namespace WELRELIO
                     IDLBLHSCL.Visible = false;
                     IDHPOWLIMALRM.Visible = false;
                     IDLBLHPOWLIMALRM.Visible = false;
+                    IDLBLHDIODEFAIL.Visible = false;
                 }
                 else
                 {
-                    // IDLBLHDIODEFAIL is set visible here, but the TEN branch never hides it.
                     IDLBLHDIODEFAIL.Visible = true;
                     IDFIELDUE.Visible = true;
                     IDHFIELDUE.Visible = true;

@@ -234,8 +234,6 @@ namespace WELRELIO
                         fValue = vsrSetPoints.DataObject.stepOffset;
                         fValue = (float)(fValue * 0.1);
                         IDSTEPOFFSETVAL.Text = fValue.ToString("0.0");
-                        // Only the % branch sets the step offset unit label. With the indicator
-                        // off, that label keeps whatever text it already had.
                         if (IDINPUTSINDICATORCTL.isVarPFOn == true)
                         {
                             IDSTCONOFF.Text = "%"; IDSTAUXOFF.Text = "%"; IDSTDRPOFF.Text = "%";
@@ -244,7 +242,7 @@ namespace WELRELIO
                         else
                         {
                             IDSTCONOFF.Text = "V"; IDSTAUXOFF.Text = "V"; IDSTDRPOFF.Text = "V";
-                            IDSTTOTSP.Text = "V"; IDSTCANOFFSET.Text = "V";
+                            IDSTTOTSP.Text = "V"; IDSTCANOFFSET.Text = "V"; IDSTSTEPOFFSET.Text = "V";
 
                         }
                         break;
@@ -298,7 +296,7 @@ namespace WELRELIO
                             fValue = (float)(fValue * 0.1);
                             IDSTEPOFFSETVAL.Text = fValue.ToString("0.0");
                             IDSTCONOFF.Text = "V"; IDSTAUXOFF.Text = "V"; IDSTDRPOFF.Text = "V";
-                            IDSTTOTSP.Text = "V"; IDSTCANOFFSET.Text = "V";
+                            IDSTTOTSP.Text = "V"; IDSTCANOFFSET.Text = "V"; IDSTSTEPOFFSET.Text = "V";
 
                         }
 

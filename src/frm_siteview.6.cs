@@ -249,9 +249,8 @@ namespace WELRELIO
             vsrSetPoints.DataObject.restoreSCData();
         }
         /// <summary>
-        /// The step change must parse as a 16-bit integer. Text that is not a number is reported
-        /// and nothing is applied. An out-of-range number raises OverflowException, which this
-        /// handler does not catch.
+        /// The step change must parse as a 16-bit integer. Text that is not a number, or a number
+        /// out of range, is reported and nothing is applied.
         /// </summary>
         private void IDSTEPCHANGEAPPLY_Click(object sender, System.EventArgs e)
         {
@@ -260,7 +259,7 @@ namespace WELRELIO
                 vsrSetPoints.DataObject.stepChange = Convert.ToInt16(IDSTEPCHANGE.Text);
                 vsrSetPoints.DataObject.ApplyStepChange();
             }
-            catch (FormatException)
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
             {
                 MessageBox.Show("Should be integer value");
                 return;

@@ -196,9 +196,9 @@ namespace WELRELIO
             }
         }
         /// <summary>
-        /// Derives the control shape from LabelShape, clips the control to it via Region, outlines
-        /// it, then fills the background and draws the text; text is drawn last so the fill never
-        /// covers it.
+        /// Derives the control shape from LabelShape, clips the control to it via Region, fills the
+        /// background, outlines it and draws the text; outline and text come after the fill so it
+        /// never covers them.
         /// </summary>
         protected override void OnPaint(PaintEventArgs pe)
         {
@@ -212,15 +212,15 @@ namespace WELRELIO
 
             // The outline pen uses the bottom gradient colour, so the border merges with the lower
             // edge of the fill.
-            Pen MyBlackPen = new Pen(GradientColorBottom);
+            using Pen MyBlackPen = new Pen(GradientColorBottom);
 
-            LinearGradientBrush MylnGrBrush = new LinearGradientBrush(this.ClientRectangle, GradientColorTop, GradientColorBottom, LinearGradientMode.Vertical);
+            using LinearGradientBrush MylnGrBrush = new LinearGradientBrush(this.ClientRectangle, GradientColorTop, GradientColorBottom, LinearGradientMode.Vertical);
 
             int nR = GradientColorTop.R, nG = GradientColorTop.G, nB = GradientColorTop.B;
 
-            SolidBrush MyBrush = new SolidBrush(this.BackColor);
+            using SolidBrush MyBrush = new SolidBrush(this.BackColor);
 
-            GraphicsPath path = new GraphicsPath();
+            using GraphicsPath path = new GraphicsPath();
             SolidBrush brush;
             if (Shape == ShapeOfLabel.Ellipse)
             {
@@ -252,7 +252,6 @@ namespace WELRELIO
             // Region is replaced on every paint, so it always tracks the current size and shape;
             // points outside the path are clipped from painting and hit-testing.
             this.Region = new Region(path);
-            pe.Graphics.DrawPath(MyBlackPen, path);
             // IsMouseUp is never cleared in this class, so the up-state branch is the only one a
             // label takes, and ImageDOWN is stored but not drawn.
             if (IsMouseUp)
@@ -269,11 +268,14 @@ namespace WELRELIO
                     else
                         pe.Graphics.FillRegion(MyBrush, this.Region);
             }
+            // The outline is drawn over the fill, so the fill never covers it.
+            pe.Graphics.DrawPath(MyBlackPen, path);
             brush = new SolidBrush(this.ForeColor);
             // TxtFormat is rebuilt from TextAlign on every paint, so a change to TextAlign appears
             // on the next redraw without any extra call.
             PickFormat();
             pe.Graphics.DrawString(this.Text, this.Font, brush, this.ClientRectangle, TxtFormat);
+            brush.Dispose();
         }
         protected override void Dispose(bool disposing)
         {
@@ -496,21 +498,21 @@ namespace WELRELIO
             Point P3 = new Point(this.ClientRectangle.Left, this.ClientRectangle.Bottom);
             Point[] MyPts = {P1,P2,P3};
 
-            Pen MyBlackPen = new Pen(GradientColorBottom);
+            using Pen MyBlackPen = new Pen(GradientColorBottom);
 
             int nR = GradientColorTop.R, nG = GradientColorTop.G, nB = GradientColorTop.B;
 
-            LinearGradientBrush MylnGrBrush = new LinearGradientBrush(this.ClientRectangle, GradientColorTop, GradientColorBottom, LinearGradientMode.Vertical);
+            using LinearGradientBrush MylnGrBrush = new LinearGradientBrush(this.ClientRectangle, GradientColorTop, GradientColorBottom, LinearGradientMode.Vertical);
             // The pressed colour is the top colour darkened by 50 per channel and clamped at 0;
             // for example (120, 30, 200) becomes (70, 0, 150).
             Color ActiveColor = Color.FromArgb( (nR - 50) >= 0 ? (nR - 50) : 0, (nG - 50) >= 0 ? (nG - 50) : 0, (nB - 50) >= 0 ? (nB - 50) : 0);
 
             // The pressed gradient keeps the normal bottom colour and changes only the top, so the
             // lower edge looks the same in both states.
-            LinearGradientBrush MyOvBrush = new LinearGradientBrush(this.ClientRectangle,ActiveColor,GradientColorBottom,LinearGradientMode.Vertical);
+            using LinearGradientBrush MyOvBrush = new LinearGradientBrush(this.ClientRectangle,ActiveColor,GradientColorBottom,LinearGradientMode.Vertical);
 
-            GraphicsPath path = new GraphicsPath();
-            GraphicsPath path1 = new GraphicsPath();
+            using GraphicsPath path = new GraphicsPath();
+            using GraphicsPath path1 = new GraphicsPath();
             SolidBrush brush;
             if (Shape == ShapeOfButton.Ellipse)
             {
@@ -535,7 +537,6 @@ namespace WELRELIO
                 path.CloseFigure();
             }
             this.Region = new Region(path);
-            pe.Graphics.DrawPath(MyBlackPen, path);
             if (IsMouseUp)
             {
                 if (isImageButton)
@@ -560,9 +561,11 @@ namespace WELRELIO
                     pe.Graphics.FillRegion(MyOvBrush, this.Region);
                 }
             }
+            pe.Graphics.DrawPath(MyBlackPen, path);
             brush = new SolidBrush(this.ForeColor);
             PickFormat();
             pe.Graphics.DrawString(this.Text, this.Font, brush, this.ClientRectangle, TxtFormat);
+            brush.Dispose();
         }
 
         /// <summary>
@@ -648,16 +651,16 @@ namespace WELRELIO
             {
                 // Bitmap throws when rect's width or height is zero, for example on a minimised
                 // form, so callers should skip zero-sized rectangles.
-                Bitmap bmpdrawImage = new Bitmap(rect.Width, rect.Height);
-                Graphics g = Graphics.FromImage(bmpdrawImage);
-                LinearGradientBrush brush = new LinearGradientBrush(rect, topColor, lowColor, LinearGradientMode.Vertical);
+                using Bitmap bmpdrawImage = new Bitmap(rect.Width, rect.Height);
+                using Graphics g = Graphics.FromImage(bmpdrawImage);
+                using LinearGradientBrush brush = new LinearGradientBrush(rect, topColor, lowColor, LinearGradientMode.Vertical);
                 g.FillRectangle(brush, rect);
                 clientDC.DrawImage(bmpdrawImage, 0, 0);
             }
             else
             {
                 // Without a gradient only topColor is used and lowColor is ignored.
-                SolidBrush br = new SolidBrush(topColor);
+                using SolidBrush br = new SolidBrush(topColor);
                 clientDC.FillRectangle(br, rect);
             }
         }
@@ -680,21 +683,21 @@ namespace WELRELIO
                 // bitmap, so it works for rectangles that are not at the origin.
                 if (bIsDirect)
                 {
-                    LinearGradientBrush gbrush = new LinearGradientBrush(rect, topColor, lowColor, LinearGradientMode.Vertical);
+                    using LinearGradientBrush gbrush = new LinearGradientBrush(rect, topColor, lowColor, LinearGradientMode.Vertical);
                     clientDC.FillRectangle(gbrush, rect);
                 }
                 else
                 {
-                    Bitmap bmpdrawImage = new Bitmap(rect.Width, rect.Height);
-                    Graphics g = Graphics.FromImage(bmpdrawImage);
-                    LinearGradientBrush brush = new LinearGradientBrush(rect, topColor, lowColor, LinearGradientMode.Vertical);
+                    using Bitmap bmpdrawImage = new Bitmap(rect.Width, rect.Height);
+                    using Graphics g = Graphics.FromImage(bmpdrawImage);
+                    using LinearGradientBrush brush = new LinearGradientBrush(rect, topColor, lowColor, LinearGradientMode.Vertical);
                     g.FillRectangle(brush, rect);
                     clientDC.DrawImage(bmpdrawImage, 0, 0);
                 }
             }
             else
             {
-                SolidBrush br = new SolidBrush(topColor);
+                using SolidBrush br = new SolidBrush(topColor);
                 clientDC.FillRectangle(br, rect);
             }
         }
@@ -710,8 +713,8 @@ namespace WELRELIO
         {
             // The image is drawn only into a local bitmap that is then thrown away, so clientDC
             // and isTrasBg are not touched.
-            Bitmap bmpdrawImage = new Bitmap(rect.Width, rect.Height);
-            Graphics g = Graphics.FromImage(bmpdrawImage);
+            using Bitmap bmpdrawImage = new Bitmap(rect.Width, rect.Height);
+            using Graphics g = Graphics.FromImage(bmpdrawImage);
             g.DrawImage(bgBmp, rect);
 
         }

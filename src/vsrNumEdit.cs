@@ -92,8 +92,8 @@ namespace WELRELIO
         }
 
         /// <summary>
-        /// Text that does not parse counts as 0, so empty or malformed input passes whenever 0 is
-        /// within range.
+        /// Malformed text fails; an empty box counts as 0, so it passes whenever 0 is within
+        /// range.
         /// </summary>
         private bool ValidateNumber()
         {
@@ -105,7 +105,9 @@ namespace WELRELIO
             }
             catch (Exception)
             {
-
+                // Text that is not a number fails; an empty box counts as 0, and a read-only
+                // box, which may show "INVALID", is let go.
+                if (this.Text.Length > 0 && !this.ReadOnly) return false;
             }
             
             // Setting MinVal equal to MaxVal turns range checking off.
