@@ -944,6 +944,7 @@ namespace WELRELIO
 
         private void IDSENDSTPT1_Click(object sender, EventArgs e)
         {
+            if (!IsStdNumber(IDFCRSTPT1, false)) return;
             vsrFCRCal.DataObject.Iexsp = (float)Convert.ToDouble(IDFCRSTPT1.Text);
             vsrFCRCal.DataObject.writeStpt();
 
@@ -955,6 +956,7 @@ namespace WELRELIO
         /// </summary>
         private void IDSENDFCRSTD1_Click(object sender, EventArgs e)
         {
+            if (!IsStdNumber(IDFCRSTDSTPT1, false)) return;
             vsrFCRCal.DataObject.calData = (float)Convert.ToDouble(IDFCRSTDSTPT1.Text);
             vsrFCRCal.DataObject.writeStd();
             vsrFCRCal.DataObject.calMsgData = 1;
@@ -963,6 +965,7 @@ namespace WELRELIO
 
         private void IDSENDFCRSTPT2_Click(object sender, EventArgs e)
         {
+            if (!IsStdNumber(IDFCRSTPT2, false)) return;
             vsrFCRCal.DataObject.Iexsp = (float)Convert.ToDouble(IDFCRSTPT2.Text);
             vsrFCRCal.DataObject.writeStpt();
         }
@@ -972,6 +975,7 @@ namespace WELRELIO
         /// </summary>
         private void IDSENDFCRSTD2_Click(object sender, EventArgs e)
         {
+            if (!IsStdNumber(IDFCRSTDSTPT2, false)) return;
             vsrFCRCal.DataObject.calData = (float)Convert.ToDouble(IDFCRSTDSTPT2.Text);
             vsrFCRCal.DataObject.writeStd();
             vsrFCRCal.DataObject.calMsgData = 2;
@@ -1003,11 +1007,14 @@ namespace WELRELIO
 
         private void IDCALVABTN_Click(object sender, EventArgs e)
         {
+            if (!IsStdNumber(IDSTDVAB, false) || !IsStdNumber(IDSTDVBC, false) || !IsStdNumber(IDSTDVCA, false)
+                || !IsStdNumber(IDSTDIA, true) || !IsStdNumber(IDSTDIB, true) || !IsStdNumber(IDSTDIC, true))
+                return;
             vsrGenDataCal.DataObject.Vbastd = (float)Convert.ToDouble(IDSTDVAB.Text);
             vsrGenDataCal.DataObject.Vbcstd = (float)Convert.ToDouble(IDSTDVBC.Text);
             vsrGenDataCal.DataObject.Vcastd = (float)Convert.ToDouble(IDSTDVCA.Text);
-            // The current standards are parsed as Int16, so a decimal entry such as "1.5" throws,
-            // unlike the voltage fields above.
+            // The current standards are parsed as Int16, so a decimal entry such as "1.5" is
+            // refused above, unlike the voltage fields.
             vsrGenDataCal.DataObject.Iastd = Convert.ToInt16(IDSTDIA.Text);
             vsrGenDataCal.DataObject.Ibstd = Convert.ToInt16(IDSTDIB.Text);
             vsrGenDataCal.DataObject.Icstd = Convert.ToInt16(IDSTDIC.Text);
@@ -1036,6 +1043,7 @@ namespace WELRELIO
 
         private void IDCALPTOTALBTN_Click(object sender, EventArgs e)
         {
+            if (!IsStdNumber(IDSTDPTOTAL, false) || !IsStdNumber(IDSTDPF, false)) return;
             vsrGenDataCal.DataObject.Prealstd = (float)Convert.ToDouble(IDSTDPTOTAL.Text);
             vsrGenDataCal.DataObject.PFstd = (float)Convert.ToDouble(IDSTDPF.Text);
             vsrGenDataCal.DataObject.writePowStdValues();

@@ -9,6 +9,21 @@ namespace WELRELIO
 {
     public partial class frm_siteview : Form 
     {
+        /// <summary>
+        /// A send button's reference box must hold a number, a whole 16-bit one where the standard
+        /// is sent as Int16. Empty, non-numeric or out-of-range text is reported and false returned,
+        /// so the handler sends nothing.
+        /// </summary>
+        private bool IsStdNumber(TextBox box, bool bIsInteger)
+        {
+            short nValue;
+            double fValue;
+            if (bIsInteger ? short.TryParse(box.Text, out nValue) : double.TryParse(box.Text, out fValue))
+                return true;
+            MessageBox.Show(bIsInteger ? "Should be integer value" : "Should be numeric value");
+            return false;
+        }
+
         #region AI RTD1 Calibration
         //--------------------------------
         private void IDRTDSENDTEMP1_Click(object sender, EventArgs e)
@@ -16,8 +31,9 @@ namespace WELRELIO
         {            
             // Each reference send has two steps: the standard value is written first, then a cal
             // control command tells the device which channel that value is for. If the order is
-            // reversed, the command refers to a value that has not been sent yet. Convert.ToInt16
-            // throws on empty, non-numeric or out-of-range text, for example "40000".
+            // reversed, the command refers to a value that has not been sent yet. Empty,
+            // non-numeric or out-of-range text, for example "40000", is reported and not sent.
+            if (!IsStdNumber(IDRTDCALTEMP1, true)) return;
             vsrTempCal.DataObject.stdTemp1 = Convert.ToInt16(IDRTDCALTEMP1.Text);
             vsrTempCal.DataObject.calData = vsrTempCal.DataObject.stdTemp1;
             vsrTempCal.DataObject.writeStd();
@@ -33,6 +49,7 @@ namespace WELRELIO
         {
             // Second RTD reference point, sent the same way as the first and then tagged with
             // RESYNCRTD2.
+            if (!IsStdNumber(IDRTDCALTEMP2, true)) return;
             vsrTempCal.DataObject.stdTemp2 = Convert.ToInt16(IDRTDCALTEMP2.Text);
             vsrTempCal.DataObject.calData = vsrTempCal.DataObject.stdTemp2;
             vsrTempCal.DataObject.writeStd();                                                     
@@ -72,6 +89,7 @@ namespace WELRELIO
         {
             // Aux DC input reference 1 is written as a standard value and then tagged with command
             // CVALTEN.
+            if (!IsStdNumber(IDVAUXSTD1, true)) return;
             vsrAuxIPCal.DataObject.stdAuxDC1 = Convert.ToInt16(IDVAUXSTD1.Text);
             vsrAuxIPCal.DataObject.calData = vsrAuxIPCal.DataObject.stdAuxDC1;
             vsrAuxIPCal.DataObject.writeStd();
@@ -85,6 +103,7 @@ namespace WELRELIO
         {
             // Aux DC input reference 2 is tagged with CVALELEVEN, so each reference point has its
             // own command code.
+            if (!IsStdNumber(IDVAUXSTD2, true)) return;
             vsrAuxIPCal.DataObject.stdAuxDC2 = Convert.ToInt16(IDVAUXSTD2.Text);
             vsrAuxIPCal.DataObject.calData = vsrAuxIPCal.DataObject.stdAuxDC2;
             vsrAuxIPCal.DataObject.writeStd();
@@ -308,6 +327,7 @@ namespace WELRELIO
             // Voltage references are parsed as floating point and sent through writeVStd, while
             // the current references below are whole numbers sent through writeAStd. A comma or
             // dot decimal separator is read according to the current culture.
+            if (!IsStdNumber(IDSTDVAB, false)) return;
             vsrGenDataCal.DataObject.Vbastd = (float)Convert.ToDouble(IDSTDVAB.Text);
 
             vsrGenDataCal.DataObject.calData = vsrGenDataCal.DataObject.Vbastd;
@@ -322,6 +342,7 @@ namespace WELRELIO
         private void button12_Click(object sender, EventArgs e)
         //--------------------------------
         {
+            if (!IsStdNumber(IDSTDVBC, false)) return;
             vsrGenDataCal.DataObject.Vbcstd = (float)Convert.ToDouble(IDSTDVBC.Text);
 
             vsrGenDataCal.DataObject.calData = vsrGenDataCal.DataObject.Vbcstd;
@@ -334,6 +355,7 @@ namespace WELRELIO
         private void button13_Click(object sender, EventArgs e)
         //--------------------------------
         {
+            if (!IsStdNumber(IDSTDVCA, false)) return;
             vsrGenDataCal.DataObject.Vcastd = (float)Convert.ToDouble(IDSTDVCA.Text);
 
             vsrGenDataCal.DataObject.calData = vsrGenDataCal.DataObject.Vcastd;
@@ -346,6 +368,7 @@ namespace WELRELIO
         private void button14_Click(object sender, EventArgs e)
         //--------------------------------
         {
+            if (!IsStdNumber(IDSTDIA, true)) return;
             vsrGenDataCal.DataObject.Iastd = Convert.ToInt16(IDSTDIA.Text);
 
             vsrGenDataCal.DataObject.calData = vsrGenDataCal.DataObject.Iastd;
@@ -358,6 +381,7 @@ namespace WELRELIO
         private void button15_Click(object sender, EventArgs e)
         //--------------------------------
         {
+            if (!IsStdNumber(IDSTDIB, true)) return;
             vsrGenDataCal.DataObject.Ibstd = Convert.ToInt16(IDSTDIB.Text);
 
             vsrGenDataCal.DataObject.calData = vsrGenDataCal.DataObject.Ibstd;
@@ -370,6 +394,7 @@ namespace WELRELIO
         private void button16_Click(object sender, EventArgs e)
         //--------------------------------
         {
+            if (!IsStdNumber(IDSTDIC, true)) return;
             vsrGenDataCal.DataObject.Icstd = Convert.ToInt16(IDSTDIC.Text);
 
             vsrGenDataCal.DataObject.calData = vsrGenDataCal.DataObject.Icstd;

@@ -373,8 +373,8 @@ namespace WELRELIO
 
         /// <summary>
         /// Range-checks the protection grid's editable limit cells, which are columns 2 and 5 of
-        /// rows 0 to 7. The row 6 column 5 cell is not checked. An out-of-range value cancels the
-        /// edit, keeps the cell in edit mode, and shows the error text.
+        /// rows 0 to 7. The row 6 column 5 cell is not checked. An out-of-range value, or text that
+        /// is not a number, cancels the edit, keeps the cell in edit mode, and shows the error text.
         /// </summary>
         private void IDPROTGRIDVIEW_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
@@ -387,10 +387,10 @@ namespace WELRELIO
                 if (IDPROTGRIDVIEW.Rows[e.RowIndex].Cells[e.ColumnIndex] == IDPROTGRIDVIEW.Rows[0].Cells[2])
                 {
                     string sWValue = e.FormattedValue.ToString();
-                    // Text that is not a number throws here and is not caught by this handler.
-                    float inNewValue = (float)Convert.ToDouble(sWValue);
+                    // Text that is not a number is refused like an out-of-range value.
+                    float inNewValue;
 
-                    if ((inNewValue < 5) || (inNewValue > 20))
+                    if (!float.TryParse(sWValue, out inNewValue) || (inNewValue < 5) || (inNewValue > 20))
                     {
                         e.Cancel = true;
                         IDPROTGRIDVIEW[e.ColumnIndex, e.RowIndex].ErrorText = "Value  must be between 5.0 and 20.0";
@@ -403,9 +403,9 @@ namespace WELRELIO
                 if (IDPROTGRIDVIEW.Rows[e.RowIndex].Cells[e.ColumnIndex] == IDPROTGRIDVIEW.Rows[0].Cells[5])
                 {
                     string sWValue = e.FormattedValue.ToString();
-                    float inNewValue = (float)Convert.ToDouble(sWValue);
+                    float inNewValue;
 
-                    if ((inNewValue < 0.1) || (inNewValue > 15))
+                    if (!float.TryParse(sWValue, out inNewValue) || (inNewValue < 0.1) || (inNewValue > 15))
                     {
                         e.Cancel = true;
                         IDPROTGRIDVIEW[e.ColumnIndex, e.RowIndex].ErrorText = "Value  must be between 0.1 and 15.0";
@@ -418,9 +418,9 @@ namespace WELRELIO
                 if (IDPROTGRIDVIEW.Rows[e.RowIndex].Cells[e.ColumnIndex] == IDPROTGRIDVIEW.Rows[1].Cells[2])
                 {
                     string sWValue = e.FormattedValue.ToString();
-                    float inNewValue = (float)Convert.ToDouble(sWValue);
+                    float inNewValue;
 
-                    if ((inNewValue < 5) || (inNewValue > 50))
+                    if (!float.TryParse(sWValue, out inNewValue) || (inNewValue < 5) || (inNewValue > 50))
                     {
                         e.Cancel = true;
                         IDPROTGRIDVIEW[e.ColumnIndex, e.RowIndex].ErrorText = "Value  must be between 5.0 and 50.0";
@@ -433,9 +433,9 @@ namespace WELRELIO
                 if (IDPROTGRIDVIEW.Rows[e.RowIndex].Cells[e.ColumnIndex] == IDPROTGRIDVIEW.Rows[1].Cells[5])
                 {
                     string sWValue = e.FormattedValue.ToString();
-                    float inNewValue = (float)Convert.ToDouble(sWValue);
+                    float inNewValue;
 
-                    if ((inNewValue < 1) || (inNewValue > 15))
+                    if (!float.TryParse(sWValue, out inNewValue) || (inNewValue < 1) || (inNewValue > 15))
                     {
                         e.Cancel = true;
                         IDPROTGRIDVIEW[e.ColumnIndex, e.RowIndex].ErrorText = "Value  must be between 1.0 and 15.0";
@@ -448,9 +448,9 @@ namespace WELRELIO
                 if (IDPROTGRIDVIEW.Rows[e.RowIndex].Cells[e.ColumnIndex] == IDPROTGRIDVIEW.Rows[2].Cells[2])
                 {
                     string sWValue = e.FormattedValue.ToString();
-                    float inNewValue = (float)Convert.ToDouble(sWValue);
+                    float inNewValue;
 
-                    if ((inNewValue < 0.5) || (inNewValue > 4))
+                    if (!float.TryParse(sWValue, out inNewValue) || (inNewValue < 0.5) || (inNewValue > 4))
                     {
                         e.Cancel = true;
                         IDPROTGRIDVIEW[e.ColumnIndex, e.RowIndex].ErrorText = "Value  must be between 0.500 and 4.000";
@@ -463,9 +463,9 @@ namespace WELRELIO
                 if (IDPROTGRIDVIEW.Rows[e.RowIndex].Cells[e.ColumnIndex] == IDPROTGRIDVIEW.Rows[2].Cells[5])
                 {
                     string sWValue = e.FormattedValue.ToString();
-                    float inNewValue = (float)Convert.ToDouble(sWValue);
+                    float inNewValue;
 
-                    if ((inNewValue < 1) || (inNewValue > 15))
+                    if (!float.TryParse(sWValue, out inNewValue) || (inNewValue < 1) || (inNewValue > 15))
                     {
                         e.Cancel = true;
                         IDPROTGRIDVIEW[e.ColumnIndex, e.RowIndex].ErrorText = "Value  must be between 1.0 and 15.0";
@@ -478,9 +478,9 @@ namespace WELRELIO
                 if (IDPROTGRIDVIEW.Rows[e.RowIndex].Cells[e.ColumnIndex] == IDPROTGRIDVIEW.Rows[3].Cells[2])
                 {
                     string sWValue = e.FormattedValue.ToString();
-                    float inNewValue = (float)Convert.ToDouble(sWValue);
+                    float inNewValue;
 
-                    if ((inNewValue < -100) || (inNewValue > -5))
+                    if (!float.TryParse(sWValue, out inNewValue) || (inNewValue < -100) || (inNewValue > -5))
                     {
                         e.Cancel = true;
                         IDPROTGRIDVIEW[e.ColumnIndex, e.RowIndex].ErrorText = "Value  must be between -100.0 and -5.0";
@@ -493,9 +493,9 @@ namespace WELRELIO
                 if (IDPROTGRIDVIEW.Rows[e.RowIndex].Cells[e.ColumnIndex] == IDPROTGRIDVIEW.Rows[3].Cells[5])
                 {
                     string sWValue = e.FormattedValue.ToString();
-                    float inNewValue = (float)Convert.ToDouble(sWValue);
+                    float inNewValue;
 
-                    if ((inNewValue < 1) || (inNewValue > 15))
+                    if (!float.TryParse(sWValue, out inNewValue) || (inNewValue < 1) || (inNewValue > 15))
                     {
                         e.Cancel = true;
                         IDPROTGRIDVIEW[e.ColumnIndex, e.RowIndex].ErrorText = "Value  must be between 1.0 and 15.0";
@@ -508,9 +508,9 @@ namespace WELRELIO
                 if (IDPROTGRIDVIEW.Rows[e.RowIndex].Cells[e.ColumnIndex] == IDPROTGRIDVIEW.Rows[4].Cells[2])
                 {
                     string sWValue = e.FormattedValue.ToString();
-                    float inNewValue = (float)Convert.ToDouble(sWValue);
+                    float inNewValue;
 
-                    if ((inNewValue < 5) || (inNewValue > 100))
+                    if (!float.TryParse(sWValue, out inNewValue) || (inNewValue < 5) || (inNewValue > 100))
                     {
                         e.Cancel = true;
                         IDPROTGRIDVIEW[e.ColumnIndex, e.RowIndex].ErrorText = "Value  must be between 0 and 100";
@@ -523,9 +523,9 @@ namespace WELRELIO
                 if (IDPROTGRIDVIEW.Rows[e.RowIndex].Cells[e.ColumnIndex] == IDPROTGRIDVIEW.Rows[4].Cells[5])
                 {
                     string sWValue = e.FormattedValue.ToString();
-                    float inNewValue = (float)Convert.ToDouble(sWValue);
+                    float inNewValue;
 
-                    if ((inNewValue < 1) || (inNewValue > 15))
+                    if (!float.TryParse(sWValue, out inNewValue) || (inNewValue < 1) || (inNewValue > 15))
                     {
                         e.Cancel = true;
                         IDPROTGRIDVIEW[e.ColumnIndex, e.RowIndex].ErrorText = "Value  must be between 1.0 and 15.0";
@@ -538,9 +538,9 @@ namespace WELRELIO
                 if (IDPROTGRIDVIEW.Rows[e.RowIndex].Cells[e.ColumnIndex] == IDPROTGRIDVIEW.Rows[5].Cells[2])
                 {
                     string sWValue = e.FormattedValue.ToString();
-                    float inNewValue = (float)Convert.ToDouble(sWValue);
+                    float inNewValue;
 
-                    if ((inNewValue < 20) || (inNewValue > 50))
+                    if (!float.TryParse(sWValue, out inNewValue) || (inNewValue < 20) || (inNewValue > 50))
                     {
                         e.Cancel = true;
                         IDPROTGRIDVIEW[e.ColumnIndex, e.RowIndex].ErrorText = "Value  must be between 20.0 and 50.0";
@@ -553,9 +553,9 @@ namespace WELRELIO
                 if (IDPROTGRIDVIEW.Rows[e.RowIndex].Cells[e.ColumnIndex] == IDPROTGRIDVIEW.Rows[5].Cells[5])
                 {
                     string sWValue = e.FormattedValue.ToString();
-                    float inNewValue = (float)Convert.ToDouble(sWValue);
+                    float inNewValue;
 
-                    if ((inNewValue < 1) || (inNewValue > 15))
+                    if (!float.TryParse(sWValue, out inNewValue) || (inNewValue < 1) || (inNewValue > 15))
                     {
                         e.Cancel = true;
                         IDPROTGRIDVIEW[e.ColumnIndex, e.RowIndex].ErrorText = "Value  must be between 1.0 and 15.0";
@@ -569,9 +569,9 @@ namespace WELRELIO
                 if (IDPROTGRIDVIEW.Rows[e.RowIndex].Cells[e.ColumnIndex] == IDPROTGRIDVIEW.Rows[6].Cells[2])
                 {
                     string sWValue = e.FormattedValue.ToString();
-                    float inNewValue = (float)Convert.ToDouble(sWValue);
+                    float inNewValue;
 
-                    if ((inNewValue < -45) || (inNewValue > 300))
+                    if (!float.TryParse(sWValue, out inNewValue) || (inNewValue < -45) || (inNewValue > 300))
                     {
                         e.Cancel = true;
                         IDPROTGRIDVIEW[e.ColumnIndex, e.RowIndex].ErrorText = "Value  must be between -45 and 300";
@@ -584,9 +584,9 @@ namespace WELRELIO
                 if (IDPROTGRIDVIEW.Rows[e.RowIndex].Cells[e.ColumnIndex] == IDPROTGRIDVIEW.Rows[7].Cells[2])
                 {
                     string sWValue = e.FormattedValue.ToString();
-                    float inNewValue = (float)Convert.ToDouble(sWValue);
+                    float inNewValue;
 
-                    if ((inNewValue < -45) || (inNewValue > 300))
+                    if (!float.TryParse(sWValue, out inNewValue) || (inNewValue < -45) || (inNewValue > 300))
                     {
                         e.Cancel = true;
                         IDPROTGRIDVIEW[e.ColumnIndex, e.RowIndex].ErrorText = "Value  must be between -45 and 300";
@@ -600,9 +600,9 @@ namespace WELRELIO
                 if (IDPROTGRIDVIEW.Rows[e.RowIndex].Cells[e.ColumnIndex] == IDPROTGRIDVIEW.Rows[7].Cells[5])
                 {
                     string sWValue = e.FormattedValue.ToString();
-                    float inNewValue = (float)Convert.ToDouble(sWValue);
+                    float inNewValue;
 
-                    if ((inNewValue < 0) || (inNewValue > 600))
+                    if (!float.TryParse(sWValue, out inNewValue) || (inNewValue < 0) || (inNewValue > 600))
                     {
                         e.Cancel = true;
                         IDPROTGRIDVIEW[e.ColumnIndex, e.RowIndex].ErrorText = "Value  must be between 0 and 600";
@@ -910,10 +910,10 @@ namespace WELRELIO
         {
 
             TextBox senderControl = (TextBox)sender;
-            double span = Convert.ToDouble(senderControl.Text);
+            double span;
 
 
-            if ((span < 0.0002) || (span > 10.0))
+            if (!double.TryParse(senderControl.Text, out span) || (span < 0.0002) || (span > 10.0))
             {
                 // Cancel the event and select the text to be corrected by the user.
                 e.Cancel = true;

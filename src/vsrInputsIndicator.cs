@@ -112,21 +112,26 @@ namespace WELRELIO
                         // shown.
                         if (i < 5)
                         {
-                            // Only value 1 shows grey; 0, 2 and 3 all show yellow.
-                            if (bits == 0x01)
+                            // Only value 1 shows grey; 0, 2 and 3 all show yellow. Invoke waits
+                            // for the delegate on the UI thread, so i and bits hold this pass's
+                            // values when it runs.
+                            this.Invoke((MethodInvoker)delegate
                             {
-                                digIOIndicators[i].BackColor = Color.Gray;
-                                digIOIndicators[i].ForeColor = Color.Gray;
-                                // isVarPFOn follows field 4 even when the VAR/PF indicator is
-                                // hidden.
-                                if (i == 4) isVarPFOn = true;
-                            }
-                            else
-                            {
-                                digIOIndicators[i].BackColor = Color.Yellow;
-                                digIOIndicators[i].ForeColor = Color.Black;
-                                if (i == 4) isVarPFOn = false;
-                            }
+                                if (bits == 0x01)
+                                {
+                                    digIOIndicators[i].BackColor = Color.Gray;
+                                    digIOIndicators[i].ForeColor = Color.Gray;
+                                    // isVarPFOn follows field 4 even when the VAR/PF indicator is
+                                    // hidden.
+                                    if (i == 4) isVarPFOn = true;
+                                }
+                                else
+                                {
+                                    digIOIndicators[i].BackColor = Color.Yellow;
+                                    digIOIndicators[i].ForeColor = Color.Black;
+                                    if (i == 4) isVarPFOn = false;
+                                }
+                            });
                         }
                     }
                 }

@@ -111,7 +111,8 @@ namespace WELRELIO
             }
             catch (Exception)
             {
-
+                // Text that is not a number fails; an empty box counts as 0.
+                if (this.Text.Length > 0) return false;
             }
 
             // Equal limits disable the range check.

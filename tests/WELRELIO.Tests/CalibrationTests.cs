@@ -92,6 +92,16 @@ namespace WELRELIO.Tests
         }
 
         [Fact]
+        public void StandardThatIsNotANumberIsReportedAndNothingSent()
+        {
+            TestEnv.AnswerDialogs();
+            lock (TestEnv.Dialogs) TestEnv.Dialogs.Clear();
+            Type("IDRTDCALTEMP1", "40000");
+            Press("IDRTDSENDTEMP1");
+            Assert.Equal(new[] { "Should be integer value" }, TestEnv.Dialogs);
+        }
+
+        [Fact]
         public void RtdAndAuxiliaryInputStandardsReachTheRegulator()
         {
             using (new Regulator())

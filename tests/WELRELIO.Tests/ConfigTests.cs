@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -138,7 +139,8 @@ namespace WELRELIO.Tests
                 Assert.Equal("10.0", App.UI(() => SiteView<DataGridView>("IDPROTGRIDVIEW")[2, 0].Value));
                 lock (TestEnv.Dialogs) TestEnv.Dialogs.Clear();
                 Assert.False(EditCell(0, 2, "25"));
-                Assert.Contains("Value  must be between 5.0 and 20.0", TestEnv.Dialogs);
+                Assert.False(EditCell(0, 2, "1O"));
+                Assert.Equal(new[] { "Value  must be between 5.0 and 20.0", "Value  must be between 5.0 and 20.0" }, TestEnv.Dialogs);
                 Assert.True(EditCell(0, 2, "12.5"));
                 Click("IDPROTSETAPPLY");
                 Assert.Equal("3.500", Text("IDPROTFCL"));
@@ -153,6 +155,26 @@ namespace WELRELIO.Tests
                 vsrProtSettings.DataObject.readData();
                 Assert.Equal(3.5f, vsrProtSettings.DataObject.fieldCurLimit, 3);
             });
+        }
+
+        /// <summary>Leaves a box as the user does: its Validating runs; false if it kept the focus.</summary>
+        bool Leave(string name, string text)
+        {
+            Type(name, text);
+            CancelEventArgs e = new CancelEventArgs();
+            App.UI(() => typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(SiteView<Control>(name), new object[] { e }));
+            return !e.Cancel;
+        }
+
+        [Fact]
+        public void TextThatIsNotANumberIsRefusedWhenLeavingTheBox()
+        {
+            lock (TestEnv.Dialogs) TestEnv.Dialogs.Clear();
+            Assert.False(Leave("IDVSRCANADD", "3-4"));
+            Assert.False(Leave("IDAUXIPSCALEFACTOR", ""));
+            Assert.Equal(new[] { "Input value between -50000 and 50000", "Value  must be between 0.0002 and 10.0" }, TestEnv.Dialogs);
+            Assert.True(Leave("IDVSRCANADD", "34"));
         }
 
         [Fact]

@@ -10,7 +10,8 @@ namespace WELRELIO.Tests
     /// vsrDataManager at it, connected unless the test connects through the command bar.
     /// With refuseFirstWrite (refuseFirstRead) it answers the first write (read) with Modbus
     /// exception 2 (illegal data address) and serves normally after that; with
-    /// calStatusWritable a write sets the calibration status register, as the regulator does.
+    /// calStatusWritable a write sets the calibration status register, as the regulator does;
+    /// with runStatus it reports that run status.
     /// </summary>
     sealed class Regulator : IDisposable
     {
@@ -18,25 +19,31 @@ namespace WELRELIO.Tests
         readonly Process process;
 
         const string Variant =
-            "import struct, sys; sys.path.insert(0, sys.argv.pop(1)); fc = int(sys.argv.pop(1)); import regulator as r\n";
+            "import struct, sys; sys.path.insert(0, sys.argv.pop(1)); arg = int(sys.argv.pop(1)); import regulator as r\n";
         const string RefusingFirst = Variant +
             "serve, refused = r.answer, []\n" +
             "def answer(mem, factory, frame):\n" +
-            "    if frame[1] != fc or refused: return serve(mem, factory, frame)\n" +
-            "    refused.append(frame); reply = bytes([1, 0x80 | fc, 2])\n" +
+            "    if frame[1] != arg or refused: return serve(mem, factory, frame)\n" +
+            "    refused.append(frame); reply = bytes([1, 0x80 | arg, 2])\n" +
             "    return reply + struct.pack('<H', r.crc16(reply))\n" +
             "r.answer = answer; r.main()\n";
         const string WritableCalStatus = Variant +
             "r.READ_ONLY = (r.ACCESS_CODE, r.RUN_STATUS); r.main()\n";
+        const string WithRunStatus = Variant +
+            "image = r.start_image\n" +
+            "def start_image(serial):\n" +
+            "    mem = image(serial); mem[r.RUN_STATUS] = arg; return mem\n" +
+            "r.start_image = start_image; r.main()\n";
 
-        public Regulator(string serial = "DV2111000001", bool connect = true, bool refuseFirstWrite = false, bool refuseFirstRead = false, bool calStatusWritable = false)
+        public Regulator(string serial = "DV2111000001", bool connect = true, bool refuseFirstWrite = false, bool refuseFirstRead = false, bool calStatusWritable = false, int runStatus = 0)
         {
             TestEnv.Init();
             PortPath = Path.Combine(TestEnv.AppData, "ttyREG" + Guid.NewGuid().ToString("N").Substring(0, 8));
             string script = Path.Combine(RepoRoot(), "stubs", "regulator.py");
-            string variant = refuseFirstWrite || refuseFirstRead ? RefusingFirst : calStatusWritable ? WritableCalStatus : null;
+            string variant = refuseFirstWrite || refuseFirstRead ? RefusingFirst : calStatusWritable ? WritableCalStatus
+                : runStatus != 0 ? WithRunStatus : null;
             string program = variant != null
-                ? $"-c \"{variant}\" \"{Path.GetDirectoryName(script)}\" {(refuseFirstWrite ? 16 : 3)}" : $"\"{script}\"";
+                ? $"-c \"{variant}\" \"{Path.GetDirectoryName(script)}\" {(refuseFirstWrite ? 16 : refuseFirstRead ? 3 : runStatus)}" : $"\"{script}\"";
             process = Process.Start(new ProcessStartInfo("python3", $"{program} \"{PortPath}\" --serial {serial}")
             { UseShellExecute = false });
             for (int i = 0; i < 400 && !File.Exists(PortPath); i++)

@@ -34,10 +34,14 @@ namespace WELRELIO.Tests
         {
             using (new Regulator(connect: false))
             {
+                main.siteView.OnTimer(null, null);          // greys the digital input lamps
                 App.UI(() => TestEnv.Click(main.cmdBar, "btnConnect"));
                 Assert.Equal("Connected", CmdBar<Label>("IDCONSTATUS").Text);
                 main.cmdBar.OnTimer(null, null);
-                main.siteView.OnTimer(null, null);
+                Control.CheckForIllegalCrossThreadCalls = true;
+                try { main.siteView.OnTimer(null, null); }  // the poll thread lights them
+                finally { Control.CheckForIllegalCrossThreadCalls = false; }
+                Assert.Equal(Color.Gray, SiteView<Control>("IDSTEXCITIONAOFF").BackColor);
                 Assert.Equal("480.0", SiteView<TextBox>("IDVBA").Text);
                 Assert.Equal("1800", SiteView<TextBox>("IDSPEED").Text);
                 Assert.Equal(Color.LawnGreen, CmdBar<Control>("IDSTVRRUN").BackColor);
@@ -49,6 +53,22 @@ namespace WELRELIO.Tests
                 App.UI(() => TestEnv.Click(main.cmdBar, "btnConnect"));
                 Assert.Equal("Disconnected", CmdBar<Label>("IDCONSTATUS").Text);
                 Assert.False(App.UI(() => main.GetMainTabControl().TabPages[0].Enabled));
+            }
+        }
+
+        [Fact]
+        public void RunStatusFourShowsOnTheOffLamp()
+        {
+            using (new Regulator(connect: false, runStatus: 4))
+            {
+                App.UI(() => TestEnv.Click(main.cmdBar, "btnConnect"));
+                try
+                {
+                    main.cmdBar.OnTimer(null, null);
+                    Assert.Equal(Color.Gray, CmdBar<Control>("IDSTVROFF").BackColor);
+                    Assert.Equal(Color.LightGray, CmdBar<Control>("IDSTVRRUN").BackColor);
+                }
+                finally { App.UI(() => TestEnv.Click(main.cmdBar, "btnConnect")); }
             }
         }
 
