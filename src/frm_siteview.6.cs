@@ -883,21 +883,24 @@ namespace WELRELIO
 
         /// <summary>
         /// Each call swaps both labels between red and blue, so the caller's call rate sets the
-        /// blink rate. Nothing changes while simulation is off.
+        /// blink rate. Nothing changes while simulation is off. The poll timer calls it from a
+        /// thread-pool thread, so the labels change through Invoke.
         /// </summary>
         void SimCurrentsLabelBlink()
         {
             if (isSimReactiveCurrentsOn)
             {
+                this.Invoke((MethodInvoker)delegate
+                {
+                    // Any starting colour other than red becomes red on the first call.
+                    if (IDLBLGENSIM.BackColor == System.Drawing.Color.Red)
+                        IDLBLGENSIM.BackColor = System.Drawing.Color.Blue;
+                    else IDLBLGENSIM.BackColor = System.Drawing.Color.Red;
 
-                // Any starting colour other than red becomes red on the first call.
-                if (IDLBLGENSIM.BackColor == System.Drawing.Color.Red)
-                    IDLBLGENSIM.BackColor = System.Drawing.Color.Blue;
-                else IDLBLGENSIM.BackColor = System.Drawing.Color.Red;
-
-                if (IDLBLREGSIM.BackColor == System.Drawing.Color.Red)
-                    IDLBLREGSIM.BackColor = System.Drawing.Color.Blue;
-                else IDLBLREGSIM.BackColor = System.Drawing.Color.Red;
+                    if (IDLBLREGSIM.BackColor == System.Drawing.Color.Red)
+                        IDLBLREGSIM.BackColor = System.Drawing.Color.Blue;
+                    else IDLBLREGSIM.BackColor = System.Drawing.Color.Red;
+                });
             }
         }
        

@@ -38,10 +38,13 @@ namespace WELRELIO.Tests
                 App.UI(() => TestEnv.Click(main.cmdBar, "btnConnect"));
                 Assert.Equal("Connected", CmdBar<Label>("IDCONSTATUS").Text);
                 main.cmdBar.OnTimer(null, null);
+                App.UI(() => TestEnv.Click(main.siteView, "IDSIMCUR"));
                 Control.CheckForIllegalCrossThreadCalls = true;
-                try { main.siteView.OnTimer(null, null); }  // the poll thread lights them
+                try { main.siteView.OnTimer(null, null); }  // the poll thread lights them and blinks
                 finally { Control.CheckForIllegalCrossThreadCalls = false; }
                 Assert.Equal(Color.Gray, SiteView<Control>("IDSTEXCITIONAOFF").BackColor);
+                Assert.Equal(Color.Red, SiteView<Control>("IDLBLGENSIM").BackColor);
+                App.UI(() => TestEnv.Click(main.siteView, "IDNORMALCUR"));
                 Assert.Equal("480.0", SiteView<TextBox>("IDVBA").Text);
                 Assert.Equal("1800", SiteView<TextBox>("IDSPEED").Text);
                 Assert.Equal(Color.LawnGreen, CmdBar<Control>("IDSTVRRUN").BackColor);
