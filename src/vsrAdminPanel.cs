@@ -118,19 +118,15 @@ namespace WELRELIO
 
         private void IDUSERSMGR_Click(object sender, System.EventArgs e)
         {
-            using (vsrUsersManager vsrusersMgr = new vsrUsersManager())
-            {
-                // The result is ignored. The dialog is shown modally only for its own side effects.
-                if (vsrusersMgr.ShowDialog() == System.Windows.Forms.DialogResult.OK) {}
-            }
+            using vsrUsersManager vsrusersMgr = new vsrUsersManager();
+            // The result is ignored. The dialog is shown modally only for its own side effects.
+            if (vsrusersMgr.ShowDialog() == System.Windows.Forms.DialogResult.OK) {}
         }
 
         private void IDCOMSETUPBTN_Click(object sender, System.EventArgs e)
         {
-            using (vsrPortSetup vsrportsetup = new vsrPortSetup())
-            {
-                if (vsrportsetup.ShowDialog() == System.Windows.Forms.DialogResult.OK) {}
-            }
+            using vsrPortSetup vsrportsetup = new vsrPortSetup();
+            if (vsrportsetup.ShowDialog() == System.Windows.Forms.DialogResult.OK) {}
         }
 
         private void IDWORKOFFLINE_CheckedChanged(object sender, System.EventArgs e)
