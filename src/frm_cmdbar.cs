@@ -2076,8 +2076,8 @@ namespace WELRELIO
 
         /// <summary>
         /// Greys all lamps, then colors the one for the current status: 0 run green, 1 off slate
-        /// gray, 2 alarm yellow, 3 fault red, 4 off gray. Does nothing while disconnected or
-        /// terminating.
+        /// gray, 2 alarm yellow, 3 fault red, 4 off gray; higher values leave all grey. Does nothing
+        /// while disconnected or terminating.
         /// </summary>
         public void UpdateVRStatus()
         {
@@ -2090,8 +2090,8 @@ namespace WELRELIO
             int val = vsrOpModes.DataObject.status;
 
             // The status value indexes vrStates directly, in the order the constructor fills it;
-            // status 4 has no lamp of its own and shows on the off lamp.
-            vsrStatic IDBTNSTATUS = vrStates[val == 0x04 ? 0x01 : val];
+            // status 4 and above have no lamp of their own and show on the off lamp.
+            vsrStatic IDBTNSTATUS = vrStates[val >= vrStates.Length ? 0x01 : val];
 
             for (int iLen = 0; iLen < vrStates.Length; iLen++)
             {

@@ -94,8 +94,7 @@ namespace WELRELIO
 			// attached before any polling starts.
 			vsrLogin.OnSetTabStates += new vsrLogin.vsrSetTabStates(SetTabVisibleStates);
 
-			// The data objects raise their update events without a null check, so each has its
-			// view method attached here, before any polling starts.
+			// Each data object has its view method attached here, before any polling starts.
 			vsrIdentificationData.DataObject.OnUpdateIdentity += new vsrIdentificationData.vsrUpdateIdentify(UpdateIdentity);
 			vsrGenOutputs.DataObject.OnUpdateGenOPS += new vsrGenOutputs.vsrUpdateGenOutputs(UpdateGenOPS);
 			vsrHistData.DataObject.OnUpdateHistData += new vsrHistData.vsrUpdateHistData(UpdateHistData);
