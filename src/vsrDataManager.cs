@@ -360,14 +360,14 @@ namespace WELRELIO
         }
         public void GetFixedPointBytes(float fpVal, ref short A, ref short B)
         {
-            double b = Math.Floor((Math.Log10(Convert.ToDouble(32767)) - Math.Log10(Math.Abs(fpVal))) / Math.Log10(Convert.ToDouble(2)));
+            double b = Math.Floor((Math.Log10(32767) - Math.Log10(Math.Abs(fpVal))) / Math.Log10(2));
             B = (short)(fpVal == 0 ? 0 : b);
             A = (short)Math.Round(fpVal * Math.Pow(2, B));
         }
 
         public void GetFixedPointBytes(UInt32 fpVal, ref short A, ref short B)
         {
-            double b = Math.Floor((Math.Log10(Convert.ToDouble(32767)) - Math.Log10(Math.Abs((long)fpVal))) / Math.Log10(Convert.ToDouble(2)));
+            double b = Math.Floor((Math.Log10(32767) - Math.Log10(Math.Abs((long)fpVal))) / Math.Log10(2));
             B = (short)(fpVal == 0 ? 0 : b);
             A = (short)Math.Round(fpVal * Math.Pow(2, B));
         }
