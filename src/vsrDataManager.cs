@@ -358,18 +358,18 @@ namespace WELRELIO
 
             return (Encoding.UTF8.GetString(ms.ToArray()));
         }
-        public void GetFixedPointBytes(float fpVal, ref short A, ref short B)
+        public void GetFixedPointBytes(float fpVal, ref short mantissa, ref short exponent)
         {
             double b = Math.Floor((Math.Log10(32767) - Math.Log10(Math.Abs(fpVal))) / Math.Log10(2));
-            B = (short)(fpVal == 0 ? 0 : b);
-            A = (short)Math.Round(fpVal * Math.Pow(2, B));
+            exponent = (short)(fpVal == 0 ? 0 : b);
+            mantissa = (short)Math.Round(fpVal * Math.Pow(2, exponent));
         }
 
-        public void GetFixedPointBytes(UInt32 fpVal, ref short A, ref short B)
+        public void GetFixedPointBytes(UInt32 fpVal, ref short mantissa, ref short exponent)
         {
             double b = Math.Floor((Math.Log10(32767) - Math.Log10(Math.Abs((long)fpVal))) / Math.Log10(2));
-            B = (short)(fpVal == 0 ? 0 : b);
-            A = (short)Math.Round(fpVal * Math.Pow(2, B));
+            exponent = (short)(fpVal == 0 ? 0 : b);
+            mantissa = (short)Math.Round(fpVal * Math.Pow(2, exponent));
         }
 
         public void SetToDVRE()
