@@ -212,7 +212,7 @@ namespace WELRELIO
 
             // The outline pen uses the bottom gradient colour, so the border merges with the lower
             // edge of the fill.
-            using Pen MyBlackPen = new Pen(GradientColorBottom);
+            using Pen MyOutlinePen = new Pen(GradientColorBottom);
 
             using LinearGradientBrush MylnGrBrush = new LinearGradientBrush(this.ClientRectangle, GradientColorTop, GradientColorBottom, LinearGradientMode.Vertical);
 
@@ -269,7 +269,7 @@ namespace WELRELIO
                         pe.Graphics.FillRegion(MyBrush, this.Region);
             }
             // The outline is drawn over the fill, so the fill never covers it.
-            pe.Graphics.DrawPath(MyBlackPen, path);
+            pe.Graphics.DrawPath(MyOutlinePen, path);
             brush = new SolidBrush(this.ForeColor);
             // TxtFormat is rebuilt from TextAlign on every paint, so a change to TextAlign appears
             // on the next redraw without any extra call.
@@ -498,7 +498,7 @@ namespace WELRELIO
             Point P3 = new Point(this.ClientRectangle.Left, this.ClientRectangle.Bottom);
             Point[] MyPts = {P1,P2,P3};
 
-            using Pen MyBlackPen = new Pen(GradientColorBottom);
+            using Pen MyOutlinePen = new Pen(GradientColorBottom);
 
             int nR = GradientColorTop.R, nG = GradientColorTop.G, nB = GradientColorTop.B;
 
@@ -561,7 +561,7 @@ namespace WELRELIO
                     pe.Graphics.FillRegion(MyOvBrush, this.Region);
                 }
             }
-            pe.Graphics.DrawPath(MyBlackPen, path);
+            pe.Graphics.DrawPath(MyOutlinePen, path);
             brush = new SolidBrush(this.ForeColor);
             PickFormat();
             pe.Graphics.DrawString(this.Text, this.Font, brush, this.ClientRectangle, TxtFormat);
