@@ -469,13 +469,9 @@ namespace WELRELIO
             string errType = "";
             string errStr;
 
-            Byte function = errFunc;
-            Byte error = errCode;
-
-
             // Codes 1 to 8 are the standard Modbus exception codes. Any other value leaves errType
             // empty, so the result is just "-".
-            switch (error)
+            switch (errCode)
             {
                 case 1:
                     errType = "illegal function, function code not valid";
