@@ -25,10 +25,10 @@ namespace WELRELIO
             {
                 // These four raw mode values enable the voltage set point and its related
                 // controls. Every other mode disables them.
-                if (vsrOpModes.DataObject.regMode == 0 ||
-                    vsrOpModes.DataObject.regMode == 4 ||
-                    vsrOpModes.DataObject.regMode == 2 ||
-                    vsrOpModes.DataObject.regMode == 3)
+                if (vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Volt ||
+                    vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Volt_Droop ||
+                    vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Var ||
+                    vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Pf)
                 {
                     IDNOMREG.Text = vsrSetPoints.DataObject.voltageSP.ToString("0.0");
                     IDNOMREG.Enabled = true;
@@ -58,7 +58,7 @@ namespace WELRELIO
 
                 // The field current set point can only be edited in mode 1. In every mode its
                 // value is shown to three decimals, e.g. 1.25 displays as "1.250".
-                if (vsrOpModes.DataObject.regMode == 1)
+                if (vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Fc)
                 {
                     IDFCSP.Text = vsrSetPoints.DataObject.fieldCurSP.ToString("0.000");
                     IDFCSP.Enabled = true;

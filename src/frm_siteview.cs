@@ -498,7 +498,7 @@ namespace WELRELIO
                 // RegModes[0] and RegModes[4]. Even then, the step function must also be enabled
                 // in the data manager. The set point and step text are refreshed in both branches,
                 // so the values stay current while the panel is disabled.
-                if ((vsrOpModes.DataObject.regMode == 0) || (vsrOpModes.DataObject.regMode == 4))
+                if ((vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Volt) || (vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Volt_Droop))
                 {
                     if (vsrDataManager.dataManager.isStepFuncEnabled)
                     {
