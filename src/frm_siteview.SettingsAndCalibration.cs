@@ -23,7 +23,7 @@ namespace WELRELIO
             this.Invoke(new MethodInvoker(
             delegate()
             {
-                // These four raw mode values enable the voltage set point and its related
+                // These four regulation modes enable the voltage set point and its related
                 // controls. Every other mode disables them.
                 if (vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Volt ||
                     vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Volt_Droop ||
