@@ -321,7 +321,7 @@ namespace WELRELIO
             if (isInitOpModeVw) WriteModes();
         }
         //--------------------------------
-        private void button11_Click(object sender, EventArgs e)
+        private void IDSENDSTDVAB_Click(object sender, EventArgs e)
         //--------------------------------
         {
             // Voltage references are parsed as floating point and sent through writeVStd, while
@@ -339,7 +339,7 @@ namespace WELRELIO
             vsrGenDataCal.DataObject.writeCalControl();
         }
         //--------------------------------
-        private void button12_Click(object sender, EventArgs e)
+        private void IDSENDSTDVBC_Click(object sender, EventArgs e)
         //--------------------------------
         {
             if (!IsStdNumber(IDSTDVBC, false)) return;
@@ -352,7 +352,7 @@ namespace WELRELIO
             vsrGenDataCal.DataObject.writeCalControl();
         }
         //--------------------------------
-        private void button13_Click(object sender, EventArgs e)
+        private void IDSENDSTDVCA_Click(object sender, EventArgs e)
         //--------------------------------
         {
             if (!IsStdNumber(IDSTDVCA, false)) return;
@@ -365,7 +365,7 @@ namespace WELRELIO
             vsrGenDataCal.DataObject.writeCalControl();
         }
         //--------------------------------
-        private void button14_Click(object sender, EventArgs e)
+        private void IDSENDSTDIA_Click(object sender, EventArgs e)
         //--------------------------------
         {
             if (!IsStdNumber(IDSTDIA, true)) return;
@@ -378,7 +378,7 @@ namespace WELRELIO
             vsrGenDataCal.DataObject.writeCalControl();
         }
         //--------------------------------
-        private void button15_Click(object sender, EventArgs e)
+        private void IDSENDSTDIB_Click(object sender, EventArgs e)
         //--------------------------------
         {
             if (!IsStdNumber(IDSTDIB, true)) return;
@@ -391,7 +391,7 @@ namespace WELRELIO
             vsrGenDataCal.DataObject.writeCalControl();
         }
         //--------------------------------
-        private void button16_Click(object sender, EventArgs e)
+        private void IDSENDSTDIC_Click(object sender, EventArgs e)
         //--------------------------------
         {
             if (!IsStdNumber(IDSTDIC, true)) return;

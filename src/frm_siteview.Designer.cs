@@ -756,27 +756,27 @@ namespace WELRELIO
             this.label272 = new System.Windows.Forms.Label();
             this.IDSTDVAB = new WELRELIO.vsrNumEdit();
             this.label273 = new System.Windows.Forms.Label();
-            this.button11 = new System.Windows.Forms.Button();
+            this.IDSENDSTDVAB = new System.Windows.Forms.Button();
             this.label274 = new System.Windows.Forms.Label();
             this.IDSTDVBC = new WELRELIO.vsrNumEdit();
             this.label275 = new System.Windows.Forms.Label();
-            this.button12 = new System.Windows.Forms.Button();
+            this.IDSENDSTDVBC = new System.Windows.Forms.Button();
             this.label276 = new System.Windows.Forms.Label();
             this.IDSTDVCA = new WELRELIO.vsrNumEdit();
             this.label277 = new System.Windows.Forms.Label();
-            this.button13 = new System.Windows.Forms.Button();
+            this.IDSENDSTDVCA = new System.Windows.Forms.Button();
             this.label278 = new System.Windows.Forms.Label();
             this.IDSTDIA = new WELRELIO.vsrNumEdit();
             this.A = new System.Windows.Forms.Label();
-            this.button14 = new System.Windows.Forms.Button();
+            this.IDSENDSTDIA = new System.Windows.Forms.Button();
             this.label279 = new System.Windows.Forms.Label();
             this.IDSTDIB = new WELRELIO.vsrNumEdit();
             this.A = new System.Windows.Forms.Label();
-            this.button15 = new System.Windows.Forms.Button();
+            this.IDSENDSTDIB = new System.Windows.Forms.Button();
             this.label280 = new System.Windows.Forms.Label();
             this.IDSTDIC = new WELRELIO.vsrNumEdit();
             this.A = new System.Windows.Forms.Label();
-            this.button16 = new System.Windows.Forms.Button();
+            this.IDSENDSTDIC = new System.Windows.Forms.Button();
             this.IDCALVABTN = new System.Windows.Forms.Button();
             this.IDGDCLEARVACALBTN = new System.Windows.Forms.Button();
             this.IDVACALSAVEEEPROM = new System.Windows.Forms.Button();
@@ -1749,27 +1749,27 @@ namespace WELRELIO
             this.IDGENVAWPFCAL.Controls.Add(this.label272);
             this.IDGENVAWPFCAL.Controls.Add(this.IDSTDVAB);
             this.IDGENVAWPFCAL.Controls.Add(this.label273);
-            this.IDGENVAWPFCAL.Controls.Add(this.button11);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDSENDSTDVAB);
             this.IDGENVAWPFCAL.Controls.Add(this.label274);
             this.IDGENVAWPFCAL.Controls.Add(this.IDSTDVBC);
             this.IDGENVAWPFCAL.Controls.Add(this.label275);
-            this.IDGENVAWPFCAL.Controls.Add(this.button12);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDSENDSTDVBC);
             this.IDGENVAWPFCAL.Controls.Add(this.label276);
             this.IDGENVAWPFCAL.Controls.Add(this.IDSTDVCA);
             this.IDGENVAWPFCAL.Controls.Add(this.label277);
-            this.IDGENVAWPFCAL.Controls.Add(this.button13);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDSENDSTDVCA);
             this.IDGENVAWPFCAL.Controls.Add(this.label278);
             this.IDGENVAWPFCAL.Controls.Add(this.IDSTDIA);
             this.IDGENVAWPFCAL.Controls.Add(this.A);
-            this.IDGENVAWPFCAL.Controls.Add(this.button14);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDSENDSTDIA);
             this.IDGENVAWPFCAL.Controls.Add(this.label279);
             this.IDGENVAWPFCAL.Controls.Add(this.IDSTDIB);
             this.IDGENVAWPFCAL.Controls.Add(this.A);
-            this.IDGENVAWPFCAL.Controls.Add(this.button15);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDSENDSTDIB);
             this.IDGENVAWPFCAL.Controls.Add(this.label280);
             this.IDGENVAWPFCAL.Controls.Add(this.IDSTDIC);
             this.IDGENVAWPFCAL.Controls.Add(this.A);
-            this.IDGENVAWPFCAL.Controls.Add(this.button16);
+            this.IDGENVAWPFCAL.Controls.Add(this.IDSENDSTDIC);
             this.IDGENVAWPFCAL.Controls.Add(this.IDCALVABTN);
             this.IDGENVAWPFCAL.Controls.Add(this.IDGDCLEARVACALBTN);
             this.IDGENVAWPFCAL.Controls.Add(this.IDVACALSAVEEEPROM);
@@ -8420,13 +8420,13 @@ namespace WELRELIO
             this.label273.Text = "V";
             this.label273.Name = "label273";
             // 
-            // button11
+            // IDSENDSTDVAB
             // 
-            this.button11.Location = new System.Drawing.Point(626, 4);
-            this.button11.Size = new System.Drawing.Size(50, 24);
-            this.button11.Text = "Set";
-            this.button11.Name = "button11";
-            this.button11.Click += new System.EventHandler(this.button11_Click);
+            this.IDSENDSTDVAB.Location = new System.Drawing.Point(626, 4);
+            this.IDSENDSTDVAB.Size = new System.Drawing.Size(50, 24);
+            this.IDSENDSTDVAB.Text = "Set";
+            this.IDSENDSTDVAB.Name = "IDSENDSTDVAB";
+            this.IDSENDSTDVAB.Click += new System.EventHandler(this.IDSENDSTDVAB_Click);
             // 
             // label274
             // 
@@ -8449,13 +8449,13 @@ namespace WELRELIO
             this.label275.Text = "V";
             this.label275.Name = "label275";
             // 
-            // button12
+            // IDSENDSTDVBC
             // 
-            this.button12.Location = new System.Drawing.Point(626, 34);
-            this.button12.Size = new System.Drawing.Size(50, 24);
-            this.button12.Text = "Set";
-            this.button12.Name = "button12";
-            this.button12.Click += new System.EventHandler(this.button12_Click);
+            this.IDSENDSTDVBC.Location = new System.Drawing.Point(626, 34);
+            this.IDSENDSTDVBC.Size = new System.Drawing.Size(50, 24);
+            this.IDSENDSTDVBC.Text = "Set";
+            this.IDSENDSTDVBC.Name = "IDSENDSTDVBC";
+            this.IDSENDSTDVBC.Click += new System.EventHandler(this.IDSENDSTDVBC_Click);
             // 
             // label276
             // 
@@ -8478,13 +8478,13 @@ namespace WELRELIO
             this.label277.Text = "V";
             this.label277.Name = "label277";
             // 
-            // button13
+            // IDSENDSTDVCA
             // 
-            this.button13.Location = new System.Drawing.Point(626, 64);
-            this.button13.Size = new System.Drawing.Size(50, 24);
-            this.button13.Text = "Set";
-            this.button13.Name = "button13";
-            this.button13.Click += new System.EventHandler(this.button13_Click);
+            this.IDSENDSTDVCA.Location = new System.Drawing.Point(626, 64);
+            this.IDSENDSTDVCA.Size = new System.Drawing.Size(50, 24);
+            this.IDSENDSTDVCA.Text = "Set";
+            this.IDSENDSTDVCA.Name = "IDSENDSTDVCA";
+            this.IDSENDSTDVCA.Click += new System.EventHandler(this.IDSENDSTDVCA_Click);
             // 
             // label278
             // 
@@ -8567,13 +8567,13 @@ namespace WELRELIO
             this.A.Text = "";
             this.A.Name = "A";
             // 
-            // button14
+            // IDSENDSTDIA
             // 
-            this.button14.Location = new System.Drawing.Point(626, 94);
-            this.button14.Size = new System.Drawing.Size(50, 24);
-            this.button14.Text = "Set";
-            this.button14.Name = "button14";
-            this.button14.Click += new System.EventHandler(this.button14_Click);
+            this.IDSENDSTDIA.Location = new System.Drawing.Point(626, 94);
+            this.IDSENDSTDIA.Size = new System.Drawing.Size(50, 24);
+            this.IDSENDSTDIA.Text = "Set";
+            this.IDSENDSTDIA.Name = "IDSENDSTDIA";
+            this.IDSENDSTDIA.Click += new System.EventHandler(this.IDSENDSTDIA_Click);
             // 
             // label279
             // 
@@ -8656,13 +8656,13 @@ namespace WELRELIO
             this.A.Text = "";
             this.A.Name = "A";
             // 
-            // button15
+            // IDSENDSTDIB
             // 
-            this.button15.Location = new System.Drawing.Point(626, 124);
-            this.button15.Size = new System.Drawing.Size(50, 24);
-            this.button15.Text = "Set";
-            this.button15.Name = "button15";
-            this.button15.Click += new System.EventHandler(this.button15_Click);
+            this.IDSENDSTDIB.Location = new System.Drawing.Point(626, 124);
+            this.IDSENDSTDIB.Size = new System.Drawing.Size(50, 24);
+            this.IDSENDSTDIB.Text = "Set";
+            this.IDSENDSTDIB.Name = "IDSENDSTDIB";
+            this.IDSENDSTDIB.Click += new System.EventHandler(this.IDSENDSTDIB_Click);
             // 
             // label280
             // 
@@ -8745,13 +8745,13 @@ namespace WELRELIO
             this.A.Text = "";
             this.A.Name = "A";
             // 
-            // button16
+            // IDSENDSTDIC
             // 
-            this.button16.Location = new System.Drawing.Point(626, 154);
-            this.button16.Size = new System.Drawing.Size(50, 24);
-            this.button16.Text = "Set";
-            this.button16.Name = "button16";
-            this.button16.Click += new System.EventHandler(this.button16_Click);
+            this.IDSENDSTDIC.Location = new System.Drawing.Point(626, 154);
+            this.IDSENDSTDIC.Size = new System.Drawing.Size(50, 24);
+            this.IDSENDSTDIC.Text = "Set";
+            this.IDSENDSTDIC.Name = "IDSENDSTDIC";
+            this.IDSENDSTDIC.Click += new System.EventHandler(this.IDSENDSTDIC_Click);
             // 
             // IDCALVABTN
             // 
@@ -10218,12 +10218,12 @@ namespace WELRELIO
         private global::System.Windows.Forms.RadioButton IDSENSINGERROR;
         private global::System.Windows.Forms.RadioButton IDSINGLEPHASE;
         private global::System.Windows.Forms.RadioButton ID3PHASE;
-        private global::System.Windows.Forms.Button button11;
-        private global::System.Windows.Forms.Button button16;
-        private global::System.Windows.Forms.Button button15;
-        private global::System.Windows.Forms.Button button14;
-        private global::System.Windows.Forms.Button button13;
-        private global::System.Windows.Forms.Button button12;
+        private global::System.Windows.Forms.Button IDSENDSTDVAB;
+        private global::System.Windows.Forms.Button IDSENDSTDIC;
+        private global::System.Windows.Forms.Button IDSENDSTDIB;
+        private global::System.Windows.Forms.Button IDSENDSTDIA;
+        private global::System.Windows.Forms.Button IDSENDSTDVCA;
+        private global::System.Windows.Forms.Button IDSENDSTDVBC;
         private global::System.Windows.Forms.Label label480;
         private global::System.Windows.Forms.PictureBox IDGDCALKWSTD;
         private global::System.Windows.Forms.RadioButton IDVRERROR;
