@@ -1094,7 +1094,7 @@ namespace WELRELIO
             {
                 // Excitation off is sent as mode value 0 and on as 1; this field goes out with the
                 // other mode fields in WriteModes.
-                excMode = (ushort)0;
+                excMode = 0;
 
                 if (isInitOpModeVw)
                 {
@@ -1123,7 +1123,7 @@ namespace WELRELIO
              }
              else
              {
-                 excMode = (ushort)1;
+                 excMode = 1;
 
                  if (isInitOpModeVw)
                  {

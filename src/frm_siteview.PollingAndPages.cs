@@ -79,7 +79,7 @@ namespace WELRELIO
                         case 1:
                             if (i == 1)
                             {
-                                statusAr[i].BackgroundImage = (Image)WELRELIO.Properties.Resources.GLEDON;
+                                statusAr[i].BackgroundImage = WELRELIO.Properties.Resources.GLEDON;
                             }
                             break;
                         case 4:
