@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
+using vsr_file_directories;
 namespace WELRELIO
 {
     public partial class frm_siteview : System.Windows.Forms.Form
@@ -39,7 +40,7 @@ namespace WELRELIO
             }
 
             // regMode must be set before WriteModes, which sends the pending mode.
-            regMode = 1;
+            regMode = vsrOpModes.RegulationMode.Fc;
 
             // Nothing is sent until the operating-mode view is initialised, so set-up code that
             // changes the buttons never writes to the unit.
@@ -61,7 +62,7 @@ namespace WELRELIO
             }
             else if ((vsrDataManager.dataManager.isConnected == false) && (vsrDataManager.dataManager.isOffline == true))
             {
-                vsrOpModes.DataObject.regMode = 1;
+                vsrOpModes.DataObject.regMode = vsrOpModes.RegulationMode.Fc;
             }
 
             // Runs in every case, including an offline edit, so the gain panels and CT options
@@ -93,7 +94,7 @@ namespace WELRELIO
                 return;
             }
 
-            regMode = 4;
+            regMode = vsrOpModes.RegulationMode.Volt_Droop;
 
             // Writes only after the operating-mode view has been initialised.
             if (isInitOpModeVw) WriteModes();
@@ -106,7 +107,7 @@ namespace WELRELIO
             {
                 // The offline path keeps the local mode copy equal to regMode, so the
                 // mode-dependent gain panels behave as if the value had been read from the unit.
-                vsrOpModes.DataObject.regMode = 4;
+                vsrOpModes.DataObject.regMode = vsrOpModes.RegulationMode.Volt_Droop;
 
             }
 
@@ -189,7 +190,7 @@ namespace WELRELIO
                 // Reads the mode again instead of trusting regMode, because regMode may hold a
                 // choice that has not been written yet.
                 vsrOpModes.DataObject.readData();
-                if ((vsrOpModes.DataObject.regMode == 0) || (vsrOpModes.DataObject.regMode == 4))
+                if ((vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Volt) || (vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Volt_Droop))
                     IDSCPANEL.Enabled = true;
                 else IDSCPANEL.Enabled = false;
             }
@@ -318,11 +319,11 @@ namespace WELRELIO
 
                 if (IDCHKCANOFFSET.Checked)
                 {
-                    offsetEnablesNew[4] = 3;
+                    offsetEnablesNew[(ushort)vsrOffsetData.CANOffset] = (ushort)(vsrOffsetRunMode.Enable | vsrOffsetRunMode.Sensing);
                 }
                 else
                 {
-                    offsetEnablesNew[4] = 0;
+                    offsetEnablesNew[(ushort)vsrOffsetData.CANOffset] = (ushort)vsrOffsetRunMode.Disable;
                 }
 
                 vsrSetPoints.DataObject.writeOffsetEnables(offsetEnablesNew);
@@ -657,14 +658,14 @@ namespace WELRELIO
             vsrControllerConfig.DataObject.saveData();
             // This checks the mode copy in vsrOpModes, not regMode, so a mode chosen but not yet
             // written does not count.
-            if (vsrOpModes.DataObject.regMode == 1)
+            if (vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Fc)
             {
                 vsrControllerConfig.DataObject.FCRKp = (float)Convert.ToDouble(IDFCRKP.Text);
                 vsrControllerConfig.DataObject.FCPKi = (float)Convert.ToDouble(IDFCRKI.Text);
             }
 
             vsrControllerConfig.DataObject.writeFCRData();
-            vsrUnitControl.DataObject.writeData(5);
+            vsrUnitControl.DataObject.writeData((ushort)vsrUnitControl.ECUStatus.NewCusPID);
         }
 
         /// <summary>
@@ -687,14 +688,14 @@ namespace WELRELIO
         {
             vsrControllerConfig.DataObject.saveData();
 
-            if (vsrOpModes.DataObject.regMode == 3)
+            if (vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Pf)
             {
                 vsrControllerConfig.DataObject.PFKp = (float)Convert.ToDouble(IDPFKP.Text);
                 vsrControllerConfig.DataObject.PFKi = (float)Convert.ToDouble(IDPFKI.Text);
                 vsrControllerConfig.DataObject.PFKd = (float)Convert.ToDouble(IDPFKD.Text);
             }
             vsrControllerConfig.DataObject.writePFData();
-            vsrUnitControl.DataObject.writeData(5);
+            vsrUnitControl.DataObject.writeData((ushort)vsrUnitControl.ECUStatus.NewCusPID);
         }
         /// <summary>
         /// kVAR gains are taken from the text boxes only in mode 2. Otherwise the saved values are
@@ -703,14 +704,14 @@ namespace WELRELIO
         private void IDKVARCONAPPLY_Click(object sender, System.EventArgs e)
         {
             vsrControllerConfig.DataObject.saveData();
-            if (vsrOpModes.DataObject.regMode == 2)
+            if (vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Var)
             {
                 vsrControllerConfig.DataObject.KVARKp = (float)Convert.ToDouble(IDKVARKP.Text);
                 vsrControllerConfig.DataObject.KVARKi = (float)Convert.ToDouble(IDKVARKI.Text);
                 vsrControllerConfig.DataObject.KVARKd = (float)Convert.ToDouble(IDKVARKD.Text);
             }
             vsrControllerConfig.DataObject.writeKVARData();
-            vsrUnitControl.DataObject.writeData(5);
+            vsrUnitControl.DataObject.writeData((ushort)vsrUnitControl.ECUStatus.NewCusPID);
         }
         /// <summary>
         /// Adjusts the auxiliary input regulation value in 0.1 steps within 1 to 30.
@@ -775,7 +776,7 @@ namespace WELRELIO
                 return;
             }
 
-            regMode = 2;
+            regMode = vsrOpModes.RegulationMode.Var;
             if (isInitOpModeVw) WriteModes();
 
             if ((vsrDataManager.dataManager.isConnected == true) && (vsrDataManager.dataManager.isOffline == false))
@@ -784,7 +785,7 @@ namespace WELRELIO
             }
             else if ((vsrDataManager.dataManager.isConnected == false) && (vsrDataManager.dataManager.isOffline == true))
             {
-                vsrOpModes.DataObject.regMode = 2;
+                vsrOpModes.DataObject.regMode = vsrOpModes.RegulationMode.Var;
             }
 
 
@@ -816,7 +817,7 @@ namespace WELRELIO
                 return;
             }
 
-            regMode = 3;
+            regMode = vsrOpModes.RegulationMode.Pf;
 
             // The offline local update applies only while the view is not initialised. Once it is
             // initialised, WriteModes alone handles the change.
@@ -825,7 +826,7 @@ namespace WELRELIO
             
             else
                 if (vsrDataManager.dataManager.isConnected == false && vsrDataManager.dataManager.isOffline==true)
-                    vsrOpModes.DataObject.regMode = 3;
+                    vsrOpModes.DataObject.regMode = vsrOpModes.RegulationMode.Pf;
 
             vsrControllerConfig.DataObject.readData();
             UpdateControllerConfig();

@@ -1163,7 +1163,7 @@ namespace WELRELIO
             else
             {
                 // Regulation mode 0 is the AVR3 selection that this button writes.
-                regMode = (ushort)0;
+                regMode = vsrOpModes.RegulationMode.Volt;
 
                 // The mode write and the AVR1 calibration command are sent only after the mode
                 // view has finished loading, so they are not sent while the controls are being
@@ -1182,7 +1182,7 @@ namespace WELRELIO
                 }
                 else if ((!vsrDataManager.dataManager.isConnected) && (vsrDataManager.dataManager.isOffline))
                 {
-                    vsrOpModes.DataObject.regMode = 0;
+                    vsrOpModes.DataObject.regMode = vsrOpModes.RegulationMode.Volt;
                 }
 
                 // Both refreshes run in either state so the controller config view and the CT

@@ -247,7 +247,7 @@ namespace WELRELIO
                 int nAFVal = vsrGenOutputs.DataObject.faultAlarmList[5];
                 Invoke((MethodInvoker)(() =>
                 {
-                    if (nAFVal == 1 || nAFVal == 2)
+                    if (nAFVal == (int)vsrGenOutputs.faultAlarm.ALARM || nAFVal == (int)vsrGenOutputs.faultAlarm.FAULT)
                     {
                         EnableMeterTabs(false);
 						IDFCPFDCPAN.Enabled = false;
@@ -767,7 +767,7 @@ namespace WELRELIO
         private void CNTRLCFGAPPLY_Click(object sender, EventArgs e)
         {
             vsrControllerConfig.DataObject.saveData();
-            if (vsrOpModes.DataObject.regMode == 0 || vsrOpModes.DataObject.regMode == 4)
+            if (vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Volt || vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Volt_Droop)
             {
                 vsrControllerConfig.DataObject.AVRKp = (float)Convert.ToDouble(IDAVRKP.Text);
                 vsrControllerConfig.DataObject.AVRKi = (float)Convert.ToDouble(IDAVRKI.Text);
@@ -776,7 +776,7 @@ namespace WELRELIO
             }
             vsrControllerConfig.DataObject.writeAVRData();
             // This writes unit control with the value 5 after the AVR data.
-            vsrUnitControl.DataObject.writeData(5);
+            vsrUnitControl.DataObject.writeData((ushort)vsrUnitControl.ECUStatus.NewCusPID);
         }
 
         private void IDSPUNDO_Click(object sender, EventArgs e)
