@@ -657,9 +657,9 @@ namespace WELRELIO
 
                 varName = "FCRKi";
                 mapCfgItems.TryGetValue(varName, out varCfgItem);
-                // Key "FCRKi" feeds the FCPKi field. SaveConfiguration uses the same pairing in
+                // Key "FCRKi" feeds the FCRKi field. SaveConfiguration uses the same pairing in
                 // reverse.
-                vsrControllerConfig.DataObject.FCPKi = (float)Convert.ToDouble(varCfgItem.varValue);
+                vsrControllerConfig.DataObject.FCRKi = (float)Convert.ToDouble(varCfgItem.varValue);
 
                 varName = "KWKp";
                 mapCfgItems.TryGetValue(varName, out varCfgItem);
@@ -1385,7 +1385,7 @@ namespace WELRELIO
                 varValue = vsrControllerConfig.DataObject.FCRKp.ToString();
                 WriteXMLElement(ref confifWriter, "FCRKp", varValue, "");
 
-                varValue = vsrControllerConfig.DataObject.FCPKi.ToString();
+                varValue = vsrControllerConfig.DataObject.FCRKi.ToString();
                 WriteXMLElement(ref confifWriter, "FCRKi", varValue, "");
 
                 varValue = vsrControllerConfig.DataObject.KWKp.ToString();
@@ -1795,7 +1795,7 @@ namespace WELRELIO
             vsrControllerConfig.DataObject.AVRKi = 0f;
             vsrControllerConfig.DataObject.AVRKd = 0f;
             vsrControllerConfig.DataObject.FCRKp = 0f;
-            vsrControllerConfig.DataObject.FCPKi = 0f;
+            vsrControllerConfig.DataObject.FCRKi = 0f;
             vsrControllerConfig.DataObject.KWKp = 0f;
             vsrControllerConfig.DataObject.KWKi = 0f;
             vsrControllerConfig.DataObject.KWKd = 0f;

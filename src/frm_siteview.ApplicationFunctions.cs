@@ -661,7 +661,7 @@ namespace WELRELIO
             if (vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Fc)
             {
                 vsrControllerConfig.DataObject.FCRKp = (float)Convert.ToDouble(IDFCRKP.Text);
-                vsrControllerConfig.DataObject.FCPKi = (float)Convert.ToDouble(IDFCRKI.Text);
+                vsrControllerConfig.DataObject.FCRKi = (float)Convert.ToDouble(IDFCRKI.Text);
             }
 
             vsrControllerConfig.DataObject.writeFCRData();

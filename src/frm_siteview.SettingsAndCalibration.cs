@@ -653,7 +653,7 @@ namespace WELRELIO
                 IDAVRKI.Text = vsrControllerConfig.DataObject.AVRKi.ToString();
                 IDAVRKD.Text = vsrControllerConfig.DataObject.AVRKd.ToString();
                 IDFCRKP.Text = vsrControllerConfig.DataObject.FCRKp.ToString();
-                IDFCRKI.Text = vsrControllerConfig.DataObject.FCPKi.ToString();
+                IDFCRKI.Text = vsrControllerConfig.DataObject.FCRKi.ToString();
                 IDKVARKP.Text = vsrControllerConfig.DataObject.KVARKp.ToString();
                 IDKVARKI.Text = vsrControllerConfig.DataObject.KVARKi.ToString();
                 IDKVARKD.Text = vsrControllerConfig.DataObject.KVARKd.ToString();

@@ -34,7 +34,7 @@ namespace WELRELIO
         public float AVRKi = 0;
         public float AVRKd = 0;
         public float FCRKp = 0;
-        public float FCPKi = 0;
+        public float FCRKi = 0;
         public float KVARKp = 0;
         public float KVARKi = 0;
         public float KVARKd = 0;
@@ -51,7 +51,7 @@ namespace WELRELIO
         public float prev_AVRKi = 0;
         public float prev_AVRKd = 0;
         public float prev_FCRKp = 0;
-        public float prev_FCPKi = 0;
+        public float prev_FCRKi = 0;
         public float prev_KVARKp = 0;
         public float prev_KVARKi = 0;
         public float prev_KVARKd = 0;
@@ -97,7 +97,7 @@ namespace WELRELIO
                     AVRKi = (float)(values[2] * Math.Pow(2, (double)(-values[3])));
                     AVRKd = (float)(values[4] * Math.Pow(2, (double)(-values[5])));
                     FCRKp = (float)(values[6] * Math.Pow(2, (double)(-values[7])));
-                    FCPKi = (float)(values[8] * Math.Pow(2, (double)(-values[9])));
+                    FCRKi = (float)(values[8] * Math.Pow(2, (double)(-values[9])));
                     KVARKp = (float)(values[10] * Math.Pow(2, (double)(-values[11])));
                     KVARKi = (float)(values[12] * Math.Pow(2, (double)(-values[13])));
                     KVARKd = (float)(values[14] * Math.Pow(2, (double)(-values[15])));
@@ -144,7 +144,7 @@ namespace WELRELIO
             prev_AVRKi = AVRKi;
             prev_AVRKd = AVRKd;
             prev_FCRKp = FCRKp;
-            prev_FCPKi = FCPKi;
+            prev_FCRKi = FCRKi;
             prev_KVARKp = KVARKp;
             prev_KVARKi = KVARKi;
             prev_KVARKd = KVARKd;
@@ -163,7 +163,7 @@ namespace WELRELIO
             AVRKi = prev_AVRKi;
             AVRKd = prev_AVRKd;
             FCRKp = prev_FCRKp;
-            FCPKi = prev_FCPKi;
+            FCRKi = prev_FCRKi;
             KVARKp = prev_KVARKp;
             KVARKi = prev_KVARKi;
             KVARKd = prev_KVARKd;
@@ -192,7 +192,7 @@ namespace WELRELIO
             vsrDataManager.dataManager.GetFixedPointBytes(AVRKd, ref values[4], ref values[5]);
 
             vsrDataManager.dataManager.GetFixedPointBytes(FCRKp, ref values[6], ref values[7]);
-            vsrDataManager.dataManager.GetFixedPointBytes(FCPKi, ref values[8], ref values[9]);
+            vsrDataManager.dataManager.GetFixedPointBytes(FCRKi, ref values[8], ref values[9]);
 
             vsrDataManager.dataManager.GetFixedPointBytes(KVARKp, ref values[10], ref values[11]);
             vsrDataManager.dataManager.GetFixedPointBytes(KVARKi, ref values[12], ref values[13]);
@@ -264,7 +264,7 @@ namespace WELRELIO
         {
             short[] values = new short[4];
             vsrDataManager.dataManager.GetFixedPointBytes(FCRKp, ref values[0], ref values[1]);
-            vsrDataManager.dataManager.GetFixedPointBytes(FCPKi, ref values[2], ref values[3]);
+            vsrDataManager.dataManager.GetFixedPointBytes(FCRKi, ref values[2], ref values[3]);
             // FCR gains sit at offsets 6..9 of the gain block, where readData loads them.
             vsrDataManager.dataManager.WriteValues((ushort)(startAddress + 6), 4, values);
         }
