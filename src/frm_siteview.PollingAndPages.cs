@@ -316,7 +316,7 @@ namespace WELRELIO
             {
                 vsrGenDataCal.DataObject.readUUTVoltages();
                 vsrGenDataCal.DataObject.readUUTCurrents();
-                vsrGenDataCal.DataObject.redadUUTTotalPow();
+                vsrGenDataCal.DataObject.readUUTTotalPow();
                 vsrGenDataCal.DataObject.readUUTPF();
                 vsrGenDataCal.DataObject.readCalInfo();
             }

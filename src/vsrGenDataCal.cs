@@ -218,7 +218,7 @@ namespace WELRELIO
             vsrDataManager.dataManager.isReading = false;
         }//readUUT.Currents
 
-        public void redadUUTTotalPow()
+        public void readUUTTotalPow()
         {
             vsrDataManager.dataManager.isReading = true;
             short[] outputData = new short[2];
@@ -241,7 +241,7 @@ namespace WELRELIO
 
             }
             vsrDataManager.dataManager.isReading = false;
-        }//redadUUTTotalPow
+        }//readUUTTotalPow
 
         public void readUUTPF()
         {
