@@ -104,7 +104,7 @@ namespace WELRELIO
 			vsrSetPoints.DataObject.OnUpdateSCData += new vsrSetPoints.vsrUpdateSCData(UpdateSCData);
 			vsrProtSettings.DataObject.OnUpdateProtSettings += new vsrProtSettings.vsrUpdateProtSettings(UpdateProtSettings);
 			vsrCANBusConfig.DataObject.OnUpdateCANBusConfig += new vsrCANBusConfig.vsrUpdateCANBusConfig(UpdateCANBusConfig);
-			vsrControllerConfig.DataObject.OnUpdateControllerConfig += new vsrControllerConfig.vsrUpdateContollerConfig(UpdateControllerConfig);
+			vsrControllerConfig.DataObject.OnUpdateControllerConfig += new vsrControllerConfig.vsrUpdateControllerConfig(UpdateControllerConfig);
 			vsrCalData.DataObject.OnUpdateCalConstants += new vsrCalData.vsrUpdateCalConstants(UpdateCalConstants);
 			vsrFCRCal.DataObject.OnUpdateFCRCal += new vsrFCRCal.vsrUpdateFCRCal(UpdateFCRCal);
 			vsrGenDataCal.DataObject.OnUpdateGenDataCal += new vsrGenDataCal.vsrUpdateGenDataCal(UpdateGenDataCal);

@@ -64,8 +64,8 @@ namespace WELRELIO
         #endregion
 
         #region Delegates and Events
-        public delegate void vsrUpdateContollerConfig();
-        public event vsrUpdateContollerConfig OnUpdateControllerConfig;
+        public delegate void vsrUpdateControllerConfig();
+        public event vsrUpdateControllerConfig OnUpdateControllerConfig;
         #endregion
 
         #region Public methods
