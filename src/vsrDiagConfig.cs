@@ -80,7 +80,7 @@ namespace WELRELIO
                     epfcEnable = Convert.ToBoolean(readVals[5]);       
                     epftTicks = (UInt16)readVals[6];        
                     oeEnable = Convert.ToBoolean(readVals[7]);         
-                    clEnabel = Convert.ToBoolean(readVals[8]);         
+                    clEnable = Convert.ToBoolean(readVals[8]);         
                     ffEnable = Convert.ToBoolean(readVals[9]);         
                     // The byte casts keep only the low 8 bits, so a register holding 0x0102
                     // becomes 2.
@@ -137,7 +137,7 @@ namespace WELRELIO
             prev_epfcEnable = epfcEnable;
             prev_epftTicks = epftTicks;
             prev_oeEnable = oeEnable;
-            prev_clEnabel = clEnabel;
+            prev_clEnable = clEnable;
             prev_ffEnable = ffEnable;
             prev_plate = plate;
             prev_sstRatio = sstRatio;
@@ -173,7 +173,7 @@ namespace WELRELIO
             epfcEnable = prev_epfcEnable;
             epftTicks = prev_epftTicks;
             oeEnable = prev_oeEnable;
-            clEnabel = prev_clEnabel;
+            clEnable = prev_clEnable;
             ffEnable = prev_ffEnable;
             plate = prev_plate;
             sstRatio = prev_sstRatio;
@@ -214,7 +214,7 @@ namespace WELRELIO
             // unchanged, so readData's cast recovers the original value.
             writeVals[6] = (Int16)epftTicks;                    
             writeVals[7] = Convert.ToInt16(oeEnable);                     
-            writeVals[8] = Convert.ToInt16(clEnabel);                     
+            writeVals[8] = Convert.ToInt16(clEnable);                     
             writeVals[9] = Convert.ToInt16(ffEnable);                     
             writeVals[10] = (Int16)plate;                       
             writeVals[11] = (Int16)sstRatio;                    
@@ -252,7 +252,7 @@ namespace WELRELIO
         public bool epfcEnable;
         public UInt16 epftTicks;
         public bool oeEnable;
-        public bool clEnabel;
+        public bool clEnable;
         public bool ffEnable;
         public byte plate;
         public UInt16 sstRatio;
@@ -280,7 +280,7 @@ namespace WELRELIO
         public bool prev_epfcEnable;
         public UInt16 prev_epftTicks;
         public bool prev_oeEnable;
-        public bool prev_clEnabel;
+        public bool prev_clEnable;
         public bool prev_ffEnable;
         public byte prev_plate;
         public UInt16 prev_sstRatio;
