@@ -73,7 +73,7 @@ namespace WELRELIO
         /// <summary>
         /// Step counter for the voltage and current sequence run by OnWait, from 0 to 6.
         /// </summary>
-        private int writeFlag = 0;  //used to wait for response
+        private int writeStep = 0;  //used to wait for response
         private System.Timers.Timer waitTimer = new System.Timers.Timer();
         private AutoResetEvent waitEvent = new AutoResetEvent(false);
 
@@ -110,63 +110,63 @@ namespace WELRELIO
             // Sends a reference only when calMsgData reads 27, and writes its matching control
             // code (3 to 8) after the data. calMsgData changes only through readCalInfo, so that
             // must be polled between steps.
-            if (writeFlag == 0 && calMsgData==27)
+            if (writeStep == 0 && calMsgData==27)
             {
                 calData = Vbastd;
                 writeVStd();
                 calMsgData = 3;
                 writeCalControl();
-                writeFlag += 1;
+                writeStep += 1;
             }
-            if (writeFlag == 1 && calMsgData == 27)
+            if (writeStep == 1 && calMsgData == 27)
             {
                 calData = Vbcstd;
                 writeVStd();
                 calMsgData = 4;
                 writeCalControl();
 
-                writeFlag += 1;
+                writeStep += 1;
 
             }
-            if (writeFlag == 2 && calMsgData == 27)
+            if (writeStep == 2 && calMsgData == 27)
             {
                 calData = Vcastd;
                 writeVStd();
                 calMsgData = 5;
                 writeCalControl();
-                writeFlag += 1;
+                writeStep += 1;
             }
-            if (writeFlag == 3 && calMsgData == 27)
+            if (writeStep == 3 && calMsgData == 27)
             {
                 calData = Iastd;
                 writeAStd();
                 calMsgData = 6;
                 writeCalControl();
-                writeFlag += 1;
+                writeStep += 1;
             }
-            if (writeFlag == 4 && calMsgData == 27)
+            if (writeStep == 4 && calMsgData == 27)
             {
                 calData = Ibstd;
                 writeAStd();
                 calMsgData = 7;
                 writeCalControl();
-                writeFlag += 1;
+                writeStep += 1;
             }
-            if (writeFlag == 5 && calMsgData == 27)
+            if (writeStep == 5 && calMsgData == 27)
             {
                 calData = Icstd;
                 writeAStd();
                 calMsgData = 8;
                 writeCalControl();
-                writeFlag += 1;
+                writeStep += 1;
             }
 
             // After six steps the timer stops and the counter resets, so the next writeVAStdValues
             // call starts again from phase A voltage.
-            if (writeFlag > 5)
+            if (writeStep > 5)
             {
                 waitTimer.Stop();
-                writeFlag = 0;
+                writeStep = 0;
             }
             
         } //waitevent     
