@@ -149,11 +149,11 @@ namespace WELRELIO
                 // Builds sixteen 2-bit masks, one per two-bit field of a 32-bit word: maskAr[0] =
                 // 0x3, maskAr[1] = 0xC, up to maskAr[15] = 0xC0000000. Sixteen shifts of two
                 // exactly fill a uint, so the array length must stay 16.
-                uint maxMask = 0x3;
+                uint mask = 0x3;
                 for (int index = 0; index < maskAr.Length; index++)
                 {
-                    maskAr[index] = maxMask;
-                    maxMask <<= 2;
+                    maskAr[index] = mask;
+                    mask <<= 2;
                 }
 
             }
@@ -579,7 +579,7 @@ namespace WELRELIO
         public void writeLimitsEnableFlags(ushort[] enableFlags)
         {
             short[] vec = new short[1];
-            ushort flag = 0;
+            ushort enableWord = 0;
             for (int i = 0; i < 8; i++)
             {
                 ushort temp = enableFlags[i];
@@ -590,9 +590,9 @@ namespace WELRELIO
                 ushort temp1 = (ushort)(temp << ((7 - i) * 2));
                 ushort mask = (ushort)maskAr[7 - i];
                 temp1 &= mask;
-                flag += temp1;
+                enableWord += temp1;
             }
-            vec[0] = (short)flag;
+            vec[0] = (short)enableWord;
             // When offline, nothing is sent to the device, but the local list is still updated on
             // the next line. The view then shows the new flags either way.
             if (!vsrDataManager.dataManager.isOffline)

@@ -77,11 +77,11 @@ namespace WELRELIO
             //Build our mask dynamically
             try
             {
-                ushort i = 0xE000;
+                ushort mask = 0xE000;
                 for (int x = 0; x < maskAr.Length; x++)
                 {
-                    maskAr[x] = i;
-                    i >>= 3;
+                    maskAr[x] = mask;
+                    mask >>= 3;
                 }
             }
             catch (Exception ex)
