@@ -802,8 +802,8 @@ namespace WELRELIO
             // Eight consecutive registers starting at 20992: the OV pair, OV delay, OE level, OE
             // delay, the UV pair and the UV delay. The register order must follow the device block
             // layout used in readData.
-            vsrDataManager.dataManager.WriteValues((ushort)(20992),
-                                                                (ushort)(8),
+            vsrDataManager.dataManager.WriteValues(20992,
+                                                                8,
                                                                 vec);
 
             short[] vec1 = new short[3];
@@ -813,7 +813,7 @@ namespace WELRELIO
             vec1[2] = (short)(volImbTimer * VOLT_IMB_TIMER_2_VSR_FACTOR);
 
             // Registers 14 to 16 of the block hold the voltage imbalance pair and its timer.
-            vsrDataManager.dataManager.WriteValues((ushort)(21005), (ushort)(3),
+            vsrDataManager.dataManager.WriteValues(21005, 3,
                                                                     vec1);
 
             // The reverse power and under-excitation registers (21 to 25) exist only on versions
@@ -833,8 +833,8 @@ namespace WELRELIO
                 const float FLD_UNDR_EXITN_TIMER_2_VSR_FACTOR = (float)10.0;
                 vec2[4] = (short)(UEDelay * FLD_UNDR_EXITN_TIMER_2_VSR_FACTOR);
 
-                vsrDataManager.dataManager.WriteValues((ushort)(21012),
-                                                                        (ushort)(5), vec2);
+                vsrDataManager.dataManager.WriteValues(21012,
+                                                                        5, vec2);
             }
             // The temperature registers (alarm and fault at 21000 to 21001, and the timer at
             // 21004) are written only when isSuperuser is true. Callers pass true to include them.
@@ -845,7 +845,7 @@ namespace WELRELIO
                 vec5[0] = alarmTemp;
                 vec5[1] = fault;
 
-                vsrDataManager.dataManager.WriteValues((ushort)21000, (ushort)2, vec5);
+                vsrDataManager.dataManager.WriteValues(21000, 2, vec5);
 
                 short[] vec3 = new short[1];
 
@@ -853,8 +853,8 @@ namespace WELRELIO
                 vec3[0] = (short)(tempTimer * OVER_TEMP_FLT_TIMER_2_VSR_FACTOR);
 
                 vsrDataManager.dataManager.WriteValues(
-                     (ushort)21004,
-                 (ushort)(1),
+                     21004,
+                 1,
                  vec3);
             }
         }
@@ -938,13 +938,13 @@ namespace WELRELIO
             vec0[0] = (short)SSRtime;
 
             // Register 0 of the block (20991) holds SSRtime on its own.
-            vsrDataManager.dataManager.WriteValues((ushort)(20991), (ushort)1, vec0);
+            vsrDataManager.dataManager.WriteValues(20991, 1, vec0);
 
             short[] vec1 = new short[1];
             const float EXT_BRK_LEVEL_2_VSR_FACTOR = (float)1000.0;
             vec1[0] = (short)(fieldCurLimit * EXT_BRK_LEVEL_2_VSR_FACTOR);
 
-            vsrDataManager.dataManager.WriteValues((ushort)(21002), (ushort)1, vec1);
+            vsrDataManager.dataManager.WriteValues(21002, 1, vec1);
 
             // On versions other than TEN the power limit (register 20) is written. On TEN the
             // field current timer (register 12) is written instead.
@@ -957,8 +957,8 @@ namespace WELRELIO
                 vec3[0] = (short)(powerlimit * VOLT_LIMIT2_VSR_FACTOR);
 
                 vsrDataManager.dataManager.WriteValues(
-                    (ushort)21011,
-                    (ushort)1, vec3);
+                    21011,
+                    1, vec3);
             }
             else
             {
@@ -966,7 +966,7 @@ namespace WELRELIO
                 const float EXT_BRK_TIMER_2_VSR_FACTOR = (float)10.0;
                 vec2[0] = (short)(fieldCurTimer * EXT_BRK_TIMER_2_VSR_FACTOR);
 
-                vsrDataManager.dataManager.WriteValues((ushort)(21003), (ushort)1, vec2);
+                vsrDataManager.dataManager.WriteValues(21003, 1, vec2);
             }
         }
 
@@ -981,7 +981,7 @@ namespace WELRELIO
 
             const float OVER_VOLT_TIMER_2_VSR_FACTOR = (float)100.0;
             vec0[3] = (short)(OVDelay * OVER_VOLT_TIMER_2_VSR_FACTOR);
-            vsrDataManager.dataManager.WriteValues((ushort)(20991), (ushort)4, vec0);
+            vsrDataManager.dataManager.WriteValues(20991, 4, vec0);
 
             // Registers 4 to 13, starting at 20995: OE level and delay, the UV pair and delay, the
             // two temperatures, the field current limit and timer, and the temperature timer.
@@ -1010,8 +1010,8 @@ namespace WELRELIO
             const float OVER_TEMP_FLT_TIMER_2_VSR_FACTOR = (float)10.0;
             vec1[9] = (short)(tempTimer * OVER_TEMP_FLT_TIMER_2_VSR_FACTOR);
 
-            vsrDataManager.dataManager.WriteValues((ushort)20995,
-                                                        (ushort)10,
+            vsrDataManager.dataManager.WriteValues(20995,
+                                                        10,
                                                         vec1);
 
             short[] vec2 = new short[3];
@@ -1021,8 +1021,8 @@ namespace WELRELIO
 
             // Registers 14 to 16 are the voltage imbalance pair and its timer.
             vsrDataManager.dataManager.WriteValues(
-                 (ushort)21005,
-             (ushort)(3), vec2);
+                 21005,
+             3, vec2);
 
             if (vsrIdentificationData.curHWVersion != vsrIdentificationData.HardwareVersion.TEN)
             {
@@ -1043,8 +1043,8 @@ namespace WELRELIO
                 // Registers 17 to 20 are the limiter type, the limit, the limit timer and the
                 // power limit, and exist only on versions other than TEN.
                 vsrDataManager.dataManager.WriteValues(
-                    (ushort)21008,
-                    (ushort)4, vec3);
+                    21008,
+                    4, vec3);
 
                 short[] vec4 = new short[5];
                 vsrDataManager.dataManager.GetFixedPointBytes((float)((revPowThreshold * 0.01)), ref vec4[0], ref vec4[1]);
@@ -1060,8 +1060,8 @@ namespace WELRELIO
 
                 // Registers 21 to 25 are the reverse power pair and timer and the under-excitation
                 // level and timer.
-                vsrDataManager.dataManager.WriteValues((ushort)21012,
-                                                                        (ushort)5, vec4);
+                vsrDataManager.dataManager.WriteValues(21012,
+                                                                        5, vec4);
             }
 
         }

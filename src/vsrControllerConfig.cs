@@ -236,7 +236,7 @@ namespace WELRELIO
 
             // 21257 is startAddress + 10, the kVAR pair offset in the block; PF follows at +16 and
             // kW at +22.
-            vsrDataManager.dataManager.WriteValues((ushort)21257, 6, values);
+            vsrDataManager.dataManager.WriteValues(21257, 6, values);
         }
         public void writePFData()
         {
@@ -246,7 +246,7 @@ namespace WELRELIO
             vsrDataManager.dataManager.GetFixedPointBytes(PFKi, ref values[2], ref values[3]);
             vsrDataManager.dataManager.GetFixedPointBytes(PFKd, ref values[4], ref values[5]);
 
-            vsrDataManager.dataManager.WriteValues((ushort)21263, 6, values);
+            vsrDataManager.dataManager.WriteValues(21263, 6, values);
 
         }
         public void writeKWData()
@@ -257,7 +257,7 @@ namespace WELRELIO
             vsrDataManager.dataManager.GetFixedPointBytes(KWKi, ref values[2], ref values[3]);
             vsrDataManager.dataManager.GetFixedPointBytes(KWKd, ref values[4], ref values[5]);
 
-            vsrDataManager.dataManager.WriteValues((ushort)21269, 6, values);
+            vsrDataManager.dataManager.WriteValues(21269, 6, values);
 
         }
         public void writeFCRData()
