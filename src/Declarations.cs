@@ -434,8 +434,8 @@ namespace WELRELIO
                     UVDelay = (float)(data[8]);
                     UVDelay = (float)(UVDelay * 0.1);
 
-                    alarmTemp = (short)(data[9]);
-                    fault = (short)(data[10]);
+                    alarmTemp = data[9];
+                    fault = data[10];
 
                     fieldCurLimit = (float)(data[11]);
                     fieldCurLimit = (float)(fieldCurLimit * 0.001);

@@ -138,16 +138,16 @@ namespace WELRELIO
                     Ic = (float)(Ic * 0.001);
 
                     // Read as unsigned: 0xFFFF gives 655.35 rather than a negative value.
-                    UInt16 vavgtemp = (UInt16)((short)outputData[9]);
+                    UInt16 vavgtemp = (UInt16)outputData[9];
                     Vavg = (float)(Convert.ToDouble(vavgtemp));
                     Vavg = (float)(Vavg * 0.01);
 
-                    Iavg = (short)(outputData[10]);
+                    Iavg = outputData[10];
                     Iavg = (float)(outputData[10] * 0.001);
 
-                    RTDA = (short)outputData[11];
-                    RTDB = (short)outputData[12];
-                    RTDC = (short)outputData[13];
+                    RTDA = outputData[11];
+                    RTDB = outputData[12];
+                    RTDC = outputData[13];
 
                     // 32-bit values are stored low word first. The low word is taken unsigned, and
                     // the high word carries the sign.
@@ -161,10 +161,10 @@ namespace WELRELIO
                     Int32 PAPV = (tempPAPH << 16) | tempPAPL;
                     Papp = PAPV;
 
-                    PF = (short)(outputData[18]);
+                    PF = outputData[18];
                     PF = (float)(PF * 0.001); 
 
-                    vsrTemp = (short)outputData[19];
+                    vsrTemp = outputData[19];
 
                     UInt32 tempFaultLow = (UInt16)outputData[20]; ;
                     UInt32 tempFaultHigh = (UInt16)outputData[21];
@@ -182,10 +182,10 @@ namespace WELRELIO
                         faultAlarmList[i] = bfsh;
                     }
 
-                    Iex = (short)outputData[22];
+                    Iex = outputData[22];
                     Iex = (float)(outputData[22] * 0.001);
 
-                    Speed = (short)outputData[23];
+                    Speed = outputData[23];
 
                     Vbus = (float)(outputData[24] * 0.1);
 

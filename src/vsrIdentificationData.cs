@@ -280,7 +280,7 @@ namespace WELRELIO
             // Only the first 16 slots are cleared; the rest are already zero from new.
             for (int i = 0; i < sarTags.Length; i++)
             {
-                tags[i] = (ushort)0000;
+                tags[i] = 0;
             }
 
             // Tags longer than 16 chars run past their half; the second tag over 16 chars throws

@@ -584,7 +584,7 @@ namespace WELRELIO
             allWrittenBytes[0x00] = (short)auxType;
             vsrDataManager.dataManager.WriteValues(0x510D, 1, allWrittenBytes);
 
-            auxIPType = (ushort)auxType;
+            auxIPType = auxType;
         }//writeData
 
         /// <summary>
@@ -664,7 +664,7 @@ namespace WELRELIO
         {
             short[] allWrittenBytes = new short[1];
 
-            allWrittenBytes[0x00] = (short)(ushort)curFlow;
+            allWrittenBytes[0x00] = curFlow;
             vsrDataManager.dataManager.WriteValues(0x511E, 1, allWrittenBytes);
             
         }//WriteCurFlow
