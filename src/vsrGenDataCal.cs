@@ -285,7 +285,7 @@ namespace WELRELIO
                     // sets none.
                     if (calStatusData < calStatus.Length) calStatus[calStatusData] = true;    //give current status true
 
-                    //part 3 add Calibration data value reading from the reg value 
+                    //add Calibration data value reading from the reg value
 
                     calData = (UInt16)outputData[2];
                 }

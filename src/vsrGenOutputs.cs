@@ -292,7 +292,6 @@ namespace WELRELIO
                     }
 
 
-                    //part 3
                     UInt16 tempVspFaultLow = (UInt16)outputData[50];
                     UInt16 tempVspFaultHigh = (UInt16)outputData[51];
                     UInt32 tempVspF = ((UInt32)tempVspFaultHigh << 16) + tempVspFaultLow;

@@ -222,7 +222,7 @@ namespace WELRELIO
         /// </summary>
         public void SyncData()
         {
-            readRated_Power_PF(); // 2119h -211Ah // bumped down , previous location: 20752 - 20753 (per Note N)
+            readRated_Power_PF(); // 2119h -211Ah // bumped down , previous location: 20752 - 20753
             readRatePowSource(); //2128h
             readAuxIPReg(); //2123-2124
             readStepOffset(); //2125h
