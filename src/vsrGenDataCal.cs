@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Timers;
+using vsr_file_directories;
 
 namespace WELRELIO
 {  
@@ -114,7 +115,7 @@ namespace WELRELIO
             {
                 calData = Vbastd;
                 writeVStd();
-                calMsgData = 3;
+                calMsgData = (ushort)enum_vsr_Comm.CVALTHREE;
                 writeCalControl();
                 writeStep += 1;
             }
@@ -122,7 +123,7 @@ namespace WELRELIO
             {
                 calData = Vbcstd;
                 writeVStd();
-                calMsgData = 4;
+                calMsgData = (ushort)enum_vsr_Comm.CVALFOUR;
                 writeCalControl();
 
                 writeStep += 1;
@@ -132,7 +133,7 @@ namespace WELRELIO
             {
                 calData = Vcastd;
                 writeVStd();
-                calMsgData = 5;
+                calMsgData = (ushort)enum_vsr_Comm.CVALFIVE;
                 writeCalControl();
                 writeStep += 1;
             }
@@ -140,7 +141,7 @@ namespace WELRELIO
             {
                 calData = Iastd;
                 writeAStd();
-                calMsgData = 6;
+                calMsgData = (ushort)enum_vsr_Comm.CVALSIX;
                 writeCalControl();
                 writeStep += 1;
             }
@@ -148,7 +149,7 @@ namespace WELRELIO
             {
                 calData = Ibstd;
                 writeAStd();
-                calMsgData = 7;
+                calMsgData = (ushort)enum_vsr_Comm.CVALSEVEN;
                 writeCalControl();
                 writeStep += 1;
             }
@@ -156,7 +157,7 @@ namespace WELRELIO
             {
                 calData = Icstd;
                 writeAStd();
-                calMsgData = 8;
+                calMsgData = (ushort)enum_vsr_Comm.CVALEIGHT;
                 writeCalControl();
                 writeStep += 1;
             }
