@@ -153,13 +153,11 @@ namespace WELRELIO
                     // the high word carries the sign.
                     Int32 tempPLL = (UInt16)outputData[14];
                     Int32 tempPHH = (Int32)outputData[15];
-                    Int32 PreV = (tempPHH << 16) | tempPLL;
-                    Preal = PreV;
+                    Preal = (tempPHH << 16) | tempPLL;
 
                     Int32 tempPAPL = (UInt16)outputData[16];
                     Int32 tempPAPH = (Int32) outputData[17];
-                    Int32 PAPV = (tempPAPH << 16) | tempPAPL;
-                    Papp = PAPV;
+                    Papp = (tempPAPH << 16) | tempPAPL;
 
                     PF = outputData[18];
                     PF = (float)(PF * 0.001); 
@@ -178,8 +176,7 @@ namespace WELRELIO
                         // is the top two bits. The fields are 2 bits wide, not 2 bytes.
                         UInt32 tempmask = maskAr[15 - i];
                         UInt32 temp = AlarmFaults & tempmask;
-                        UInt16 bfsh = (UInt16)(temp >> ((15 - i) * 2));
-                        faultAlarmList[i] = bfsh;
+                        faultAlarmList[i] = (UInt16)(temp >> ((15 - i) * 2));
                     }
 
                     Iex = outputData[22];
@@ -243,8 +240,7 @@ namespace WELRELIO
                     {
                         UInt32 tempmask = maskAr[15 - i];
                         UInt32 temp = CustomAlarmFaults & tempmask;
-                        UInt16 bfsh = (UInt16)(temp >> ((15 - i) * 2));
-                        customFaultAlarmList[i] = bfsh;
+                        customFaultAlarmList[i] = (UInt16)(temp >> ((15 - i) * 2));
                     }
 
                     Int32 tempPrePL = (UInt16)outputData[44];
@@ -254,8 +250,7 @@ namespace WELRELIO
 
                     Int32 tempSecPAPL = (UInt16)outputData[46];
                     Int32 tempSecPAPH = outputData[47];
-                    Int32 SecPAPV = (tempSecPAPH << 16) | tempSecPAPL;
-                    Sec_Prea = SecPAPV;
+                    Sec_Prea = (tempSecPAPH << 16) | tempSecPAPL;
 
                     enumVolUnits = (ushort)outputData[48];
 

@@ -78,8 +78,7 @@ namespace WELRELIO
                         // example, 0xC0000000 puts 3 in entry 0.
                         UInt32 tempmask = maskAr[15 - i];
                         UInt32 temp = AlarmFaults & tempmask;
-                        UInt16 bfsh = (UInt16)(temp >> ((15 - i) * 2));
-                        hFaultAlarmList[i] = bfsh;
+                        hFaultAlarmList[i] = (UInt16)(temp >> ((15 - i) * 2));
                     }
                     UInt32 tempVFaultLow = (UInt16)outputData[2];
                     UInt32 tempVFaultHigh = (UInt16)outputData[3];
@@ -90,8 +89,7 @@ namespace WELRELIO
                     {
                         UInt32 tempmask = maskAr[15 - i];
                         UInt32 temp = CustomAlarmFaults & tempmask;
-                        UInt16 bfsh = (UInt16)(temp >> ((15 - i) * 2));
-                        hCustomFaultAlarmList[i] = bfsh;
+                        hCustomFaultAlarmList[i] = (UInt16)(temp >> ((15 - i) * 2));
                     }
                 }
                 OnUpdateHistData?.Invoke();

@@ -243,8 +243,7 @@ namespace WELRELIO
                     voltageAdj = (float)(voltageAdj * 0.1); // 0.1 volts
                     fieldCurSP = (float)allReadBytes[0x02];
                     fieldCurSP = (float)(fieldCurSP * 0.001); // 0.001 amps
-                    float kvarsp = (float)allReadBytes[0x03];
-                    kvarSP = (float)(kvarsp * 0.1); // 0.1 %
+                    kvarSP = (float)(allReadBytes[0x03] * 0.1); // 0.1 %
                     PFSP = (float)allReadBytes[0x04];
                     PFSP = (float)(PFSP * 0.001); // 0.001
                     // Ratios are fixed-point pairs, mantissa times 2 to the minus exponent.
