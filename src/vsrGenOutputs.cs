@@ -287,17 +287,17 @@ namespace WELRELIO
                     }
 
 
-                    UInt16 tempVspFaultLow = (UInt16)outputData[50];
-                    UInt16 tempVspFaultHigh = (UInt16)outputData[51];
-                    UInt32 tempVspF = ((UInt32)tempVspFaultHigh << 16) + tempVspFaultLow;
+                    UInt16 tempVavg2Low = (UInt16)outputData[50];
+                    UInt16 tempVavg2High = (UInt16)outputData[51];
+                    UInt32 tempVavg2 = ((UInt32)tempVavg2High << 16) + tempVavg2Low;
                     // Built as an unsigned 32-bit value, so it is never negative. Scaled by
                     // hundredths.
-                    Vavg2 = (float)(tempVspF*0.01);//see 3-4 Sampling. 
+                    Vavg2 = (float)(tempVavg2*0.01);//see 3-4 Sampling. 
 
-                    UInt16 tempVPrleVspFaultLow = (UInt16)outputData[52];
-                    UInt16 tempVPrleVspFaultHigh = (UInt16)outputData[53];
-                    UInt32 tempVPrleVspF = ((UInt32)tempVPrleVspFaultHigh << 16) + tempVPrleVspFaultLow;
-                    Pri_Vavg2 = (float)(tempVPrleVspF*0.1);
+                    UInt16 tempPriVavg2Low = (UInt16)outputData[52];
+                    UInt16 tempPriVavg2High = (UInt16)outputData[53];
+                    UInt32 tempPriVavg2 = ((UInt32)tempPriVavg2High << 16) + tempPriVavg2Low;
+                    Pri_Vavg2 = (float)(tempPriVavg2*0.1);
                 }
                 
                 // Raised whenever the read succeeds, even if nothing was decoded.
