@@ -228,11 +228,11 @@ namespace WELRELIO
 
             for (int i = 0; i < maskAr.Length; i++)
             {
-                UInt32 maskVar = stdAlarmsFaults[i];
-                maskVar = maskVar << ((15 - i) * 2);
+                UInt32 fieldBits = stdAlarmsFaults[i];
+                fieldBits = fieldBits << ((15 - i) * 2);
                 UInt32 inMask = maskAr[15 - i];
-                maskVar = maskVar & inMask;
-                alarmFaultWord += maskVar;
+                fieldBits = fieldBits & inMask;
+                alarmFaultWord += fieldBits;
             }
 
             UInt16 lowWord = (UInt16)alarmFaultWord;
@@ -259,11 +259,11 @@ namespace WELRELIO
 
             for (int i = 0; i < maskAr.Length; i++)
             {
-                UInt32 maskVar = cusAlarmsFaults[i];
-                maskVar = maskVar << ((15 - i) * 2);
+                UInt32 fieldBits = cusAlarmsFaults[i];
+                fieldBits = fieldBits << ((15 - i) * 2);
                 UInt32 inMask = maskAr[15 - i];
-                maskVar = maskVar & inMask;
-                alarmFaultWord += maskVar;
+                fieldBits = fieldBits & inMask;
+                alarmFaultWord += fieldBits;
             }
 
             UInt16 lowWord = (UInt16)alarmFaultWord;

@@ -261,11 +261,11 @@ namespace WELRELIO
                     idleFreqSlope = (float)(allReadBytes[0x12] * Math.Pow(2, -allReadBytes[0x13]));
                     // Unpacks eight two-bit enables; list entry 0 takes the top bits 15-14 and
                     // entry 7 the bottom bits 1-0, e.g. 0xC001 gives entry 0 = 3, entry 7 = 1.
-                    ushort curMask = (ushort)allReadBytes[0x14];
+                    ushort enableWord = (ushort)allReadBytes[0x14];
                     for (int count = 0; count < maskAr.Length; count++)
                     {
                         ushort checkRange = maskAr[7 - count];
-                        ushort sumParts = (ushort)(curMask & checkRange);
+                        ushort sumParts = (ushort)(enableWord & checkRange);
                         ushort actualBits = (ushort)(sumParts >> (((7 - count) * 2)));
                         offsetsEnableList[count] = actualBits;
                     }
@@ -593,7 +593,7 @@ namespace WELRELIO
         public void writeOffsetEnables(ushort[] offsetEnables)
         {
             short[] allWrittenBytes = new short[1];
-            ushort newMask = 0;
+            ushort enableWord = 0;
             for (int count = 0; count < maskAr.Length; count++)
             {
                 // Requires at least eight entries in offsetEnables, otherwise this index fails.
@@ -601,9 +601,9 @@ namespace WELRELIO
                 ushort partMask = (ushort)(bits << (2 * (7 - count)));
                 ushort checkRange = maskAr[7 - count];
                 partMask = (ushort)(partMask & checkRange);
-                newMask = (ushort)(newMask + partMask);
+                enableWord = (ushort)(enableWord + partMask);
             }
-            allWrittenBytes[0x00] = (short)newMask;
+            allWrittenBytes[0x00] = (short)enableWord;
             vsrDataManager.dataManager.WriteValues(0x5113, 1, allWrittenBytes);
 
             // The local list is updated after the write, so it matches what was sent.
