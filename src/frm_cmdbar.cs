@@ -55,8 +55,8 @@ namespace WELRELIO
         private System.ComponentModel.IContainer components = null;
         private Button btnAdmin;
         private Button btnLogin;
-        private Button btnHelp;
-        private Button btnPrint;
+        private Button btnLoadConfig;
+        private Button btnSaveConfig;
         private GroupBox AlarmsGB;
         private Button btnConnect;
         private PictureBox pbLogo;
@@ -965,7 +965,7 @@ namespace WELRELIO
         /// Handler for the "Load Config" button. Offline loads without asking. Connected asks first
         /// because the load is also written to the device. Disconnected and not offline is refused.
         /// </summary>
-        private void btnHelp_Click(object sender, EventArgs e)
+        private void btnLoadConfig_Click(object sender, EventArgs e)
 
         {
             if (!bIsConnected)
@@ -1636,7 +1636,7 @@ namespace WELRELIO
             ConvertCfgXMLToHtml(pathToFile);
         }
 
-        private void btnPrint_Click(object sender, EventArgs e)
+        private void btnSaveConfig_Click(object sender, EventArgs e)
         {
             if (!bIsConnected)
             {
@@ -2160,8 +2160,8 @@ namespace WELRELIO
         {
             this.btnAdmin = new System.Windows.Forms.Button();
             this.btnLogin = new System.Windows.Forms.Button();
-            this.btnHelp = new System.Windows.Forms.Button();
-            this.btnPrint = new System.Windows.Forms.Button();
+            this.btnLoadConfig = new System.Windows.Forms.Button();
+            this.btnSaveConfig = new System.Windows.Forms.Button();
             this.AlarmsGB = new System.Windows.Forms.GroupBox();
             this.IDOFFLINEMODE = new WELRELIO.vsrStatic();
             this.IDCONSTATUS = new System.Windows.Forms.Label();
@@ -2206,29 +2206,29 @@ namespace WELRELIO
             this.btnLogin.Visible = false;
             this.btnLogin.Click += new System.EventHandler(this.btnLogin_Click);
             // 
-            // btnHelp
+            // btnLoadConfig
             // 
-            this.btnHelp.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.btnHelp.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnHelp.Location = new System.Drawing.Point(701, 3);
-            this.btnHelp.Name = "btnHelp";
-            this.btnHelp.Size = new System.Drawing.Size(78, 33);
-            this.btnHelp.TabIndex = 4;
-            this.btnHelp.Text = "Load Config";
-            this.btnHelp.UseVisualStyleBackColor = false;
-            this.btnHelp.Click += new System.EventHandler(this.btnHelp_Click);
+            this.btnLoadConfig.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.btnLoadConfig.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnLoadConfig.Location = new System.Drawing.Point(701, 3);
+            this.btnLoadConfig.Name = "btnLoadConfig";
+            this.btnLoadConfig.Size = new System.Drawing.Size(78, 33);
+            this.btnLoadConfig.TabIndex = 4;
+            this.btnLoadConfig.Text = "Load Config";
+            this.btnLoadConfig.UseVisualStyleBackColor = false;
+            this.btnLoadConfig.Click += new System.EventHandler(this.btnLoadConfig_Click);
             // 
-            // btnPrint
+            // btnSaveConfig
             // 
-            this.btnPrint.BackColor = System.Drawing.SystemColors.ControlLight;
-            this.btnPrint.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnPrint.Location = new System.Drawing.Point(701, 35);
-            this.btnPrint.Name = "btnPrint";
-            this.btnPrint.Size = new System.Drawing.Size(78, 33);
-            this.btnPrint.TabIndex = 5;
-            this.btnPrint.Text = "Save Config";
-            this.btnPrint.UseVisualStyleBackColor = false;
-            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            this.btnSaveConfig.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.btnSaveConfig.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnSaveConfig.Location = new System.Drawing.Point(701, 35);
+            this.btnSaveConfig.Name = "btnSaveConfig";
+            this.btnSaveConfig.Size = new System.Drawing.Size(78, 33);
+            this.btnSaveConfig.TabIndex = 5;
+            this.btnSaveConfig.Text = "Save Config";
+            this.btnSaveConfig.UseVisualStyleBackColor = false;
+            this.btnSaveConfig.Click += new System.EventHandler(this.btnSaveConfig_Click);
             // 
             // AlarmsGB
             // 
@@ -2430,8 +2430,8 @@ namespace WELRELIO
             this.Controls.Add(this.pbLogo);
             this.Controls.Add(this.btnConnect);
             this.Controls.Add(this.AlarmsGB);
-            this.Controls.Add(this.btnPrint);
-            this.Controls.Add(this.btnHelp);
+            this.Controls.Add(this.btnSaveConfig);
+            this.Controls.Add(this.btnLoadConfig);
             this.Controls.Add(this.btnLogin);
             this.Controls.Add(this.btnAdmin);
             this.DoubleBuffered = true;

@@ -257,7 +257,7 @@ namespace WELRELIO.Tests
                 try
                 {
                     Thread answerer = AnswerFileDialog(path);
-                    ClickCmdBar("btnPrint");
+                    ClickCmdBar("btnSaveConfig");
                     answerer.Join();
                 }
                 finally { ClickCmdBar("btnConnect"); }
@@ -283,7 +283,7 @@ namespace WELRELIO.Tests
             OnConfigPage(2, () =>
             {
                 Thread answerer = AnswerFileDialog(path);
-                ClickCmdBar("btnPrint");
+                ClickCmdBar("btnSaveConfig");
                 answerer.Join();
                 Assert.True(EditCell(5, 2, "40"));
                 Click("IDPROTSETAPPLY");
