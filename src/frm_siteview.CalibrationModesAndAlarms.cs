@@ -88,27 +88,27 @@ namespace WELRELIO
         //--------------------------------
         {
             // Aux DC input reference 1 is written as a standard value and then tagged with command
-            // CVALTEN.
+            // AUXSTD1.
             if (!IsStdNumber(IDVAUXSTD1, true)) return;
             vsrAuxIPCal.DataObject.stdAuxDC1 = Convert.ToInt16(IDVAUXSTD1.Text);
             vsrAuxIPCal.DataObject.calData = vsrAuxIPCal.DataObject.stdAuxDC1;
             vsrAuxIPCal.DataObject.writeStd();
 
-            vsrAuxIPCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.CVALTEN;
+            vsrAuxIPCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.AUXSTD1;
             vsrAuxIPCal.DataObject.writeCalControl();
         }
         //--------------------------------
         private void IDSENDVAUXSTD2_Click(object sender, EventArgs e)
         //--------------------------------
         {
-            // Aux DC input reference 2 is tagged with CVALELEVEN, so each reference point has its
+            // Aux DC input reference 2 is tagged with AUXSTD2, so each reference point has its
             // own command code.
             if (!IsStdNumber(IDVAUXSTD2, true)) return;
             vsrAuxIPCal.DataObject.stdAuxDC2 = Convert.ToInt16(IDVAUXSTD2.Text);
             vsrAuxIPCal.DataObject.calData = vsrAuxIPCal.DataObject.stdAuxDC2;
             vsrAuxIPCal.DataObject.writeStd();
 
-            vsrAuxIPCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.CVALELEVEN;
+            vsrAuxIPCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.AUXSTD2;
             vsrAuxIPCal.DataObject.writeCalControl();
         }
         //--------------------------------
@@ -333,9 +333,9 @@ namespace WELRELIO
             vsrGenDataCal.DataObject.calData = vsrGenDataCal.DataObject.Vbastd;
             vsrGenDataCal.DataObject.writeVStd();
 
-            // The phase-to-phase references are tagged in order with CVALTHREE, CVALFOUR and
-            // CVALFIVE, and the phase currents with CVALSIX, CVALSEVEN and CVALEIGHT.
-            vsrGenDataCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.CVALTHREE;
+            // The phase-to-phase references are tagged in order with VBASTD, VBCSTD and
+            // VCASTD, and the phase currents with IASTD, IBSTD and ICSTD.
+            vsrGenDataCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.VBASTD;
             vsrGenDataCal.DataObject.writeCalControl();
         }
         //--------------------------------
@@ -348,7 +348,7 @@ namespace WELRELIO
             vsrGenDataCal.DataObject.calData = vsrGenDataCal.DataObject.Vbcstd;
             vsrGenDataCal.DataObject.writeVStd();
 
-            vsrGenDataCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.CVALFOUR;
+            vsrGenDataCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.VBCSTD;
             vsrGenDataCal.DataObject.writeCalControl();
         }
         //--------------------------------
@@ -361,7 +361,7 @@ namespace WELRELIO
             vsrGenDataCal.DataObject.calData = vsrGenDataCal.DataObject.Vcastd;
             vsrGenDataCal.DataObject.writeVStd();
 
-            vsrGenDataCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.CVALFIVE;
+            vsrGenDataCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.VCASTD;
             vsrGenDataCal.DataObject.writeCalControl();
         }
         //--------------------------------
@@ -374,7 +374,7 @@ namespace WELRELIO
             vsrGenDataCal.DataObject.calData = vsrGenDataCal.DataObject.Iastd;
             vsrGenDataCal.DataObject.writeAStd();
 
-            vsrGenDataCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.CVALSIX;
+            vsrGenDataCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.IASTD;
             vsrGenDataCal.DataObject.writeCalControl();
         }
         //--------------------------------
@@ -387,7 +387,7 @@ namespace WELRELIO
             vsrGenDataCal.DataObject.calData = vsrGenDataCal.DataObject.Ibstd;
             vsrGenDataCal.DataObject.writeAStd();
 
-            vsrGenDataCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.CVALSEVEN;
+            vsrGenDataCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.IBSTD;
             vsrGenDataCal.DataObject.writeCalControl();
         }
         //--------------------------------
@@ -400,7 +400,7 @@ namespace WELRELIO
             vsrGenDataCal.DataObject.calData = vsrGenDataCal.DataObject.Icstd;
             vsrGenDataCal.DataObject.writeAStd();
 
-            vsrGenDataCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.CVALEIGHT;
+            vsrGenDataCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.ICSTD;
             vsrGenDataCal.DataObject.writeCalControl();
         }
         //--------------------------------
@@ -1074,7 +1074,7 @@ namespace WELRELIO
         private void IDVRDMHISTSTATE_CheckedChanged(object sender, EventArgs e)
         //-------------------------------
         {
-            DevMode = (ushort)Dev.Pepper;
+            DevMode = (ushort)Dev.HistoryState;
 
             if (isInitOpModeVw) WriteModes();
         }
@@ -1171,7 +1171,7 @@ namespace WELRELIO
                 if (isInitOpModeVw)
                 {
                     WriteModes();
-                    vsrFCRCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.AVR1;
+                    vsrFCRCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.CALINIT;
                     vsrFCRCal.DataObject.writeCalControl();
                 }
                 // Online, the controller config is read back because the regulation mode change

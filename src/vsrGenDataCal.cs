@@ -115,7 +115,7 @@ namespace WELRELIO
             {
                 calData = Vbastd;
                 writeVStd();
-                calMsgData = (ushort)enum_vsr_Comm.CVALTHREE;
+                calMsgData = (ushort)enum_vsr_Comm.VBASTD;
                 writeCalControl();
                 writeStep += 1;
             }
@@ -123,7 +123,7 @@ namespace WELRELIO
             {
                 calData = Vbcstd;
                 writeVStd();
-                calMsgData = (ushort)enum_vsr_Comm.CVALFOUR;
+                calMsgData = (ushort)enum_vsr_Comm.VBCSTD;
                 writeCalControl();
 
                 writeStep += 1;
@@ -133,7 +133,7 @@ namespace WELRELIO
             {
                 calData = Vcastd;
                 writeVStd();
-                calMsgData = (ushort)enum_vsr_Comm.CVALFIVE;
+                calMsgData = (ushort)enum_vsr_Comm.VCASTD;
                 writeCalControl();
                 writeStep += 1;
             }
@@ -141,7 +141,7 @@ namespace WELRELIO
             {
                 calData = Iastd;
                 writeAStd();
-                calMsgData = (ushort)enum_vsr_Comm.CVALSIX;
+                calMsgData = (ushort)enum_vsr_Comm.IASTD;
                 writeCalControl();
                 writeStep += 1;
             }
@@ -149,7 +149,7 @@ namespace WELRELIO
             {
                 calData = Ibstd;
                 writeAStd();
-                calMsgData = (ushort)enum_vsr_Comm.CVALSEVEN;
+                calMsgData = (ushort)enum_vsr_Comm.IBSTD;
                 writeCalControl();
                 writeStep += 1;
             }
@@ -157,7 +157,7 @@ namespace WELRELIO
             {
                 calData = Icstd;
                 writeAStd();
-                calMsgData = (ushort)enum_vsr_Comm.CVALEIGHT;
+                calMsgData = (ushort)enum_vsr_Comm.ICSTD;
                 writeCalControl();
                 writeStep += 1;
             }

@@ -7,16 +7,16 @@ namespace vsr_file_directories
     /// </summary>
     public enum enum_vsr_Comm
     {
-        AVR1 = 0,
+        CALINIT = 0,
         TEMPSTARTINDEX = 0,
-        CVALTHREE = 3,
-        CVALFOUR = 4,
-        CVALFIVE = 5,
-        CVALSIX = 6,
-        CVALSEVEN = 7,
-        CVALEIGHT = 8,
-        CVALTEN = 10,
-        CVALELEVEN = 11,
+        VBASTD = 3,
+        VBCSTD = 4,
+        VCASTD = 5,
+        IASTD = 6,
+        IBSTD = 7,
+        ICSTD = 8,
+        AUXSTD1 = 10,
+        AUXSTD2 = 11,
         RESYNCRTD1 = 12,
         RESYNCRTD2 = 13,
         CLEARRTDCAL = 20,
@@ -32,7 +32,7 @@ namespace vsr_file_directories
     public enum OpConMode { ADAPTIVE, FIXED, ADAPTIVEFEEDFORWARD, FIXEDFEEDFORWARD, CONTROLERROR }
     public enum OpDeviceMode { OFF = 0, FAULT = 2, CAL = 3 }
     /// <summary>Device modes; Calibration (14) is shown on DevModes[8].</summary>
-    public enum Dev { Off = 1, Programming = 4, UserApp = 5, Fault = 6, Pepper = 7, Calibration = 14 }
+    public enum Dev { Off = 1, Programming = 4, UserApp = 5, Fault = 6, HistoryState = 7, Calibration = 14 }
     public enum OpSensingPhase { THREEPHASE, SINGLEPHASE, SENSINGERROR }
     public enum OpHMIMode { ENABLE, DISABLE, ERROR }
     public enum OpVRStatus { J1939, ANAIN, MODBUS, SRCERROR }
