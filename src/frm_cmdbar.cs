@@ -97,7 +97,7 @@ namespace WELRELIO
         /// </summary>
         public void LoadTranslators()
         {
-            string pathToEtranslator
+            string pathToTranslator
                 = Path.GetFullPath(
                         Path.Combine(
                                 Environment.GetFolderPath(
@@ -106,9 +106,9 @@ namespace WELRELIO
                                      )
                                   );
 
-            LoadTranslator(ref mapECPTranslatorData, pathToEtranslator);
+            LoadTranslator(ref mapECPTranslatorData, pathToTranslator);
 
-            pathToEtranslator
+            pathToTranslator
                 = Path.GetFullPath(
                         Path.Combine(
                                 Environment.GetFolderPath(
@@ -117,9 +117,9 @@ namespace WELRELIO
                                      )
                                   );
 
-            LoadTranslator(ref mapEPTranslatorData, pathToEtranslator);
+            LoadTranslator(ref mapEPTranslatorData, pathToTranslator);
 
-            pathToEtranslator
+            pathToTranslator
                 = Path.GetFullPath(
                         Path.Combine(
                                 Environment.GetFolderPath(
@@ -128,7 +128,7 @@ namespace WELRELIO
                                      )
                                   );
 
-            LoadTranslator(ref mapOldRevTranslatorData, pathToEtranslator);
+            LoadTranslator(ref mapOldRevTranslatorData, pathToTranslator);
         }
 
         /// <summary>
