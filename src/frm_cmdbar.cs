@@ -602,12 +602,12 @@ namespace WELRELIO
                 // point. Unknown text falls back to 0, AVR3.
                 switch (varCfgItem.varValue)
                 {
-                    case "AVR3": vsrOpModes.DataObject.regMode = 0; break;
-                    case "FCR": vsrOpModes.DataObject.regMode = 1; break;
-                    case "KVAR": vsrOpModes.DataObject.regMode = 2; break;
-                    case "PF": vsrOpModes.DataObject.regMode = 3; break;
-                    case "AVR1": vsrOpModes.DataObject.regMode = 4; break;
-                    default: vsrOpModes.DataObject.regMode = 0; break;
+                    case "AVR3": vsrOpModes.DataObject.regMode = vsrOpModes.RegulationMode.Volt; break;
+                    case "FCR": vsrOpModes.DataObject.regMode = vsrOpModes.RegulationMode.Fc; break;
+                    case "KVAR": vsrOpModes.DataObject.regMode = vsrOpModes.RegulationMode.Var; break;
+                    case "PF": vsrOpModes.DataObject.regMode = vsrOpModes.RegulationMode.Pf; break;
+                    case "AVR1": vsrOpModes.DataObject.regMode = vsrOpModes.RegulationMode.Volt_Droop; break;
+                    default: vsrOpModes.DataObject.regMode = vsrOpModes.RegulationMode.Volt; break;
                 }
 
                 varName = "SensingPhases";
@@ -1037,9 +1037,9 @@ namespace WELRELIO
             vsrSetPoints.DataObject.writeAuxIPType(vsrSetPoints.DataObject.auxIPType);
             vsrSetPoints.DataObject.writeVoltageAdj();
 
-            if (vsrOpModes.DataObject.regMode == 0 || vsrOpModes.DataObject.regMode == 4)
+            if (vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Volt || vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Volt_Droop)
             { vsrSetPoints.DataObject.writeVoltageSP(); }
-            else if (vsrOpModes.DataObject.regMode == 1)
+            else if (vsrOpModes.DataObject.regMode == vsrOpModes.RegulationMode.Fc)
             { vsrSetPoints.DataObject.writeFCRSP(); }
 
             vsrSetPoints.DataObject.WriteRated_Power_PF();
@@ -1340,11 +1340,11 @@ namespace WELRELIO
 
                 switch (vsrOpModes.DataObject.regMode)
                 {
-                    case 0: varValue = "AVR3"; break;
-                    case 1: varValue = "FCR"; break;
-                    case 2: varValue = "KVAR"; break;
-                    case 3: varValue = "PF"; break;
-                    case 4: varValue = "AVR1"; break;
+                    case vsrOpModes.RegulationMode.Volt: varValue = "AVR3"; break;
+                    case vsrOpModes.RegulationMode.Fc: varValue = "FCR"; break;
+                    case vsrOpModes.RegulationMode.Var: varValue = "KVAR"; break;
+                    case vsrOpModes.RegulationMode.Pf: varValue = "PF"; break;
+                    case vsrOpModes.RegulationMode.Volt_Droop: varValue = "AVR1"; break;
                 }
                 WriteXMLElement(ref confifWriter, "RegulationMode", varValue, "");
 
@@ -1890,7 +1890,7 @@ namespace WELRELIO
             vsrGenOutputs.DataObject.CustomAlarmFaults = 0x00;
             vsrGenOutputs.DataObject.AlarmFaults = 0x00;
             for (int iLen = 0; iLen < vsrGenOutputs.DataObject.faultAlarmList.Length; iLen++)
-                vsrGenOutputs.DataObject.faultAlarmList[iLen] = 0x03;
+                vsrGenOutputs.DataObject.faultAlarmList[iLen] = (ushort)vsrGenOutputs.faultAlarm.DISABLED;
 
             for (int iLen = 0; iLen < vrStates.Length; iLen++)
             {
@@ -1939,7 +1939,7 @@ namespace WELRELIO
                 // anything is sent.
                 if(vsrIdentificationData.curHWVersion == vsrIdentificationData.HardwareVersion.ELEVEN)
                 {
-                    if(vsrSetPoints.DataObject.ratedPowSource == 0x01 ||
+                    if(vsrSetPoints.DataObject.ratedPowSource == vsrSetPoints.RatedPowerSource.Calculated ||
                        vsrSetPoints.DataObject.ratedPower == 0x00 ||
                         vsrSetPoints.DataObject.ratedPF == 0x00)
                     {
