@@ -197,8 +197,6 @@ namespace WELRELIO
                         dataMap.Add(eItem.varName, eItem);
                 }
             }
-
-            int itemLen = dataMap.Count;
         }
 
 
@@ -293,8 +291,6 @@ namespace WELRELIO
         /// </summary>
         private void ApplyTranslation(ref Dictionary<string, vsrCfgDataItem> loadedItems, ref Dictionary<string, vsrTranslatorData> translatorItems)
         {
-            int len = translatorItems.Count;
-
             string varName;
             vsrCfgDataItem existItem = null;
             vsrTranslatorData translatorData = null;
@@ -1162,12 +1158,10 @@ namespace WELRELIO
                                         string eleValue,
                                         string eleUnit)
         {
-            int itemLen = mapCfgItems.Count;
             vsrCfgDataItem existItem = null;
             mapCfgItems.TryGetValue(eleName, out existItem);
             if (existItem != null)
             {
-                string newVal;
                 if (vsrIdentificationData.curHWVersion ==
                        vsrIdentificationData.HardwareVersion.TEN)
                 {
@@ -1175,18 +1169,18 @@ namespace WELRELIO
                     // for hardware TEN, ECP for ECPLUS, EP otherwise. The other two columns keep
                     // what the seed file had. Example: seed EP=5, ECP=7, connected ECPLUS, new
                     // value 8 gives Value=8, ECP=8, EP=5.
-                    existItem.varE = existItem.varValue = newVal = eleValue;
+                    existItem.varE = existItem.varValue = eleValue;
                 }
                 else
                 {
                     if (vsrIdentificationData.curRegType ==
                            vsrIdentificationData.RegulatorType.ECPLUS)
                     {
-                        existItem.varECP = existItem.varValue = newVal = eleValue;
+                        existItem.varECP = existItem.varValue = eleValue;
                     }
                     else
                     {
-                        existItem.varEP = existItem.varValue = newVal = eleValue;
+                        existItem.varEP = existItem.varValue = eleValue;
                     }
                 }
 
@@ -1279,9 +1273,6 @@ namespace WELRELIO
                 }
                 else
                 {                                        
-                    string basePath =
-                        System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
-
                     string pathToSettingsFile =
                             Path.GetFullPath(
                                 Path.Combine(
@@ -1296,8 +1287,6 @@ namespace WELRELIO
 
             if (!File.Exists(pathToFile))
             {
-                int itemLen = mapCfgItems.Count;
-
                 string varLine = "\r\n";
                 string varValue = "";
                 XmlTextWriter confifWriter
@@ -1666,8 +1655,6 @@ namespace WELRELIO
             {
 
                 string[] filePathSplitter = pathToFile.Split(Path.DirectorySeparatorChar);
-                string basePath = Assembly.GetExecutingAssembly().Location;
-                string appPath = Path.GetDirectoryName(Path.GetDirectoryName(basePath));
                 string pathToXSLT
                         = Path.GetFullPath(
                                 Path.Combine(

@@ -173,8 +173,6 @@ namespace WELRELIO
         //Load the default configuration
         private void LoadRegulatorOfflineDefaultSettings()
         {
-            string strApplicationPath = Path.GetDirectoryName(Application.ExecutablePath);
-
             // On hardware version TEN the defaults are loaded whether or not the tool is offline.
             // Otherwise they load only while offline, so a type click while online changes the
             // type without loading a file.
