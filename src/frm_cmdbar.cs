@@ -243,9 +243,8 @@ namespace WELRELIO
         private bool CheckCondition(ref Dictionary<string, vsrCfgDataItem> Items, string Condition, float ConditionVal)
         {
             bool bValue = false;
-            string varName = Condition;
             vsrCfgDataItem existItem = null;
-            Items.TryGetValue(varName, out existItem);
+            Items.TryGetValue(Condition, out existItem);
 
             // A name that is not among the loaded items counts as not met, so a condition slot
             // naming no loaded variable never triggers.
@@ -266,9 +265,8 @@ namespace WELRELIO
         private bool CheckCondition(ref Dictionary<string, vsrCfgDataItem> Items, string Condition, string ConditionVal)
         {
             bool bValue = false;
-            string varName = Condition;
             vsrCfgDataItem existItem = null;
-            Items.TryGetValue(varName, out existItem);
+            Items.TryGetValue(Condition, out existItem);
 
             if (existItem != null)
             {
@@ -916,8 +914,7 @@ namespace WELRELIO
 
                 varName = "MessageTimeoutTime";
                 mapCfgItems.TryGetValue(varName, out varCfgItem);
-                float msgTimeoutVal = (float)Convert.ToDouble(varCfgItem.varValue);
-                vsrCANBusConfig.DataObject.MsgTimeOutTime = msgTimeoutVal;
+                vsrCANBusConfig.DataObject.MsgTimeOutTime = (float)Convert.ToDouble(varCfgItem.varValue);
 
                 varName = "MeterPriority";
                 mapCfgItems.TryGetValue(varName, out varCfgItem);
