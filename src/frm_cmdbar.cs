@@ -651,8 +651,6 @@ namespace WELRELIO
 
                 varName = "FCRKi";
                 mapCfgItems.TryGetValue(varName, out varCfgItem);
-                // Key "FCRKi" feeds the FCRKi field. SaveConfiguration uses the same pairing in
-                // reverse.
                 vsrControllerConfig.DataObject.FCRKi = (float)Convert.ToDouble(varCfgItem.varValue);
 
                 varName = "KWKp";
