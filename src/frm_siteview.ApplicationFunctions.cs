@@ -49,7 +49,7 @@ namespace WELRELIO
                 WriteModes();
                 // Entering FCR also clears the FCR calibration message and writes the calibration
                 // control. The other mode handlers do not do this.
-                vsrFCRCal.DataObject.calMsgData = 0;
+                vsrFCRCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.CALINIT;
                 vsrFCRCal.DataObject.writeCalControl();
             }
 

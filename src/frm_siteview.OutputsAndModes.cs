@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using vsr_file_directories;
 
 namespace WELRELIO
 {
@@ -462,7 +463,7 @@ namespace WELRELIO
                     sensingPhase = (ushort)currentsenseMode;
                     hmiMode = (ushort)currentHMIMode;
                     excMode = (ushort)currentExcMode;
-                    vsrFCRCal.DataObject.calMsgData = 0;
+                    vsrFCRCal.DataObject.calMsgData = (ushort)enum_vsr_Comm.CALINIT;
                     vsrFCRCal.DataObject.writeCalControl();
                     isInitOpModeVw = true;                    
                 }
